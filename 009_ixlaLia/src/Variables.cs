@@ -1,0 +1,13 @@
+namespace ixlaLia
+{
+    /// <summary>
+    /// Process-wide settings filled from the config file at startup.
+    /// </summary>
+    class Variables
+    {
+        public static int UPDATE_INTERVAL = 0;
+        public static string EXCLUDE = "";
+        public static string LISTEN = "";
+        public static string CONNECTIONSTRING = "";
+    }
+}
