@@ -84,7 +84,7 @@ namespace VisitShortCuts
             string shortcutName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + @"\" + shortCutName + ".lnk";
 
             // Get WshShell object from com
-            var shell = (IWS.WshShell)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("72C24DD5-D70A-438B-8A42-98424B88AFB8")));
+            var shell = new IWS.WshShell();
 
             // Create new link on desktop
             var shortcut = (IWS.IWshShortcut)shell.CreateShortcut(shortcutName);
