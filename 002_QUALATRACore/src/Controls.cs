@@ -9,7 +9,7 @@ using QUALATRA.Core.Properties;
 
 namespace QUALATRA.Core
 {
-    public class Controls
+    public partial class Controls
     {
         public static Form ParentMdiForm = null;
         public static DevExpress.LookAndFeel.DefaultLookAndFeel LookFeel = new DevExpress.LookAndFeel.DefaultLookAndFeel();

@@ -213,9 +213,10 @@ namespace QUALATRA.Core
 
 				if(LS[0].Trim().Length>1)
 				{
-					//load external dll - must be copied at the app runtime directory
+					//load external dll - must be copied at the app runtime directory; one that is not there is skipped
 				
-					tc=(System.Type)System.Reflection.Assembly.Load(LS[0].Trim()).GetType(LS[1].Trim(),false,true);
+					try { tc=(System.Type)System.Reflection.Assembly.Load(LS[0].Trim()).GetType(LS[1].Trim(),false,true); }
+					catch (System.IO.FileNotFoundException) { tc=null; }
 				}
 				else
 				{

@@ -595,6 +595,9 @@ namespace QUALATRA.Core
 
             public static bool WIFI_HP_ARUBA_ENABLED = false;
             public static bool WIFI_CISCO_ENABLED = false;
+            public static bool WIFI_CISCO_DELETE_ON_CHECKOUT = false;
+            public static bool WIFI_UNIFI_ENABLED = false;
+            public static bool WIFI_UNIFI_DELETE_ON_CHECKOUT = false;
 
             public static string TERMINAL_LOGOUT_PASSWORD = "";
 

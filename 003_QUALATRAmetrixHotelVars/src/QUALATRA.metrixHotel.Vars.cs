@@ -369,7 +369,7 @@ namespace QUALATRA.metrixHotel.Vars {
                             QUALATRA.Core.SystemVariables.Application.WEB_MOBILE_SHOW = false;
                         }
                         try {
-                            if (Settings["WEB_EMAIL_HIDE"].ToString().Trim().Equals("1")) {
+                            if (Settings["WEB_EMAIL_SHOW"].ToString().Trim().Equals("1")) {
                                 QUALATRA.Core.SystemVariables.Application.WEB_EMAIL_SHOW = true;
                             } else {
                                 QUALATRA.Core.SystemVariables.Application.WEB_EMAIL_SHOW = false;
@@ -379,7 +379,7 @@ namespace QUALATRA.metrixHotel.Vars {
                         }
 
                         try {
-                            if (Settings["WEB_LOCATION_HIDE"].ToString().Trim().Equals("1")) {
+                            if (Settings["WEB_LOCATION_SHOW"].ToString().Trim().Equals("1")) {
                                 QUALATRA.Core.SystemVariables.Application.WEB_LOCATION_SHOW = true;
                             } else {
                                 QUALATRA.Core.SystemVariables.Application.WEB_LOCATION_SHOW = false;
@@ -388,7 +388,7 @@ namespace QUALATRA.metrixHotel.Vars {
                             QUALATRA.Core.SystemVariables.Application.WEB_LOCATION_SHOW = false;
                         }
                         try {
-                            if (Settings["WEB_ORGANIZER_HIDE"].ToString().Trim().Equals("1")) {
+                            if (Settings["WEB_ORGANIZER_SHOW"].ToString().Trim().Equals("1")) {
                                 QUALATRA.Core.SystemVariables.Application.WEB_ORGANIZER_SHOW = true;
                             } else {
                                 QUALATRA.Core.SystemVariables.Application.WEB_ORGANIZER_SHOW = false;
@@ -397,7 +397,7 @@ namespace QUALATRA.metrixHotel.Vars {
                             QUALATRA.Core.SystemVariables.Application.WEB_ORGANIZER_SHOW = false;
                         }
                         try {
-                            if (Settings["WEB_SUBJECT_HIDE"].ToString().Trim().Equals("1")) {
+                            if (Settings["WEB_SUBJECT_SHOW"].ToString().Trim().Equals("1")) {
                                 QUALATRA.Core.SystemVariables.Application.WEB_SUBJECT_SHOW = true;
                             } else {
                                 QUALATRA.Core.SystemVariables.Application.WEB_SUBJECT_SHOW = false;

@@ -25,7 +25,7 @@ namespace QUALATRA.metrixHotel.Vars
             }
             catch { }
 
-            DataTable dtable = Functions.GetDataTableV2(string.Format("select * from terminals where id={0}", userTerminalId));
+            DataTable dtable = Data.Functions.GetDataTableV2(string.Format("select * from terminals where id={0}", userTerminalId));
 
             // Lists stored as one text column are split on control character 1 (for example
             // xfields, cfields, pen_settings, hidden_fields). Grouped layout columns use character
@@ -449,7 +449,7 @@ namespace QUALATRA.metrixHotel.Vars
                 // display order. The subqueries return the facility's own logo and the logo from
                 // the linked settings row.
                 SystemVariables.Terminal.FACILITY_LIST.Clear();
-                DataTable dtLocationSettings = Functions.GetDataTableV2("select * ,(select image_logo from locations l where l.id=t.facility) 'facility_image_logo' ,(select use_image_logo from locations_terminals_settings l  where l.id=t.location_field_settings_id) 'use_image_logo' ,(select image_logo from locations_terminals_settings l  where l.id=t.location_field_settings_id) 'image_logo' " +
+                DataTable dtLocationSettings = Data.Functions.GetDataTableV2("select * ,(select image_logo from locations l where l.id=t.facility) 'facility_image_logo' ,(select use_image_logo from locations_terminals_settings l  where l.id=t.location_field_settings_id) 'use_image_logo' ,(select image_logo from locations_terminals_settings l  where l.id=t.location_field_settings_id) 'image_logo' " +
                     string.Format("from terminal_facilitiy_settings t where t.terminal_id={0} order by t.show_order", userTerminalId));
                 // The per-row conversions here are outside any try. A NULL in id,
                 // week_schedule_id, location_field_settings_id, show_order, facility or hide_logo

@@ -13,18 +13,8 @@ namespace QUALATRA.metrixHotel.Vars
   /// every cached table lives in a static field, so it is shared by the whole process until it is
   /// replaced or reloaded.
   /// </summary>
-  public class Variables
+  public partial class Variables
   {
-    private static dataTable _Companies;
-    private static dataTable _Hosts;
-    private static dataTable _Countries;
-    private static dataTable _ZipCodes;
-    private static dataTable _ZipCities;
-    private static dataTable _CustomerGroupTable;
-    private static dataTable _UserGroupPerms;
-    private static dataTable _KeyboardKeys;
-    private static dataTable _KeyboardShortcuts;
-
     #region APPLICATION
 
     /// <summary>
@@ -357,10 +347,7 @@ namespace QUALATRA.metrixHotel.Vars
         }
 
         try {
-          // The stored key read here is WEB_EMAIL_HIDE, while the value set is WEB_EMAIL_SHOW; a
-          // "1" under that key sets the flag to true. WEB_EMAIL_SHOW is declared as a column but
-          // is never read in this method.
-          if (t["WEB_EMAIL_HIDE"].ToString().Trim().Equals("1")) {
+          if (t["WEB_EMAIL_SHOW"].ToString().Trim().Equals("1")) {
             SystemVariables.Application.WEB_EMAIL_SHOW = true;
           } else {
             SystemVariables.Application.WEB_EMAIL_SHOW = false;
@@ -370,10 +357,7 @@ namespace QUALATRA.metrixHotel.Vars
         }
 
         try {
-          // Reads WEB_LOCATION_HIDE and writes the result to WEB_LOCATION_SHOW. WEB_LOCATION_HIDE
-          // is not one of the declared columns, so it is only present when the stored XML defines
-          // it; otherwise the lookup throws and the catch sets false.
-          if (t["WEB_LOCATION_HIDE"].ToString().Trim().Equals("1")) {
+          if (t["WEB_LOCATION_SHOW"].ToString().Trim().Equals("1")) {
             SystemVariables.Application.WEB_LOCATION_SHOW = true;
           } else {
             SystemVariables.Application.WEB_LOCATION_SHOW = false;
@@ -383,9 +367,7 @@ namespace QUALATRA.metrixHotel.Vars
         }
 
         try {
-          // Reads WEB_ORGANIZER_HIDE, which is not a declared column, and writes
-          // WEB_ORGANIZER_SHOW; when the key is absent the catch sets false.
-          if (t["WEB_ORGANIZER_HIDE"].ToString().Trim().Equals("1")) {
+          if (t["WEB_ORGANIZER_SHOW"].ToString().Trim().Equals("1")) {
             SystemVariables.Application.WEB_ORGANIZER_SHOW = true;
           } else {
             SystemVariables.Application.WEB_ORGANIZER_SHOW = false;
@@ -395,9 +377,7 @@ namespace QUALATRA.metrixHotel.Vars
         }
 
         try {
-          // Reads WEB_SUBJECT_HIDE, which is not a declared column, and writes WEB_SUBJECT_SHOW;
-          // when the key is absent the catch sets false.
-          if (t["WEB_SUBJECT_HIDE"].ToString().Trim().Equals("1")) {
+          if (t["WEB_SUBJECT_SHOW"].ToString().Trim().Equals("1")) {
             SystemVariables.Application.WEB_SUBJECT_SHOW = true;
           } else {
             SystemVariables.Application.WEB_SUBJECT_SHOW = false;
@@ -848,7 +828,6 @@ namespace QUALATRA.metrixHotel.Vars
 
     #region program language
 
-    private static DataTable _ProgramLanguages;
     /// <summary>
     /// Built in memory on first access. The index values follow the order the rows are added (en =
     /// 0, se = 1), and the code column is the primary key, so adding a duplicate code throws.
@@ -872,8 +851,8 @@ namespace QUALATRA.metrixHotel.Vars
 
         {
           int i = 0;
-          _ProgramLanguages.Rows.Add(new Object[] { i++, "en", "English", Resources.lang_gb });
-          _ProgramLanguages.Rows.Add(new Object[] { i++, "se", "Svenska", Resources.lang_se });
+          _ProgramLanguages.Rows.Add(new Object[] { i++, "en", "English", Properties.Resources.lang_gb });
+          _ProgramLanguages.Rows.Add(new Object[] { i++, "se", "Svenska", Properties.Resources.lang_se });
         }
 
         return _ProgramLanguages;

@@ -1,4 +1,4 @@
-using QUALATRA.Core.SystemVariables;
+using static QUALATRA.Core.SystemVariables;
 using DevExpress.XtraEditors;
 using System;
 using System.Configuration;

@@ -23,14 +23,11 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTabbedMdi;
-using QUALATRA.Core.forms;
 using System.Net.Http;
-using QUALATRA.Core.classes;
 using QUALATRA.metrixHotel.Classes.DB;
 using System.Net.Http.Formatting;
 using System.Runtime.Serialization;
 using QUALATRA.Core;
-using QUALATRA.Core.IconUtils;
 using System.Deployment.Application;
 
 namespace evvoVo
@@ -253,7 +250,7 @@ namespace evvoVo
                 
             }
 
-            if (al.Contains(QUALATRA.metrixHotel.Vars.License.Modules.PHOTOSTATION))
+            if (al.Contains(QUALATRA.metrixHotel.Vars.License.Modules.Photostation))
             {
                 btnPhotoStationUsers.Visibility = BarItemVisibility.Always;
             }else
@@ -325,7 +322,7 @@ namespace evvoVo
                 // has enable_application_alerts = 1. An empty or failing query leaves test at 0,
                 // and no poller runs.
                 object tt = Functions.ExecuteScalar("select count(id) from locations where enabled=1 and enable_application_alerts=1 and id in (" +
-                    QUALATRA.Core.classes.LocationsFunctions.getUserLocationsInCommaSeparatedString()+")");
+                    LocationsFunctions.getUserLocationsInCommaSeparatedString()+")");
                 if (tt != null)
                 {
                     test = Convert.ToInt32(tt);
@@ -344,7 +341,7 @@ namespace evvoVo
                     // returns nothing convertible, the baseline stays 0 and every pending
                     // application alerts on the first tick.
                     object maxapplicationid = Functions.ExecuteScalar(string.Format("select max(id) from visitors where status=4 and facility in ({0}) and isnull(appl_receiver,0)=0",
-                        QUALATRA.Core.classes.LocationsFunctions.getUserLocationsInCommaSeparatedString()));
+                        LocationsFunctions.getUserLocationsInCommaSeparatedString()));
                     MAX_APPLICATION_ID = Convert.ToInt32(maxapplicationid);
                 }
                 catch
@@ -421,7 +418,7 @@ namespace evvoVo
                 // Same filter as the baseline query in Init, plus id > MAX_APPLICATION_ID. The
                 // user's locations are read again on every tick.
                 DataTable res = Functions.GetDataTableV2(string.Format("select id,visitor_name,visitor_company from visitors where id>{0} and status=4 and facility in ({1}) and isnull(appl_receiver,0)=0",
-                     MAX_APPLICATION_ID, QUALATRA.Core.classes.LocationsFunctions.getUserLocationsInCommaSeparatedString()));
+                     MAX_APPLICATION_ID, LocationsFunctions.getUserLocationsInCommaSeparatedString()));
 
                 if (res.Rows.Count > 0)
                 {
@@ -2479,7 +2476,7 @@ namespace evvoVo
         {
 
             int host_id = 0;
-            using (QUALATRA.Core.forms.frmFindHost f_1 = new QUALATRA.Core.forms.frmFindHost())
+            using (frmFindHost f_1 = new frmFindHost())
             {
                 f_1.ShowDialog();
 
@@ -2492,7 +2489,7 @@ namespace evvoVo
                 // The booking opens at the host's default location.
                 int location_id = EmployeeFunctions.GetHostDefaultLocation(host_id, true);
 
-                using (QUALATRA.Core.forms.frmSignIn f_1 = new QUALATRA.Core.forms.frmSignIn(true, location_id, host_id))
+                using (frmSignIn f_1 = new frmSignIn(true, location_id, host_id))
                 {
                     f_1.ShowDialog();
 

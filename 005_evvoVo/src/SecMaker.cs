@@ -1,5 +1,5 @@
 using QUALATRA.Core;
-using QUALATRA.Core.SystemVariables;
+using static QUALATRA.Core.SystemVariables;
 using QUALATRA.Data;
 using System;
 using System.Data;

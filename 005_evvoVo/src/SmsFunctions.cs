@@ -64,7 +64,7 @@ namespace evvoVo
             if (recipient == 2)             
                 outSms = Users.CurrentUser.MobilePhone;
                       
-            Outbox.Add(new Outbox.Message(Outbox.ActionType.VisitorSMS, id, recipient, template, "", outSms, smsMethod, facility));
+            Outbox.Add(new Outbox.Message(Outbox.ActionType.SMS, id, recipient, template, "", outSms, smsMethod, facility));
         }
         public static void SendSMSEnterprise(int id, int recipient, int template, int smsMethod, int facility)
         {
@@ -92,7 +92,7 @@ namespace evvoVo
         {
             // Group messages pass -1 as the visit id and the transaction id as text; a null
             // transactionid throws before anything is queued.
-            Outbox.Add(new Outbox.Message(Outbox.ActionType.MultiGuestSMS, -1 , recipient, template, transactionid.ToString(), "", 0, 0));
+            Outbox.Add(new Outbox.Message(Outbox.ActionType.MULTIPLE_SMS, -1 , recipient, template, transactionid.ToString(), "", 0, 0));
         }
     }
 }

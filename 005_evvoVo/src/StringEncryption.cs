@@ -11,7 +11,7 @@ namespace evvoVo
     /// ciphertext. The two constructors differ only in key, so text can be decrypted only by an
     /// instance built with the same constructor.
     /// </summary>
-    public class StringEncryption
+    public partial class StringEncryption
     {
         private readonly RandomNumberGenerator random;
         private readonly byte[] key;

@@ -14,12 +14,12 @@ namespace evvoVo
     {
         public static void CreatePacomUserAndCardFromPhotoStationUser(int application_id,int facility)
         {
-            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.CreatePacomUserAndCardFromPhotoStationUser, application_id,"",facility));
+            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_CREATE_USER_AND_CARD, application_id,"",facility));
         }
 
         public static void CreatePacomValues(int visit_id, int facility)
         {
-            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.CreatePacomVisitor, visit_id,"",facility));
+            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_CREATE, visit_id,"",facility));
         }
 
         public static void CreatePacomValuesDB(int visit_id, int facility, in SqlConnection connection)
@@ -28,7 +28,7 @@ namespace evvoVo
                 @"INSERT INTO u_commands (action,visit_id,date_created, handled, status, facility) values 
                                                                   (@action,@visit_id,getdate(),0,0,@facility)", connection);
 
-            cmd.Parameters.Add("action", SqlDbType.Int).Value = (int)QUALATRA.Utilities.UnisonVisit.ActionType.CreatePacomVisitor;
+            cmd.Parameters.Add("action", SqlDbType.Int).Value = (int)QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_CREATE;
             cmd.Parameters.Add("facility", SqlDbType.Int).Value = facility;
             cmd.Parameters.Add("visit_id", SqlDbType.Int).Value = visit_id;
 
@@ -42,7 +42,7 @@ namespace evvoVo
                 @"INSERT INTO u_commands (action,visit_id,date_created, handled, status, facility) values 
                                                                   (@action,@visit_id,getdate(),0,0,@facility)", connection, transaction);
 
-            cmd.Parameters.Add("action", SqlDbType.Int).Value = (int)QUALATRA.Utilities.UnisonVisit.ActionType.CreatePacomVisitor;
+            cmd.Parameters.Add("action", SqlDbType.Int).Value = (int)QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_CREATE;
             cmd.Parameters.Add("facility", SqlDbType.Int).Value = facility;
             cmd.Parameters.Add("visit_id", SqlDbType.Int).Value = visit_id;
 
@@ -55,7 +55,7 @@ namespace evvoVo
                 @"INSERT INTO u_commands (action,visit_id,date_created, handled, status, facility,notes,params) values 
                                                                   (@action,@visit_id,getdate(),0,0,@facility,'','')", connection, transaction);
 
-            cmd.Parameters.Add("action", SqlDbType.Int).Value = (int)QUALATRA.Utilities.UnisonVisit.ActionType.RemovePacomVisitor;
+            cmd.Parameters.Add("action", SqlDbType.Int).Value = (int)QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_REMOVE;
             cmd.Parameters.Add("facility", SqlDbType.Int).Value = facility;
             cmd.Parameters.Add("visit_id", SqlDbType.Int).Value = visit_id;
 
@@ -66,7 +66,7 @@ namespace evvoVo
         {
             String sql = "insert into u_commands (action, date_created, visit_id, handled, status, facility, notes, params) values " +
                     String.Format("({0}, getdate(), {1}, 0, 0, {2},'','')",
-                                        (int)QUALATRA.Utilities.UnisonVisit.ActionType.CreatePacomVisitor, visit_id, facility);
+                                        (int)QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_CREATE, visit_id, facility);
 
             QUALATRA.Data.Functions.ExecuteNonQuery(sql);
         }
@@ -77,19 +77,19 @@ namespace evvoVo
             if (disableCurrentCards)
                 disable = 1;
 
-            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.GiveLoanCard, userId,cardNr,facility, disable));
+            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_CREATE_LOAN_CARD_VALUES, userId,cardNr,facility, disable));
         }
 
         public static void ReActivateUnisonCard(string userId, string cardNr, int facility)
         {
-            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.ReActivateUnisonCard, userId, cardNr, facility));
+            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_REACTIVATE_CARD, userId, cardNr, facility));
         }
 
         public static void CreateUnisonGroupValues(string transactionid,int facility)
         {
             String sql = "insert into u_commands (action, date_created, visit_id, handled, status, facility, notes, params,transaction_id) values " +
                                                 String.Format("({0}, getdate(), 0, 0, 0, {1},'','','{2}')",
-                                                                    (int)QUALATRA.Utilities.UnisonVisit.ActionType.CreateGroup, facility, EscapeSql(transactionid));
+                                                                    (int)QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_CREATE_GROUP, facility, EscapeSql(transactionid));
 
             QUALATRA.Data.Functions.ExecuteNonQuery(sql);
         }
@@ -98,14 +98,14 @@ namespace evvoVo
         {
             String sql = "insert into u_commands (action, date_created, visit_id, handled, status, facility, notes, params,transaction_id) values " +
                                                 String.Format("({0}, getdate(), 0, 0, 0, {1},'','','{2}')",
-                                                                    (int)QUALATRA.Utilities.UnisonVisit.ActionType.UpdateGroup, facility, EscapeSql(transactionid));
+                                                                    (int)QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_UPDATE_GROUP, facility, EscapeSql(transactionid));
 
             QUALATRA.Data.Functions.ExecuteNonQuery(sql);
         }
 
         public static void RemovePacomValues(int visit_id, int facility)
         {
-            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.RemovePacomVisitor, visit_id,"", facility));
+            QUALATRA.Utilities.UnisonVisit.Add(new QUALATRA.Utilities.UnisonVisit.Message(QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_REMOVE, visit_id,"", facility));
         }
 
         public static bool IsPersonNumberLocked(string personNumber, int facility)

@@ -25,7 +25,7 @@ namespace evvoVo {
 
 		private void CheckLicense(){
 			this.Text = VariablesCore.VersionInfo.ProductName + " v." + Application.ProductVersion;
-			if (QUALATRA.metrixHotel.Vars.License.ModulesEnabled.Contains(QUALATRA.metrixHotel.Vars.License.Modules.UnisonVisit)) {
+			if (QUALATRA.metrixHotel.Vars.License.ModulesEnabled.Contains(QUALATRA.metrixHotel.Vars.License.Modules.Unison_Integration)) {
 				this.Text = "UnisonVisit v." + Application.ProductVersion;
 				this.BackgroundImage = Properties.Resources.unisonvisit_login_background_579x383;
 				lblUserName.ForeColor = Color.White;

@@ -1,5 +1,5 @@
 using QUALATRA.Core;
-using QUALATRA.Core.Controls;
+using static QUALATRA.Core.Controls;
 using QUALATRA.Data;
 using DevExpress.XtraEditors;
 using System;

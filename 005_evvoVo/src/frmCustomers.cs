@@ -293,9 +293,9 @@ namespace evvoVo
         /// </summary>
         private void checkLicense()
         {
-            var m = License.ModulesEnabled;
+            var m = QUALATRA.metrixHotel.Vars.License.ModulesEnabled;
 
-            if (m.Contains(License.Modules.WEB))
+            if (m.Contains(QUALATRA.metrixHotel.Vars.License.Modules.Web_Portal))
             {
                 gcWebportal.Visible = true;
                 WEB_ACTIVE = true;

@@ -129,7 +129,7 @@ namespace evvoVo
 
 		private void checkLicense()
         {
-			if (License.ModulesEnabled.Contains(License.Modules.WebPortal))
+			if (License.ModulesEnabled.Contains(License.Modules.Web_Portal))
             {
 				this.gcWebportal.Visible = true;
 				this.WEB_ACTIVE = true;

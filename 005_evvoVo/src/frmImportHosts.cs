@@ -59,7 +59,7 @@ namespace evvoVo
 
         void checkLicense()
         {
-            if (QUALATRA.quasaVex.Vars.License.ModulesEnabled.Contains(QUALATRA.quasaVex.Vars.License.Modules.WEB))
+            if (QUALATRA.metrixHotel.Vars.License.ModulesEnabled.Contains(QUALATRA.metrixHotel.Vars.License.Modules.Web_Portal))
             {
                 WEB_ENABLED = true;
                 gcWebActive.Visible = true;

@@ -24,7 +24,6 @@ using DevExpress.XtraEditors.Repository;
 using qualatraUtils;
 using Newtonsoft.Json;
 using QUALATRA.metrixHotel.Vars;
-using QUALATRA.Core.Licensing;
 using DevExpress.XtraPrinting.Shape.Native;
 using QUALATRA.metrixHotel.KoneApi;
 using QUALATRA.metrixHotel;

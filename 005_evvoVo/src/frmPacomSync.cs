@@ -8,7 +8,7 @@ using System.ServiceModel;
 using WELNETEC.Devices.AccessService;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using QUALATRA.Core.Functions;
+using static QUALATRA.Core.Functions;
 
 namespace evvoVo
 {

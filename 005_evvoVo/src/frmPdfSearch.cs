@@ -1,5 +1,5 @@
 using QUALATRA.Core;
-using QUALATRA.Core.Controls.FormatControls;
+using static QUALATRA.Core.Controls.FormatControls;
 using QUALATRA.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -1,4 +1,4 @@
-using QUALATRA.Core.Controls;
+using static QUALATRA.Core.Controls;
 using QUALATRA.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

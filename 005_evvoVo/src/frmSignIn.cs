@@ -1,9 +1,7 @@
 using evvoVo.entities;
 using evvoVo.functions;
 using QUALATRA.Core;
-using QUALATRA.Core.controls;
-using QUALATRA.Core.Entities;
-using QUALATRA.Core.Functions;
+using static QUALATRA.Core.Functions;
 using QUALATRA.Data;
 using QUALATRA.ExcelFunctions;
 using QUALATRA.Functions.Translations;

@@ -19,7 +19,6 @@ using QUALATRA.Data;
 using QUALATRA.Core;
 using QUALATRA.Utilities;
 using DevExpress.XtraBars.Alerter;
-using QUALATRA.Core.Integration;
 using QUALATRA.TextboxBorder;
 using System.Net.Sockets;
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using QUALATRA.Core;
-using QUALATRA.Core.Functions;
+using static QUALATRA.Core.Functions;
 using QUALATRA.Data;
 using QUALATRA.Utilities;
 using DevExpress.Utils;

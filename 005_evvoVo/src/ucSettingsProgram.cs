@@ -99,7 +99,7 @@ namespace evvoVo
                 return;
             }
 
-            if (modules.Contains(QUALATRA.metrixHotel.Vars.License.Modules.WEBBPORTAL))
+            if (modules.Contains(QUALATRA.metrixHotel.Vars.License.Modules.Web_Portal))
             {
                 tabPageWebPortal.PageVisible = true;
             }

@@ -2,6 +2,7 @@ using System;
 using System.DirectoryServices.AccountManagement;
 using System.Linq;
 using System.DirectoryServices;
+using ixlaLia;
 
 namespace CytaNo
 {

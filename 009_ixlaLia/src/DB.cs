@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace ixlaLia
 {
-    class DB
+    public class DB
     {
 
         public static string dbName = "";

@@ -4,7 +4,7 @@ using System.ServiceProcess;
 
 namespace ixlaLia
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// The main entry point for the application.
@@ -25,7 +25,7 @@ namespace ixlaLia
         /// Each setting is read on its own so one missing or bad entry leaves the others and keeps
         /// that field's default.
         /// </summary>
-        static void loadVariables()
+        public static void loadVariables()
         {
             try
             {

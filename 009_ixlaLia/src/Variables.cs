@@ -3,7 +3,7 @@ namespace ixlaLia
     /// <summary>
     /// Process-wide settings filled from the config file at startup.
     /// </summary>
-    class Variables
+    public class Variables
     {
         public static int UPDATE_INTERVAL = 0;
         public static string EXCLUDE = "";

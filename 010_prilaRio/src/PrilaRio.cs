@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.ServiceProcess;
 using System.Timers;
+using ixlaLia;
 
 namespace prilaRio
 {

@@ -9,6 +9,9 @@ namespace prilaRio
         /// </summary>
         static void Main()
         {
+            // UPDATE_INTERVAL and the connection string come from prilaRio.exe.config, read by
+            // the helper family's loader before any database object connects.
+            ixlaLia.Program.loadVariables();
             PrilaRio service1 = new PrilaRio();
             bool RunAsExe = false; //make sure you set it to false if initiating as a service
 

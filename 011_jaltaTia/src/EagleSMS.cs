@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Web;
 
 namespace jaltaTia
 {
@@ -49,12 +48,13 @@ namespace jaltaTia
 
             webClient.QueryString.Add("login", credentials.Username);
             webClient.QueryString.Add("pass", credentials.Password);
-            webClient.QueryString.Add("to", phoneNumber);
+            webClient.QueryString.Add("to", WebUtility.UrlEncode(phoneNumber));
             // A fixed value sent with every request as the "oid" parameter.
             webClient.QueryString.Add("oid", "abstdregstdrefdhfuejftersgeydjuihtrg");
-            // The text is UrlEncoded here and WebClient encodes query values again when it builds
-            // the request, so the gateway receives it double-encoded.
-            webClient.QueryString.Add("message", HttpUtility.UrlEncode(textMessage));
+            // The text is UrlEncoded here; WebClient adds query values as they are. WebUtility, not
+            // System.Web's HttpUtility: under Mono that one moves a service's AppDomain to the web
+            // configuration and app.config's settings are lost.
+            webClient.QueryString.Add("message", WebUtility.UrlEncode(textMessage));
             webClient.Headers.Add("user-agent", "Mozilla/5.0 (Windows NT 6.1; WOW64; rv:16.0) Gecko/20100101 Firefox/16.0");
 
             try
@@ -98,13 +98,13 @@ namespace jaltaTia
 
             webClient.QueryString.Add("login", credentials.Username);
             webClient.QueryString.Add("pass", credentials.Password);
-            webClient.QueryString.Add("to", phoneNumber);
+            webClient.QueryString.Add("to", WebUtility.UrlEncode(phoneNumber));
             webClient.QueryString.Add("host_id", hostId.ToString());
-            // The host and visitor numbers are pre-encoded like the message, while "to" is not.
-            webClient.QueryString.Add("host_number", HttpUtility.UrlEncode(hostNumber));
+            // The numbers are pre-encoded like the message, so a leading "+" is not read as a space.
+            webClient.QueryString.Add("host_number", WebUtility.UrlEncode(hostNumber));
             webClient.QueryString.Add("visitor_id", visitorId.ToString());
-            webClient.QueryString.Add("visitor_number", HttpUtility.UrlEncode(visitorNumber));
-            webClient.QueryString.Add("message", HttpUtility.UrlEncode(textMessage));
+            webClient.QueryString.Add("visitor_number", WebUtility.UrlEncode(visitorNumber));
+            webClient.QueryString.Add("message", WebUtility.UrlEncode(textMessage));
             webClient.Headers.Add("user-agent", "Mozilla/5.0 (Windows NT 6.1; WOW64; rv:16.0) Gecko/20100101 Firefox/16.0");
 
             try

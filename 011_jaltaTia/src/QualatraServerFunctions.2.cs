@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.IO;
 using Newtonsoft.Json;
+using evvoVo;
 
 namespace jaltaTia
 {

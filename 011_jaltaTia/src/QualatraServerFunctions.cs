@@ -1,4 +1,4 @@
-using qualatraLibrary;
+using evvoVo;
 using jaltaTia.Models;
 using Newtonsoft.Json;
 using System;

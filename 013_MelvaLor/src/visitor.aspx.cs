@@ -8,6 +8,7 @@ using AjaxControlToolkit;
 using System.Web.UI;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
+using StringEncryption = WebEvacuate.StringEncryption;
 
 namespace MelvaLor
 {

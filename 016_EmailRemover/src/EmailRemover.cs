@@ -12,6 +12,9 @@ namespace EmailRemover
     using Limilabs.Client.IMAP;
     using Limilabs.Mail;
     using Microsoft.Identity.Client;
+    using global::ixlaLia;
+    using global::jaltaTia.Models;
+    using StringEncryption = global::evvoVo.StringEncryption;
 
     /// <summary>
     /// Windows service that, on each timer tick, loads the enabled locations for each account type

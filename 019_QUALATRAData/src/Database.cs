@@ -73,7 +73,7 @@ namespace QUALATRA.Data
                     // An address of "localdb", in any case, discards everything above and uses the
                     // database name as the file to attach.
                     if (VariablesCore.GlobalVariables.SqlServerAddressSecure.Unsecure().ToLower() == "localdb")
-                        s = string.Format("Server=(localdb)\u000B11.0;Integrated Security=true;AttachDbFileName={0};", VariablesCore.GlobalVariables.SqlDatabaseNameSecure.Unsecure());
+                        s = string.Format("Server=(localdb)\\v11.0;Integrated Security=true;AttachDbFileName={0};", VariablesCore.GlobalVariables.SqlDatabaseNameSecure.Unsecure());
                 }
                 else
                 {

@@ -10,7 +10,7 @@ namespace QUALATRA.Data
     /// Static helpers over the shared connection and transaction, with a 600-second timeout where
     /// set.
     /// </summary>
-    public class Functions
+    public partial class Functions
     {
         public static void ExecuteNonQuery(string sql)
         {

@@ -57,7 +57,7 @@ namespace QUALATRA.Utilities
             // So a missing group is never treated as admin.
             try
             {
-                isAdmin = Convert.ToBoolean(Functions.ExecuteScalar(string.Format("select admin from usergroups where groupnumber={0}", GroupNumber)));
+                isAdmin = Convert.ToBoolean(QUALATRA.Data.Functions.ExecuteScalar(string.Format("select admin from usergroups where groupnumber={0}", GroupNumber)));
             }
             catch
             { }
@@ -93,8 +93,8 @@ namespace QUALATRA.Utilities
 
             try
             {
-                Functions.ExecuteNonQuery(q);
-                users = Convert.ToInt32(Functions.ExecuteScalar("select @@rowcount"));
+                QUALATRA.Data.Functions.ExecuteNonQuery(q);
+                users = Convert.ToInt32(QUALATRA.Data.Functions.ExecuteScalar("select @@rowcount"));
             }
             catch { }
 

@@ -69,7 +69,7 @@ namespace QUALATRA.Utilities
                 string q = string.Format("select enabled from USERRIGHTS where code='{0}' and usergroup={1} ", cat, Users.CurrentUser.UserGroup);
                 try
                 {
-                    object oret = Functions.ExecuteScalar(q);
+                    object oret = QUALATRA.Data.Functions.ExecuteScalar(q);
                     if (oret != null)
                     {
                         // The cast is not range-checked. A stored 3 yields an undefined Rights
@@ -139,7 +139,7 @@ namespace QUALATRA.Utilities
 
                 // No try block here: query errors reach the caller. Stored values other than 0, 1
                 // and 2 give NoRights.
-                object oret = Functions.ExecuteScalar(q);
+                object oret = QUALATRA.Data.Functions.ExecuteScalar(q);
                 if (oret != null)
                 {
                     int e = Convert.ToInt32(oret);

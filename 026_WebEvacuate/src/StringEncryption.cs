@@ -19,8 +19,8 @@ namespace WebEvacuate
             _rm = new RijndaelManaged();
             _encoder = new UTF8Encoding();
 
-            //Secret key
-            this._key = Convert.FromBase64String("<BASE64_ENCRYPTION_KEY>");
+            //Secret key: the site's Web.config appSettings ENCRYPTION_KEY (base64)
+            this._key = Convert.FromBase64String(System.Configuration.ConfigurationManager.AppSettings["ENCRYPTION_KEY"]);
         }
         public string Encrypt(string unencrypted)
         {

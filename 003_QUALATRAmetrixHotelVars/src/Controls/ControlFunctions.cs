@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using QUALATRA.metrixHotel.Vars.Classes;
 
 namespace QUALATRA.metrixHotel.Vars.Controls {
 	public class ControlFunctions {

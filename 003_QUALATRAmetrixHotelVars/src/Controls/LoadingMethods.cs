@@ -1,12 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using QUALATRA.Utilities.Logging;
-using QUALATRA.Utilities.ProtocolLogging;
-using DevExpress.XtraEditors.DXErrorProvider;
-using QUALATRA.metrixHotel.Vars.Classes;
-using QUALATRA.Data.SectionDB.dtDataClasses;
-using QUALATRA.Data.SectionDB.dtDataClasses.dsLogistic;
 using DevExpress.Utils;
 
 namespace QUALATRA.metrixHotel.Vars.Controls {

@@ -8,7 +8,7 @@ namespace QUALATRA.metrixHotel.Vars.Resources {
     // med alternativet /str, eller skapa om ditt VS-projekt.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class Language {
+    public partial class Language {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

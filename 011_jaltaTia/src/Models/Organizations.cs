@@ -1,9 +1,9 @@
 namespace jaltaTia.Models
 {
     /// <summary>
-    /// This class has no access modifier, so it is internal and visible only inside this assembly.
+    /// An organisation's OAuth2 sign-in values; public, as 016 EmailRemover uses it too.
     /// </summary>
-    class Organizations
+    public class Organizations
     {
         public string ClientId { get; set; }
         public string TenanatId { get; set; }

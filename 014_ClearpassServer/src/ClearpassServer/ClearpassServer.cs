@@ -1,5 +1,6 @@
 using ClearpassServer.Helpers;
 using ClearpassServer.Models;
+using evvoVo;
 using Microsoft.AspNet.SignalR.Client;
 using Newtonsoft.Json;
 using System;

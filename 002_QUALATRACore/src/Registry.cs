@@ -1,8 +1,8 @@
 using Microsoft.Win32;
 
-namespace QUALATRA.Updater
+namespace QUALATRA.Core
 {
-    class Registry
+    public class Registry
     {
         public static string registryPath = @"Software\QUALATRA\evvoVo";
 

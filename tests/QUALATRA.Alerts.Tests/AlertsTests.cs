@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QUALATRA.Core;
+using QUALATRA.Tests;
+using Xunit;
+
+namespace QUALATRA.Alerts.Tests
+{
+    public class AlertsTests
+    {
+        private static Form Popup(string text)
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Μήνυμα" && f.Controls.Cast<Control>().Any(c => c.Text == text));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
+        }
+
+        [Fact]
+        public void LoadAlerts_ShowsANewUserMessageOnceInAPopupAndOnTheBar()
+        {
+            Db.Connect();
+            string user = "al-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Users.CurrentUser.username = user;
+            Db.Scalar("insert into user_messages (to_user, isread) values (@p0, 0)", user);
+
+            using (Form container = new Form())
+            {
+                container.Show();
+                AlertClass alerts = new AlertClass { ContainerObject = container };
+                AlertClass.AlertEventArgs clicked = null;
+                alerts.AlertClicked += (s, e) => clicked = e;
+
+                alerts.ShowAlertsBar = true;   // the first check runs as the bar is shown
+
+                Form popup = Popup("1 νέα μηνύματα");
+                Assert.NotNull(popup);
+                Assert.Contains(All(container.Controls.OfType<AlertForm>().Single()), c => c.Text == "1 νέα μηνύματα");
+
+                Label text = popup.Controls.OfType<Label>().Single();
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(text, new object[] { EventArgs.Empty });
+                Assert.Equal(AlertClass.AlertType.Message, clicked.AlertType);
+
+                alerts.LoadAlerts();   // nothing newer than what was counted
+                Assert.Null(Popup("1 νέα μηνύματα"));
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using QUALATRA.Tests;
+using Xunit;
+
+namespace QUALATRA.Data.Tests
+{
+    public class DataTests
+    {
+        public DataTests() { Db.Connect(); }
+
+        [Fact]
+        public void DataTable_InsertsAndUpdatesThroughSaveOverTheEncryptedConnection()
+        {
+            Assert.Contains("Encrypt=True;", Database.connectionString);
+            string user = "dt-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+            dataTable t = new dataTable("select * from user_notes where 1=0");
+            DataRow r = t.NewRow();
+            r["username"] = user;
+            r["note"] = "first";
+            t.Rows.Add(r);
+            t.Save();
+            int id = Convert.ToInt32(r["id"]);   // filled from @@identity after the insert
+            Assert.Equal(user, Db.Scalar("select username from user_notes where id=@p0", id));
+
+            dataTable all = new dataTable("select * from user_notes", true);
+            DataRow row = all.Rows.Find(id);
+            row["note"] = "second";
+            all.Save();
+
+            all.ReLoad();
+            Assert.Equal("second", all.Rows.Find(id)["note"]);
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from user_notes where username=@p0", user)));
+        }
+
+        [Fact]
+        public void ExecuteNonQuery_InsideTheSharedTransactionIsUndoneByRollback()
+        {
+            string user = "tx-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Database.dTransaction = Database.dConnection.BeginTransaction();
+            try
+            {
+                Functions.ExecuteNonQuery("insert into user_notes (username, note) values (@u, @n)",
+                    new[] { new SqlParameter("u", user), new SqlParameter("n", "rolled back") });
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from user_notes where username=@p0", user)));
+            }
+            finally
+            {
+                Database.dTransaction.Rollback();
+                Database.dTransaction = null;
+            }
+
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from user_notes where username=@p0", user)));
+        }
+    }
+}

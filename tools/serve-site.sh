@@ -1,0 +1,69 @@
+#!/bin/bash
+# Builds and serves one web part on 127.0.0.1:   tools/serve-site.sh <NNN_Name> [port]
+# Stops it again:                                tools/serve-site.sh <NNN_Name> stop
+# The part's csproj sits in NNN_Name/, its markup, Web.config and Global.asax in NNN_Name/site/.
+# The site is laid out in $WEB_RUN_DIR/<NNN_Name>/site (default /tmp/evvovo-web) with the build output in bin/,
+# run by Debian's fastcgi-mono-server4 on port+1000 behind nginx on <port> (default 8000 + the part number).
+# Running it again rebuilds and restarts the site. It returns once the site's first page answers.
+set -e
+root=$(cd "$(dirname "$0")/.." && pwd)
+part=${1%/}
+[ -n "$part" ] && [ -d "$root/$part/site" ] || { echo "usage: $0 <NNN_Name> [port|stop]" >&2; exit 2; }
+run=${WEB_RUN_DIR:-/tmp/evvovo-web}/$part
+
+for p in nginx fastcgi; do
+    if [ -f "$run/$p.pid" ]; then
+        pid=$(cat "$run/$p.pid"); kill "$pid" 2>/dev/null || true
+        for i in $(seq 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.1; done
+        rm -f "$run/$p.pid"
+    fi
+done
+[ "$2" = stop ] && exit 0
+
+port=${2:-$((8000 + 10#${part%%_*}))}
+fport=$((port + 1000))
+dotnet build "$(ls "$root/$part"/*.csproj | head -1)" -v q -clp:ErrorsOnly -nologo
+rm -rf "$run/site"
+mkdir -p "$run/site/bin" "$run/tmp"
+cp -r "$root/$part/site/." "$run/site/"
+cp -r "$root/$part/bin/Debug/." "$run/site/bin/"
+
+setsid nohup fastcgi-mono-server4 /applications=/:"$run/site" /socket=tcp:127.0.0.1:$fport \
+    > "$run/fastcgi.log" 2>&1 < /dev/null &
+echo $! > "$run/fastcgi.pid"
+
+cat > "$run/nginx.conf" <<EOF
+pid $run/nginx.pid;
+error_log $run/nginx-error.log;
+worker_processes 1;
+events { worker_connections 64; }
+http {
+    access_log off;
+    client_body_temp_path $run/tmp/body;
+    fastcgi_temp_path $run/tmp/fastcgi;
+    proxy_temp_path $run/tmp/proxy;
+    uwsgi_temp_path $run/tmp/uwsgi;
+    scgi_temp_path $run/tmp/scgi;
+    server {
+        listen 127.0.0.1:$port;
+        root $run/site;
+        location / {
+            include /etc/nginx/fastcgi_params;
+            fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+            fastcgi_param PATH_INFO "";
+            fastcgi_pass 127.0.0.1:$fport;
+        }
+    }
+}
+EOF
+nginx -p "$run" -e "$run/nginx-error.log" -c "$run/nginx.conf" < /dev/null >> "$run/nginx-error.log" 2>&1
+
+probe=$(cd "$run/site" && find . -name '*.aspx' | sort | head -1)
+for i in $(seq 180); do
+    code=$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$port/${probe#./}" || true)
+    if [ "$code" = 200 ]; then echo "$part: http://127.0.0.1:$port/"; exit 0; fi
+    sleep 1
+done
+echo "$part did not answer on port $port (last status $code); see $run/fastcgi.log" >&2
+tail -20 "$run/fastcgi.log" >&2
+exit 1
