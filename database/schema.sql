@@ -167,7 +167,7 @@ CREATE TABLE [dbo].[countries] (
 GO
 
 CREATE TABLE [dbo].[customer_camptrac_ar] (
-    [access_right] nvarchar(255) NULL,
+    [access_right] int NULL,
     [ar_type] int NULL,
     [customer_id] int NULL
 )
@@ -788,10 +788,10 @@ CREATE TABLE [dbo].[locations_settings] (
     [show_department_field] bit NULL DEFAULT 0,
     [show_printer_window] bit NULL DEFAULT 0,
     [sms_authentication] int NULL,
-    [sms_gate_id] nvarchar(255) NULL,
+    [sms_gate_id] int NULL,
     [sms_password] nvarchar(255) NULL,
-    [sms_platform_id] nvarchar(255) NULL,
-    [sms_platform_partner_id] nvarchar(255) NULL,
+    [sms_platform_id] int NULL,
+    [sms_platform_partner_id] int NULL,
     [sms_provider] int NULL,
     [sms_send_refid] bit NULL DEFAULT 0,
     [sms_sender] nvarchar(255) NULL,
@@ -991,7 +991,8 @@ CREATE TABLE [dbo].[nda] (
     [description] nvarchar(max) NULL,
     [facility] int NULL,
     [html] nvarchar(max) NULL,
-    [pub] int NULL
+    [pub] int NULL,
+    [text] nvarchar(max) NULL
 )
 GO
 
@@ -1143,7 +1144,7 @@ CREATE TABLE [dbo].[rco_kone_mapping] (
     [kone] nvarchar(255) NULL,
     [kone_ar_id] int NULL,
     [kone_ar_type] nvarchar(255) NULL,
-    [mapping_type] nvarchar(255) NULL,
+    [mapping_type] int NULL,
     [rco] nvarchar(255) NULL,
     [side] int NULL
 )
@@ -1151,7 +1152,7 @@ GO
 
 CREATE TABLE [dbo].[reservations] (
     [alert] int NULL,
-    [source] tinyint NULL
+    [source] int NULL
 )
 GO
 
@@ -1256,7 +1257,7 @@ CREATE TABLE [dbo].[terminals] (
     [sf_use_image_background] int NULL,
     [show_self_registration_btn] bit NULL DEFAULT 0,
     [show_warning] bit NULL DEFAULT 0,
-    [terminal_type] nvarchar(255) NULL,
+    [terminal_type] int NULL,
     [text_color] int NULL,
     [transfer_photostation] int NULL,
     [transfer_terminal] int NULL,
@@ -1298,8 +1299,9 @@ GO
 
 CREATE TABLE [dbo].[u_failed_attemps] (
     [attemps] int NULL,
-    [facility] int NULL,
-    [personnumber] nvarchar(255) NULL
+    [facility] int NOT NULL,
+    [personnumber] nvarchar(255) NOT NULL,
+    PRIMARY KEY ([personnumber], [facility])
 )
 GO
 
@@ -1511,6 +1513,7 @@ GO
 
 CREATE TABLE [dbo].[visitors_log] (
     [action] int NULL,
+    [date] datetime NULL,
     [location] int NULL,
     [visit_id] int NULL
 )

@@ -7,7 +7,8 @@ export MONO_IOMAP=all
 export MONO_EVENTLOG_TYPE="local:$PWD/tests/bin/eventlog"
 mkdir -p tests/bin/eventlog
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
-if [ -x stubs/SqlServer/start.sh ]; then stubs/SqlServer/start.sh; fi
+stubs/SqlServer/start.sh
+stubs/Limilabs/dovecot.sh start
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 passed=0; failed=0; status=0
 for dll in tests/bin/*.Tests/*.Tests.dll; do

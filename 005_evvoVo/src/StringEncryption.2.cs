@@ -17,5 +17,13 @@ namespace evvoVo
         public StringEncryption(bool outside, bool service) : this(outside)
         {
         }
+
+        /// <summary>
+        /// 012 (the web API) decrypts the location secrets (nv_access_key) stored like the other
+        /// location ids, with StringEncryption(true), so this takes the same key.
+        /// </summary>
+        public StringEncryption(int source) : this(true)
+        {
+        }
     }
 }

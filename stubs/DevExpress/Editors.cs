@@ -583,7 +583,6 @@ namespace DevExpress.XtraEditors
         public CheckedComboBoxEdit()
         {
             Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-            if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             inner.Click += (s, e) => ShowPopup();
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
@@ -729,6 +728,8 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
+        /// <summary>The first button is the spin button, which the picker shows itself.</summary>
+        protected override bool ShowsButton(EditorButton b) => base.ShowsButton(b) && Properties.Buttons.IndexOf(b) > 0;
         public DateTime Time { get { return DateEdit.AsDate(EditValue) ?? DateTime.MinValue; } set { EditValue = value; } }
         protected override void OnEditorTextChanged() { }
         string Pattern => Properties.Mask.EditMask != "" ? Properties.Mask.EditMask : Properties.DisplayFormat.FormatString != "" ? Properties.DisplayFormat.FormatString : CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
@@ -759,7 +760,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public decimal Value { get { return ToDecimal(EditValue); } set { EditValue = value; } }
         protected override void OnEditorTextChanged() { }
-        protected override bool ShowsButton(EditorButton b) => base.ShowsButton(b) && b.Kind != ButtonPredefines.Combo;
+        /// <summary>The first button is the spin button, which the NumericUpDown shows itself.</summary>
+        protected override bool ShowsButton(EditorButton b) => base.ShowsButton(b) && Properties.Buttons.IndexOf(b) > 0;
         static decimal ToDecimal(object v) { try { return IsNull(v) ? 0m : Convert.ToDecimal(v); } catch (FormatException) { return 0m; } }
         public override string DisplayText => Spin.Text;
 
@@ -795,7 +797,6 @@ namespace DevExpress.XtraEditors
         public ColorEdit()
         {
             InitValue(Color.Black);
-            if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             inner.Click += (s, e) => ShowPopup();
             ShowValue();
         }
@@ -843,8 +844,8 @@ namespace DevExpress.XtraEditors
         ToolStripDropDown dropDown;
         public PopupContainerEdit()
         {
-            if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
+            inner.Click += (s, e) => { if (!IsPopupOpen) ShowPopup(); };
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;

@@ -14,7 +14,7 @@ namespace SqlServerStandIn
         public string Listen = "127.0.0.1", Login = "sa", Password = "Evvovo-Test-1", DefaultDatabase = "visitdb";
         public int Port = 1433;
         public string PgHost = "127.0.0.1", PgUser = "postgres"; public int PgPort = 54330;
-        public string CertFile, KeyFile, BackupDirectory = "/tmp", ServerName = "localhost";
+        public string PgBin, CertFile, KeyFile, BackupDirectory = "/tmp", ServerName = "localhost";
         public X509Certificate2 Certificate;
 
         public string PgConnectionString(string db, string appName) =>
@@ -45,6 +45,7 @@ namespace SqlServerStandIn
                         case "pg_host": c.PgHost = v; break;
                         case "pg_port": c.PgPort = int.Parse(v); break;
                         case "pg_user": c.PgUser = v; break;
+                        case "pg_bin": c.PgBin = v; break;
                         case "cert": c.CertFile = v; break;
                         case "key": c.KeyFile = v; break;
                         case "backup_directory": c.BackupDirectory = v; break;

@@ -84,10 +84,11 @@ namespace SqlServerStandIn
             throw new SqlError(2812, "Could not find stored procedure '" + Raw(stmt) + "'.");
         }
 
-        static string Disk(IList<DeviceInfo> devices)
+        string Disk(IList<DeviceInfo> devices)
         {
             var d = devices.FirstOrDefault();
             if (d?.PhysicalDevice is StringLiteral s) return s.Value.Replace('\\', '/');
+            if (d?.PhysicalDevice is VariableReference v) return Variable(v.Name).Trim('\'').Replace("''", "'").Replace('\\', '/');
             throw new SqlError(3201, "Cannot open backup device: only DISK = '<file>' is supported.");
         }
 
@@ -115,7 +116,7 @@ namespace SqlServerStandIn
 
         void Tool(string tool, string args)
         {
-            var psi = new ProcessStartInfo(tool, args) { RedirectStandardError = true, UseShellExecute = false };
+            var psi = new ProcessStartInfo(cfg.PgBin != null ? Path.Combine(cfg.PgBin, tool) : tool, args) { RedirectStandardError = true, UseShellExecute = false };
             using var p = Process.Start(psi);
             string err = p.StandardError.ReadToEnd();
             p.WaitForExit();

@@ -95,6 +95,7 @@ namespace SqlServerStandIn
                 case TSqlTokenType.Semicolon:
                     return "";
                 case TSqlTokenType.Identifier:
+                    if (s.StartsWith("#")) return Quote(s);   // #temp and ##global tables
                     if (PgReserved.Contains(s) && !NextIsParen(index)) return Quote(s);
                     return s;
                 default:
@@ -244,6 +245,14 @@ namespace SqlServerStandIn
                 }
                 Replace(a, b, () => " ");
             }
+        }
+
+        // OPENROWSET(BULK 'file', SINGLE_BLOB) reads a whole file, as pg_read_binary_file does on the server.
+        public override void Visit(BulkOpenRowset n)
+        {
+            string file = n.DataFiles.Count > 0 && n.DataFiles[0] is StringLiteral f ? f.Value.Replace('\\', '/') : "";
+            string alias = n.Alias != null ? n.Alias.Value : "bulk";
+            Replace(n, () => "(SELECT pg_read_binary_file('" + file.Replace("'", "''") + "') AS bulkcolumn) AS " + Quote(alias));
         }
 
         // ---- DDL ----

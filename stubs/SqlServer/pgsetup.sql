@@ -24,8 +24,11 @@ DO $$ BEGIN
     CREATE OPERATOR public.- (LEFTARG = timestamp, RIGHTARG = numeric, FUNCTION = public.tsql_subdays); END IF;
 END $$;
 
-CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp(3)';
-CREATE OR REPLACE FUNCTION public.getutcdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT (clock_timestamp() AT TIME ZONE ''UTC'')::timestamp(3)';
+-- datetime keeps time in 1/300 s steps; values are rounded to them, so they read back as they were written.
+CREATE OR REPLACE FUNCTION public.tsql_datetime(t timestamp) RETURNS timestamp(3) LANGUAGE sql IMMUTABLE AS
+  'SELECT (date_trunc(''second'', t) + round((extract(epoch from t) - floor(extract(epoch from t)))::numeric * 300) / 300 * interval ''1 second'')::timestamp(3)';
+CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT public.tsql_datetime(clock_timestamp()::timestamp)';
+CREATE OR REPLACE FUNCTION public.getutcdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT public.tsql_datetime((clock_timestamp() AT TIME ZONE ''UTC'')::timestamp)';
 CREATE OR REPLACE FUNCTION public.sysdatetime() RETURNS timestamp LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp';
 CREATE OR REPLACE FUNCTION public.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
 CREATE OR REPLACE FUNCTION public.newid() RETURNS uuid LANGUAGE sql VOLATILE AS 'SELECT gen_random_uuid()';
@@ -124,7 +127,7 @@ CREATE OR REPLACE FUNCTION public.object_id(name text) RETURNS integer LANGUAGE 
   SELECT c.oid::int FROM p, pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
   WHERE c.relname = a[array_length(a, 1)]
     AND n.nspname = CASE WHEN array_length(a, 1) >= 2 AND a[array_length(a, 1) - 1] <> '' THEN a[array_length(a, 1) - 1] ELSE 'dbo' END
-    AND (array_length(a, 1) < 3 OR a[array_length(a, 1) - 2] = current_database())
+    AND (array_length(a, 1) < 3 OR a[array_length(a, 1) - 2] IN (current_database(), 'tempdb'))
   LIMIT 1 $f$;
 CREATE OR REPLACE FUNCTION public.object_id(name text, kind text) RETURNS integer LANGUAGE sql STABLE AS 'SELECT public.object_id(name)';
 
@@ -152,3 +155,5 @@ CREATE OR REPLACE VIEW dbo.sysprocesses AS
          coalesce(a.client_hostname, '')::varchar(128) AS hostname,
          a.usename::varchar(128) AS loginame, a.state::varchar(30) AS status, a.backend_start::timestamp(3) AS login_time
   FROM pg_stat_activity a WHERE a.backend_type = 'client backend';
+CREATE OR REPLACE FUNCTION public.datalength(bytea) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT octet_length($1)';
+CREATE OR REPLACE FUNCTION public.datalength(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT length($1) * 2';

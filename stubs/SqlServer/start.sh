@@ -52,7 +52,7 @@ cert-sync --quiet --user "$tls/ca.crt" >/dev/null 2>&1 || cert-sync --user "$tls
 
 # The stand-in itself.
 dotnet build "$here/SqlServer.csproj" -nologo -v q -clp:ErrorsOnly -o "$data/bin" >/dev/null
-{ cat "$here/SqlServerStandIn.conf"; echo "cert=$tls/server.crt"; echo "key=$tls/server.key"; } > "$data/standin.conf"
+{ cat "$here/SqlServerStandIn.conf"; echo "cert=$tls/server.crt"; echo "key=$tls/server.key"; echo "pg_bin=$pgbin"; } > "$data/standin.conf"
 
 # The database: made again when schema.sql, seed.sql or the stand-in itself change.
 sources=("$root/database/schema.sql" "$root/database/seed.sql" "$here/pgsetup.sql" "$here"/*.cs)

@@ -21,6 +21,9 @@ namespace ixlaLia.Tests
             // Settings load as the program's Main does before any database object connects.
             typeof(ixlaLia).Assembly.GetType("ixlaLia.Program")
                 .GetMethod("loadVariables", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
+            // The service's data table cancels a fill after 100 ms; Mono compiles SqlClient's fill path on its first
+            // use, which alone can take that long, so one fill runs before the first tick.
+            new SqlDataAdapter("select id from locations where 1=0", ConnectionString).Fill(new System.Data.DataTable());
         }
 
         public RcoTests()

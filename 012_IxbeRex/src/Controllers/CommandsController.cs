@@ -33,7 +33,7 @@ namespace IxbeRex.Controllers
         public IHttpActionResult GetAllCommands(string customerKey, int customerId)
         {
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
             {
                 return BadRequest("Not authenticated");
@@ -48,7 +48,7 @@ namespace IxbeRex.Controllers
             string parameter = string.Format("API {0} Method:GetVirtualKey, Parameters - CustomerKey:{1},CustomerID:{2}", version, MaskKey(customerKey), customerId);
             new Functions().CreateWebAPIRequestLogs(4, 800, -1, customerId, parameter);
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
             {
                 new Functions().SetWebAPIRequestStatusResult(ID, 401, "Unauthorized customer");
@@ -86,7 +86,7 @@ namespace IxbeRex.Controllers
             string parameter = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}, VirtualKey:{3}", "DeleteVirtualKey", MaskKey(customerKey), customerId, virtualKey);
             new Functions().CreateWebAPIRequestLogs(4, 801, -1, customerId, parameter);
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
             {
                 new Functions().SetWebAPIRequestStatusResult(ID, 401, "Unauthorized customer");
@@ -131,7 +131,7 @@ namespace IxbeRex.Controllers
             string parameter = string.Format("API {0} Method:{1}, Parameters - customerCSCode:{2}", version, "GetCVCS", MaskKey(customerCSCode));
             new Functions().CreateWebAPIRequestLogs(4, 850, -1, -60, parameter);
             bool cloudCustomer = false;
-            bool success = new Functions().AuthenticateCustomerForCloud(customerCSCode, out cloudCustomer);
+            bool success = new Functions().AuthenticateCustomerForCloud(customerCSCode, ref cloudCustomer);
             if (success == false)
             {
                 new Functions().SetWebAPIRequestStatusResult(ID, 401, "Unauthorized customer");
@@ -173,7 +173,7 @@ namespace IxbeRex.Controllers
         {
             string parameter = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}", "GetFacilityData", MaskKey(customerKey), customerId);
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == true)
             {
                 new Functions().AddRequestLog(4, 860, 200, "Success", parameter, customerId, -1);
@@ -204,7 +204,7 @@ namespace IxbeRex.Controllers
         {
             string parameter = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}", "GetFacilitiesList", MaskKey(customerKey), customerId);
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
             {
                 new Functions().AddRequestLog(4, 860, 401, "Unauthorized customer", parameter, customerId, -1);
@@ -264,7 +264,7 @@ namespace IxbeRex.Controllers
                 parameter = string.Format("API {0} Method:{1}, Parameters - CustomerKey:{2},CustomerID:{3}", version, "AddClearPassAnswer", MaskKey(customerKey), customerId);
 
                 Int32 companyType = 0;
-                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
                 if (success == false)
                 {
                     new Functions().AddRequestLog(4, 900, 401, "Unauthorized customer", parameter, customerId, -1);
@@ -326,7 +326,7 @@ namespace IxbeRex.Controllers
                 parameter = string.Format("API {0} Method:{1}, Parameters - CustomerKey:{2},CustomerID:{3}", version, "AddCiscoAnswer", MaskKey(customerKey), customerId);
 
                 Int32 companyType = 0;
-                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
                 if (success == false)
                 {
                     new Functions().AddRequestLog(4, 901, 401, "Unauthorized customer", parameter, customerId, -1);
@@ -380,7 +380,7 @@ namespace IxbeRex.Controllers
             string parameter = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}", "CheckIfCardExists", MaskKey(customerKey), customerId);
             new Functions().CreateWebAPIRequestLogs(4, 950, -1, customerId, parameter);
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
             {
                 new Functions().SetWebAPIRequestStatusResult(ID, 401, "Unauthorized customer");

@@ -42,7 +42,7 @@ namespace IxbeRex.Controllers
             new Functions().CreateWebAPIRequestLogs(2, 200, -1, customerId, parameter);
 
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
 
             if (success == false)
             {
@@ -73,7 +73,7 @@ namespace IxbeRex.Controllers
 
 
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
 
             if (success == false)
             {
@@ -131,7 +131,7 @@ namespace IxbeRex.Controllers
 
 
                 Int32 companyType = 0;
-                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
 
                 if (success == false)
                 {
@@ -152,7 +152,7 @@ namespace IxbeRex.Controllers
 
 
                 string errorResult = "";
-                Int32 newCompanyID = companiesRepository.SaveCompany(newCompany, companyType, out errorResult);
+                Int32 newCompanyID = companiesRepository.SaveCompany(newCompany, companyType, ref errorResult);
                 if (newCompanyID < 1)
                 {
                     new Functions().AddRequestLog(2, 201, 500, string.Format("Could not create Company [ERROR: {0}]", errorResult), parameter, customerId, -1);
@@ -193,7 +193,7 @@ namespace IxbeRex.Controllers
 
 
                 Int32 companyType = 0;
-                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+                bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
 
                 if (success == false)
                 {
@@ -218,7 +218,7 @@ namespace IxbeRex.Controllers
                     return BadRequest("Please check your data entry: " + errorFieldString);
                 }
                 string errorResult = "";
-                Int32 newCompanyID = companiesRepository.SaveCompany(newCompany, companyType, out errorResult);
+                Int32 newCompanyID = companiesRepository.SaveCompany(newCompany, companyType, ref errorResult);
 
                 Company headerResponse = companiesRepository.GetCompany(newCompanyID);
 
@@ -251,7 +251,7 @@ namespace IxbeRex.Controllers
 
 
             Int32 companyType = 0;
-            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, out companyType);
+            bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
             {
                 new Functions().AddRequestLog(2, 203, 401, "Unauthorized customer", parameter, customerId, -1);

@@ -417,7 +417,7 @@ namespace IxbeRex.Controllers
                 // shows up as 404.
                 Visit[] visits = visitsRepository.GetVisit(facilityId, accountIDCreated);
 
-                var visit = visits.FirstOrDefault(p => p.Id == accountIDCreated);
+                visit = visits.FirstOrDefault(p => p.Id == accountIDCreated);
                 if (visit == null)
                 {
                     #region webapilogs
@@ -511,7 +511,7 @@ namespace IxbeRex.Controllers
 
                 Visit[] visits = visitsRepository.GetVisit(facilityId, accountIDCreated);
 
-                var visit = visits.FirstOrDefault(p => p.Id == accountIDCreated);
+                visit = visits.FirstOrDefault(p => p.Id == accountIDCreated);
                 if (visit == null)
                 {
                     #region webapilogs
@@ -625,7 +625,7 @@ namespace IxbeRex.Controllers
                 int visitUpdated = visitsRepository.UpdateVisit(currentVisit, facility, ref errormsg);
                 Visit[] visits = visitsRepository.GetVisit(facilityId, visitUpdated);
 
-                var visit = visits.FirstOrDefault(p => p.Id == visitUpdated);
+                visit = visits.FirstOrDefault(p => p.Id == visitUpdated);
                 if (visit == null)
                 {
                     #region webapilogs

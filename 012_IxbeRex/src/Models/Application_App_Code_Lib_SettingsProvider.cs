@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Configuration;
 using System.IO;
 using System.Data;
+using evvoVo;
 
 namespace IxbeRex.Models
 {

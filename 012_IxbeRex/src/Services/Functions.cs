@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using IxbeRex.Models;
+using evvoVo;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using System.Data.Linq;
@@ -163,7 +164,7 @@ namespace IxbeRex.Services
             }
             return numverify;
         }
-        public void AddRequestLog(int section, int action, int resultStatus, string stringStatusResult, string notes, int customer, int ref_id)
+        public void AddRequestLog(int section, int action, int resultStatus, string stringStatusResult, string notes, int customer, int ref_id = -1)
         {
             try
             {
@@ -1309,6 +1310,11 @@ namespace IxbeRex.Services
             return notify;
         }
         // ***************** Redundant Methods/Meta ******************************
+        /// <summary>LOG section of a request logged as it comes in.</summary>
+        public static class ApiInputOuput
+        {
+            public const int INPUT = (int)LogSections.APIInformation;
+        }
         public enum HttpResult
         {
             Success = 200,

@@ -264,7 +264,7 @@ namespace IxbeRex.Services
             int iEmailOnNewHost = new Functions().EmailOnNewHost(facility);
 
 
-            IxbeRex.Models.StringEncryption se = new IxbeRex.Models.StringEncryption();
+            evvoVo.StringEncryption se = new evvoVo.StringEncryption();
 
             string encrypted = "";
             try
@@ -492,7 +492,7 @@ namespace IxbeRex.Services
             int iEmailOnNewHost = new Functions().EmailOnNewHost(facility);
 
 
-            IxbeRex.Models.StringEncryption se = new IxbeRex.Models.StringEncryption();
+            evvoVo.StringEncryption se = new evvoVo.StringEncryption();
 
             string encrypted = "";
             // Encrypt failure, or a null WebPassword (Trim throws), is swallowed and the host is
@@ -818,7 +818,7 @@ namespace IxbeRex.Services
             bool retStatus = true;
 
 
-            IxbeRex.Models.StringEncryption se = new IxbeRex.Models.StringEncryption();
+            evvoVo.StringEncryption se = new evvoVo.StringEncryption();
 
             string encrypted = "";
             try

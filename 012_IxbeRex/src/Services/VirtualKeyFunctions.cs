@@ -1,5 +1,4 @@
 using IxbeRex.Models;
-using IxbeRex.Providers;
 using System;
 using System.Configuration;
 using System.Net.Http;
