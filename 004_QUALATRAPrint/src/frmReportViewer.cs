@@ -161,7 +161,7 @@ public class frmReportViewer : QUALATRA.Core._PrototypeForm
         formControls = new Dictionary<Control, Report.Parameter>();
 
         var defaultDate = DateTime.Now;
-        var datetime = Functions.ExecuteScalar("select getdate()");
+        var datetime = QUALATRA.Data.Functions.ExecuteScalar("select getdate()");
 
         if (datetime != null)
             defaultDate = Convert.ToDateTime(datetime);

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace evvoVo
 {
@@ -24,6 +25,11 @@ namespace evvoVo
 
         public string UNISON_HOST_COLUMN_ID = string.Empty;
         public string UNISON_SYNC_COMPANY = string.Empty;
+        public int UNISON_SYNC_COMPANY_ID = 0;
+        // From the locations row: 0 deactivates hosts missing from the access system, 1 deletes them.
+        public int SYNC_ACTION_NOT_IN_LIST = 0;
+        public bool SetWebSettingsOthers = false;
+        public int EMAIL_TO_HOST_ON_CREATING_NEW_EMPLOYEE = 0;
         public string UNISON_COLUMN_MAPPINGS = string.Empty;
         public int EVVOVO_PACOM_EXPIRE_FROM = 0;
         public int EVVOVO_PACOM_EXPIRE_TO = 0;
@@ -71,10 +77,12 @@ namespace evvoVo
             dTable.Columns.Add("UNISON_LOAN_CARD_COLUMN_ID");
             dTable.Columns.Add("UNISON_LOAN_CARD_PREFIX");
             dTable.Columns.Add("UNISON_LOAN_CARD_TYPE_NAME");
+            dTable.Columns.Add("EMAIL_TO_HOST_ON_CREATING_NEW_EMPLOYEE");
         }
 
         public UnisonVisitInstance(int facility)
         {
+            LoadLocationSyncSettings(facility);
             // Only the first settings record for section 130 and this facility is used; any
             // further matching records are ignored.
             QUALATRA.Data.dataTable settingTable = new QUALATRA.Data.dataTable(string.Format("select * from {0} where {1}='{2}' and {3}={4}", "sys_settings", "section", "130", "type_id", facility));
@@ -136,6 +144,10 @@ namespace evvoVo
                 catch { }
                 try { UNISON_SYNC_COMPANY = theRow["UNISON_SYNC_COMPANY"].ToString().Trim(); }
                 catch { }
+                try { UNISON_SYNC_COMPANY_ID = Convert.ToInt32(UNISON_SYNC_COMPANY); }
+                catch { UNISON_SYNC_COMPANY_ID = 0; }
+                try { EMAIL_TO_HOST_ON_CREATING_NEW_EMPLOYEE = Convert.ToInt32(theRow["EMAIL_TO_HOST_ON_CREATING_NEW_EMPLOYEE"]); }
+                catch { EMAIL_TO_HOST_ON_CREATING_NEW_EMPLOYEE = 0; }
                 try { PACOM_IMPORT_KEYS = theRow["PACOM_IMPORT_KEYS"].ToString().Trim(); }
                 catch { }
                 try { UNISON_COLUMN_MAPPINGS = theRow["UNISON_COLUMN_MAPPINGS"].ToString().Trim(); }
@@ -171,6 +183,27 @@ namespace evvoVo
                 dSettingsStream.Dispose();
                 dSettingsStream = null;
             }
+        }
+
+        /// <summary>
+        /// The host-sync choices the location form keeps on the locations row itself; a missing
+        /// row or value keeps the defaults.
+        /// </summary>
+        private void LoadLocationSyncSettings(int facility)
+        {
+            try
+            {
+                SqlCommand cmd = new SqlCommand("select unison_action_not_in_list, unison_set_web_settings_others from locations where id=@id", QUALATRA.Data.Database.dConnection, QUALATRA.Data.Database.dTransaction);
+                cmd.Parameters.Add("id", SqlDbType.Int).Value = facility;
+                using (SqlDataReader r = cmd.ExecuteReader())
+                {
+                    if (!r.Read())
+                        return;
+                    try { SYNC_ACTION_NOT_IN_LIST = Convert.ToInt32(r[0]); } catch { }
+                    try { SetWebSettingsOthers = Convert.ToBoolean(r[1]); } catch { }
+                }
+            }
+            catch { }
         }
     }
 }

@@ -7,8 +7,8 @@ using System.IO;
 using System.ServiceProcess;
 using System.Threading;
 using System.Data.SqlClient;
-using EvleVo;
-using UnisonStandardFunctions;
+using evvoVo;
+using unisonvisit_sync_ws;
 
 namespace UnisonVisitServer
 {
@@ -149,7 +149,7 @@ namespace UnisonVisitServer
         // -------------------------------
         public static void LoadSettings()
         {
-            DataTable dTable = DB.getDataTable("select * from SYS_SETTINGS where section='99999'");
+            DataTable dTable = DB.GetDataTable("select * from SYS_SETTINGS where section='99999'");
             // With no settings row, the Variables values keep whatever they held before.
             if (dTable.Rows.Count == 0) return;
             LOAD_SETTINGS_APPLICATION(dTable.Rows[0]);

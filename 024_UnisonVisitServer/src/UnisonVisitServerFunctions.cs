@@ -3,6 +3,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
+using unisonvisit_sync_ws;
+using ApplicationFunctions = evvoVo.EvvoVoFunctions;
+using UnisonVisitInstance = evvoVo.UnisonVisitInstance;
 
 namespace UnisonVisitServer
 {

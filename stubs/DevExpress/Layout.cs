@@ -48,6 +48,10 @@ namespace DevExpress.XtraLayout
         internal bool LocationSet;
         Point location;
 
+        public BaseLayoutItem()
+        {
+            AppearanceItemCaption.Changed += (s, e) => Owner?.Arrange();
+        }
         public string Name { get; set; } = "";
         public string CustomizationFormText { get; set; } = "";
         public string Text { get { return text; } set { text = value ?? ""; Owner?.Arrange(); } }
@@ -152,6 +156,7 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup root;
         int updating;
+        readonly HashSet<Control> hidden = new HashSet<Control>(), captions = new HashSet<Control>();
 
         public LayoutControl()
         {
@@ -192,7 +197,12 @@ namespace DevExpress.XtraLayout
             SuspendLayout();
             var keep = new HashSet<Control>();
             Place(root, 0, 0, keep);
-            foreach (Control c in Controls.Cast<Control>().ToList()) if (!keep.Contains(c)) Controls.Remove(c);
+            foreach (Control c in Controls.Cast<Control>().ToList())
+            {
+                if (keep.Contains(c)) { if (hidden.Remove(c)) c.Visible = true; }
+                else if (captions.Contains(c)) { Controls.Remove(c); captions.Remove(c); }
+                else if (c.Visible) { c.Visible = false; hidden.Add(c); }
+            }
             ResumeLayout();
         }
 
@@ -230,7 +240,7 @@ namespace DevExpress.XtraLayout
                         if (item.AppearanceItemCaption.Font != null) l.Font = item.AppearanceItemCaption.Font;
                         if (!item.AppearanceItemCaption.ForeColor.IsEmpty) l.ForeColor = item.AppearanceItemCaption.ForeColor;
                         l.Bounds = item is SimpleLabelItem ? r : new Rectangle(r.X + 2, r.Y, textW, r.Height);
-                        if (l.Parent != this) Controls.Add(l);
+                        if (l.Parent != this) { Controls.Add(l); captions.Add(l); }
                         keep.Add(l);
                     }
                 }

@@ -1,7 +1,8 @@
 // Stand-in for Microsoft SQL Server: a TDS 7.4 server on 127.0.0.1:1433 for Mono's System.Data.SqlClient that hands
 // the work to PostgreSQL. Settings come from SqlServerStandIn.conf (key=value) beside the program or --config.
 //   SqlServerStandIn [--config file]                      serve
-//   SqlServerStandIn [--config file] --init schema.sql seed.sql   create the database when missing, then exit
+//   SqlServerStandIn [--config file] --init [--database name] schema.sql seed.sql
+//                                                  create the database (default: the setting) when missing, then exit
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
@@ -127,6 +128,7 @@ namespace SqlServerStandIn
         static int Init(Config cfg, List<string> files)
         {
             string db = cfg.DefaultDatabase.ToLowerInvariant();
+            if (files.Count > 1 && files[0] == "--database") { db = files[1].ToLowerInvariant(); files = files.Skip(2).ToList(); }
             using (var c = new NpgsqlConnection(cfg.PgConnectionString("postgres", "tds-init")))
             {
                 c.Open();

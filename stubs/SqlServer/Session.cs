@@ -163,7 +163,6 @@ namespace SqlServerStandIn
         bool Login()
         {
             if (!io.ReadMessage(out byte type, out byte[] p, out _) || type != 0x10) return false;
-            var r = new TdsReader(p);
             int packetSize = BitConverter.ToInt32(p, 8);
             string Str(int at)
             {

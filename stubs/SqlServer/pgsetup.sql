@@ -9,11 +9,11 @@ DO $$ BEGIN
     CREATE DOMAIN public.tsql_tinyint AS smallint CHECK (VALUE BETWEEN 0 AND 255); END IF;
 END $$;
 
--- '+' on strings concatenates, as in T-SQL.
-CREATE OR REPLACE FUNCTION public.tsql_concat(a text, b text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT a || b';
+-- '+' on strings concatenates, as in T-SQL; the result compares case-insensitively like the columns.
+CREATE OR REPLACE FUNCTION public.tsql_concat_ci(a text, b text) RETURNS public.citext LANGUAGE sql IMMUTABLE AS 'SELECT (a || b)::public.citext';
 DO $$ BEGIN
   IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
-    CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tsql_concat); END IF;
+    CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tsql_concat_ci); END IF;
 END $$;
 -- datetime + number adds days.
 CREATE OR REPLACE FUNCTION public.tsql_addays(a timestamp, b numeric) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT a + b * interval ''1 day''';
@@ -109,7 +109,7 @@ CREATE OR REPLACE FUNCTION public.tsql_split_name(name text) RETURNS text[] LANG
 
 -- IDENT_CURRENT('table'): the last value of the table's identity sequence.
 CREATE OR REPLACE FUNCTION public.ident_current(name text) RETURNS numeric(38,0) LANGUAGE sql STABLE AS $f$
-  SELECT (SELECT s.last_value FROM pg_sequences s
+  SELECT (SELECT coalesce(s.last_value, s.start_value) FROM pg_sequences s
           WHERE (quote_ident(s.schemaname) || '.' || quote_ident(s.sequencename))::regclass
                 = pg_get_serial_sequence(quote_ident(n.nspname) || '.' || quote_ident(c.relname), a.attname)::regclass)
   FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace JOIN pg_attribute a ON a.attrelid = c.oid

@@ -2,7 +2,8 @@
 # Stand-in for Microsoft SQL Server: starts PostgreSQL (Debian's package, installed when missing) in a data
 # directory of its own and the TDS stand-in on 127.0.0.1:1433, makes a local CA and a server certificate for
 # 127.0.0.1/localhost (trusted for Mono with cert-sync --user), and creates database visitdb from
-# database/schema.sql + database/seed.sql when it does not exist or those files changed.
+# database/schema.sql + database/seed.sql (and secmaker from database/secmaker.sql) when it does not exist or
+# those files changed. Login sa / Evvovo-Test-1 (SqlServerStandIn.conf).
 # Returns once the stand-in accepts connections; does nothing when it already does.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -55,11 +56,17 @@ dotnet build "$here/SqlServer.csproj" -nologo -v q -clp:ErrorsOnly -o "$data/bin
 { cat "$here/SqlServerStandIn.conf"; echo "cert=$tls/server.crt"; echo "key=$tls/server.key"; echo "pg_bin=$pgbin"; } > "$data/standin.conf"
 
 # The database: made again when schema.sql, seed.sql or the stand-in itself change.
-sources=("$root/database/schema.sql" "$root/database/seed.sql" "$here/pgsetup.sql" "$here"/*.cs)
+# The card database of 005 SecMaker (database/secmaker.sql) becomes database secmaker.
+sources=("$root/database/schema.sql" "$root/database/seed.sql" "$root/database/secmaker.sql" "$here/pgsetup.sql" "$here"/*.cs)
 sum="$({ cat "${sources[@]}" 2>/dev/null || true; } | sha1sum | cut -d" " -f1)"
 if [ "$(cat "$data/database.sha1" 2>/dev/null)" != "$sum" ]; then
-  "$pgbin/dropdb" -h 127.0.0.1 -p "$pgport" -U postgres --if-exists visitdb
+  for db in visitdb secmaker; do
+    PGOPTIONS="-c client_min_messages=warning" "$pgbin/dropdb" -h 127.0.0.1 -p "$pgport" -U postgres --if-exists --force "$db"
+  done
   dotnet "$data/bin/SqlServerStandIn.dll" --config "$data/standin.conf" --init "$root/database/schema.sql" "$root/database/seed.sql"
+  if [ -f "$root/database/secmaker.sql" ]; then
+    dotnet "$data/bin/SqlServerStandIn.dll" --config "$data/standin.conf" --init --database secmaker "$root/database/secmaker.sql"
+  fi
   echo "$sum" > "$data/database.sha1"
 fi
 

@@ -24,7 +24,7 @@ namespace IxbeRex.Models
         public string CarPlate { get; set; }
         public string Pincode { get; set; }
         public string GroupName { get; set; }
-        public bool Combined { get; set; }
+        public string Combined { get; set; }
         public string Field1 { get; set; }
         public string Field2 { get; set; }
         public string Field3 { get; set; }

@@ -420,10 +420,7 @@ namespace IxbeRex.Services
             using (SqlConnection myConnection = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionString1"].ConnectionString))
             {
                 myConnection.Open();
-                // The subquery matches on employee_locations.id (the link row's own id), not on
-                // employee, and the outer query then needs that link row's employee to be an
-                // active employee. The host argument is therefore compared against link row ids.
-                string commandString = "select id from employees where active = 1 and id in (select employee from employee_locations where location = @facility and id = @host)";
+                string commandString = "select id from employees where active = 1 and id in (select employee from employee_locations where location = @facility and employee = @host)";
                 try
                 {
                     SqlCommand command1 = new SqlCommand(commandString, myConnection);

@@ -11,7 +11,7 @@ namespace unisonvisit_sync_ws
 	/// Database.dTransaction. Every error is swallowed, so callers see an empty table or null, not
 	/// an exception.
 	/// </summary>
-	class DB
+	public class DB
 	{
 		public DB()
 		{
@@ -90,6 +90,15 @@ namespace unisonvisit_sync_ws
 			// Null both when the query fails and when it returns no rows.
 			return o;
 
+		}
+
+		/// <summary>
+		/// The database server's clock; the local clock when the server gives no value.
+		/// </summary>
+		public static DateTime GetDBTime()
+		{
+			object o = ExecuteScalar("select getdate()");
+			return o == null ? DateTime.Now : Convert.ToDateTime(o);
 		}
 
 	}

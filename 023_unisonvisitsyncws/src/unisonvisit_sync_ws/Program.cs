@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.ServiceProcess;
 using QUALATRA.Core;
+using QUALATRA.Data;
 
 namespace unisonvisit_sync_ws
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using evvoVo;
 using unisonvisit_sync_ws.Models;
 using WELNETEC.Devices.AccessService;
 

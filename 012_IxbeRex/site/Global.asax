@@ -1,0 +1,1 @@
+<%@ Application Inherits="IxbeRex.WebApiApplication" Language="C#" %>
