@@ -65,7 +65,7 @@ namespace SqlServerStandIn
                     var (ok, type, payload, status) = pending.Result;
                     pending = null;
                     if (!ok) break;
-                    if ((status & 0x18) != 0) ResetSession();
+                    if ((status & 0x18) != 0) ResetSession((status & 0x08) == 0);
                     switch (type)
                     {
                         case 0x01: Send(Batch(Encoding.Unicode.GetString(payload, SkipHeaders(payload), payload.Length - SkipHeaders(payload)))); break;
@@ -215,9 +215,10 @@ namespace SqlServerStandIn
             return true;
         }
 
-        void ResetSession()
+        /// <summary>A pooled connection handed out again: settings back to their defaults (0x10 keeps the transaction).</summary>
+        void ResetSession(bool keepTransaction)
         {
-            if (inTran) { try { Exec("ROLLBACK"); } catch { } inTran = false; }
+            if (inTran && !keepTransaction) { try { Exec("ROLLBACK"); } catch { } inTran = false; }
             fmtOnly = noCount = false;
             SetDateFormat("mdy");
             try { Exec("SET tsql.datefirst = '7'"); } catch { }

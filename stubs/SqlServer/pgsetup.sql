@@ -157,3 +157,17 @@ CREATE OR REPLACE VIEW dbo.sysprocesses AS
   FROM pg_stat_activity a WHERE a.backend_type = 'client backend';
 CREATE OR REPLACE FUNCTION public.datalength(bytea) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT octet_length($1)';
 CREATE OR REPLACE FUNCTION public.datalength(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT length($1) * 2';
+
+-- A string compared with a number is read as a number, as SQL Server converts it (int outranks varchar).
+CREATE OR REPLACE FUNCTION public.tsql_eq_tn(a text, b bigint) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT a::bigint = b';
+CREATE OR REPLACE FUNCTION public.tsql_ne_tn(a text, b bigint) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT a::bigint <> b';
+CREATE OR REPLACE FUNCTION public.tsql_eq_nt(a bigint, b text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT a = b::bigint';
+CREATE OR REPLACE FUNCTION public.tsql_ne_nt(a bigint, b text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT a <> b::bigint';
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '=' AND oprleft = 'text'::regtype AND oprright = 'bigint'::regtype) THEN
+    CREATE OPERATOR public.= (LEFTARG = text, RIGHTARG = bigint, FUNCTION = public.tsql_eq_tn);
+    CREATE OPERATOR public.<> (LEFTARG = text, RIGHTARG = bigint, FUNCTION = public.tsql_ne_tn);
+    CREATE OPERATOR public.= (LEFTARG = bigint, RIGHTARG = text, FUNCTION = public.tsql_eq_nt);
+    CREATE OPERATOR public.<> (LEFTARG = bigint, RIGHTARG = text, FUNCTION = public.tsql_ne_nt);
+  END IF;
+END $$;

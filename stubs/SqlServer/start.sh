@@ -20,6 +20,10 @@ fi
 pgbin="$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)"
 mkdir -p "$data" "$tls"
 chmod 755 "$data"
+# One start at a time; a second caller waits and then finds the stand-in listening.
+exec 9>"$data/start.lock"
+flock 9
+listening "$port" && exit 0
 as_pg() { if [ "$(id -u)" = 0 ]; then su postgres -s /bin/sh -c "$*"; else sh -c "$*"; fi; }
 
 # PostgreSQL, trusting local connections only (it listens on 127.0.0.1 and its own socket directory).
@@ -35,7 +39,7 @@ fsync = off
 CONF
 fi
 if ! as_pg "'$pgbin/pg_ctl' -D '$pgdata' status" >/dev/null 2>&1; then
-  as_pg "'$pgbin/pg_ctl' -D '$pgdata' -l '$pgdata/server.log' -w start" >/dev/null
+  as_pg "'$pgbin/pg_ctl' -D '$pgdata' -l '$pgdata/server.log' -w start" >/dev/null 9>&-
 fi
 
 # Local CA and server certificate for 127.0.0.1 / localhost; Mono trusts the CA through its user store. Mono's TLS
@@ -70,7 +74,7 @@ if [ "$(cat "$data/database.sha1" 2>/dev/null)" != "$sum" ]; then
   echo "$sum" > "$data/database.sha1"
 fi
 
-setsid nohup dotnet "$data/bin/SqlServerStandIn.dll" --config "$data/standin.conf" >>"$data/standin.log" 2>&1 < /dev/null &
+setsid nohup dotnet "$data/bin/SqlServerStandIn.dll" --config "$data/standin.conf" >>"$data/standin.log" 2>&1 < /dev/null 9>&- &
 for _ in $(seq 1 120); do
   listening "$port" && exit 0
   sleep 0.5

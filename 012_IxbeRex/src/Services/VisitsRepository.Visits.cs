@@ -15,7 +15,9 @@ namespace IxbeRex.Services
     /// </summary>
     public partial class VisitsRepository
     {
-        SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionstring1"].ConnectionString);
+        // Kept apart: an opened connection's ConnectionString no longer carries the password.
+        static readonly string connectionString = ConfigurationManager.ConnectionStrings["connectionstring1"].ConnectionString;
+        SqlConnection conn = new SqlConnection(connectionString);
         SqlTransaction transaction;
 
         public Visit[] GetVisits(int facility)
@@ -178,7 +180,7 @@ namespace IxbeRex.Services
         public bool DeleteGroupVisit(string groupId, Facility currentFacility)
         {
             var ids = new List<int>();
-            using (var c = new SqlConnection(conn.ConnectionString))
+            using (var c = new SqlConnection(connectionString))
             {
                 var cmd = new SqlCommand("select id from visitors where transactionid=@transactionid and facility=@facility and status=0", c);
                 cmd.Parameters.AddWithValue("transactionid", new Guid(groupId));
@@ -332,7 +334,7 @@ namespace IxbeRex.Services
         private Visit[] ReadVisits(string where, params SqlParameter[] parameters)
         {
             var table = new DataTable();
-            using (var c = new SqlConnection(conn.ConnectionString))
+            using (var c = new SqlConnection(connectionString))
             {
                 var cmd = new SqlCommand("select * from visitors where facility=@facility and status!=6" + where + " order by date_visit, id", c);
                 cmd.Parameters.AddRange(parameters);
