@@ -24,7 +24,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTabbedMdi;
 using System.Net.Http;
-using QUALATRA.metrixHotel.Classes.DB;
 using System.Net.Http.Formatting;
 using System.Runtime.Serialization;
 using QUALATRA.Core;

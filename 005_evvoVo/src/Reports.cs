@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Core;
 using QUALATRA.Print;
 using QUALATRA.Utilities;

@@ -1,6 +1,7 @@
 using QUALATRA.Core;
 using static QUALATRA.Core.SystemVariables;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using System;
 using System.Data;
 using System.Data.SqlClient;

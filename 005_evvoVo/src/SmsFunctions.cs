@@ -1,5 +1,6 @@
 using System;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Core;
 using QUALATRA.Utilities;
 using System.Data.SqlClient;

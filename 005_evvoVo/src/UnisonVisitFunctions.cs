@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data;
 using QUALATRA.Data;
 
-using WELNETEC.Core;
 using WELNETEC.Devices;
 using WELNETEC.Devices.AccessService;
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Core;
 using QUALATRA.Utilities;
 using evvoVo.Properties;

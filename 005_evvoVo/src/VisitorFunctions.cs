@@ -1,6 +1,7 @@
 using QUALATRA;
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using System;
 using System.Linq;
 

@@ -11,6 +11,7 @@ namespace evvoVo
   using DevExpress.XtraEditors.Repository;
   using QUALATRA.Core;
   using QUALATRA.Data;
+  using Functions = QUALATRA.Data.Functions;
   using DevExpress.Utils;
   /// <summary>
   /// Dashboard form with a day tab, a month tab and a live on-site counter tab, each with its own

@@ -13,6 +13,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 
 namespace evvoVo
 {

@@ -255,11 +255,11 @@ namespace evvoVo
                 {
                     // The new company's id is taken as the highest id after the save. If the
                     // scalar is null or does not convert, customerId stays equal to CURRENT_ID.
-                    object result = QUALATRA.Data.Functions.ExecuteScalar("select max(id) from customers");
+                    object maxId = QUALATRA.Data.Functions.ExecuteScalar("select max(id) from customers");
                     try
                     {
-                        if (result != null)
-                            customerId = Convert.ToInt32(result);
+                        if (maxId != null)
+                            customerId = Convert.ToInt32(maxId);
                     }
                     catch
                     { }

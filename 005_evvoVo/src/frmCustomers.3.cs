@@ -8,8 +8,9 @@ using System.Security.Principal;
 
 using QUALATRA.Core;
 using QUALATRA.Data;
-using QUALATRA.Functions;
-using EvvoVoFunctions;
+using Functions = QUALATRA.Data.Functions;
+using static evvoVo.EvvoVoFunctions;
+using LocationOther = jaltaTia.QualatraServerFunctions.LocationOther;
 using DevExpress.XtraEditors;
 using System.Net.Mail;
 using DevExpress.XtraGrid.Views.Grid;
@@ -29,7 +30,6 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.CompilerServices;
-using QUALATRA.metrixHotel.Core;
 using System.Net.Http.Formatting;
 
 namespace evvoVo

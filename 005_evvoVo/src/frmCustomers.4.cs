@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 using QUALATRA.Print;
 using DevExpress.XtraEditors;
@@ -19,12 +20,9 @@ using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using System.Text;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-using QUALATRA.Data.Settings;
 using System.Linq;
-using QUALATRA.Data.CloudUpdate;
 using System.Web;
 using Newtonsoft.Json;
-using evvoVo.DTO;
 
 namespace evvoVo
 {

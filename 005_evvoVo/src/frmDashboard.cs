@@ -1,5 +1,6 @@
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

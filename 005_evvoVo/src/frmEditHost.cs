@@ -13,6 +13,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using QUALATRA.metrixHotel.Vars;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit.Import.Doc;
 using System.Drawing;

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

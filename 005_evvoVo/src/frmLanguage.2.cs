@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Core;
 using System.IO;
 using DevExpress.XtraGrid.Columns;

@@ -18,16 +18,7 @@ using QUALATRA.Core;
 using WinSign;
 using QUALATRA;
 using DevExpress.XtraBars;
-using evvoVo.Visitors;
-using evvoVo.Visitors.Domain.Models.Users;
-using QUALATRA.metrixHotel.Core.Services.MapService;
-using evvoVo.Visit.Services;
-using metrixIntegration.Services;
-using QUALATRA.metrixHotel.Core;
 using System.Security.Cryptography;
-using static QUALATRA.QUALATRAFunctions;
-using static evvoVo.Visitors.VisitorRepository;
-using evvoVo.configuration;
 #pragma warning disable IDE1006
 #pragma warning disable IDE0044
 namespace evvoVo

@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using QUALATRA;
 using QUALATRA.Core;
 using QUALATRA.Data;
-using evvoVo.qualatraWebApi;
-using QUALATRA.metrixHotel.Core;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

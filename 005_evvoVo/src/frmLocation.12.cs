@@ -7,16 +7,11 @@ using DevExpress.XtraPrinting;
 using QUALATRA;
 using QUALATRA.Core;
 using DevExpress.XtraCharts;
-using QUALATRA.Scripts;
 using DevExpress.Utils.Drawing;
 using System.Timers;
 using QUALATRA.Print;
-using static QUALATRA.Print.Statics;
-using QUALATRA.Globals;
 using Newtonsoft.Json;
-using QUALATRA.Log;
 using DevExpress.XtraEditors.Controls;
-using static DbConnector;
 using System.Data.SqlClient;
 using System.Linq;
 

@@ -6,13 +6,9 @@ using Newtonsoft.Json;
 using System.Data.OleDb;
 using QUALATRA.Core;
 using QUALATRA.Data;
-using QUALATRA.DBCore;
 using QUALATRA.Utilities;
 using QUALATRA.Print;
 using System.Net.Http;
-using QUALATRA.ActiveDirectory;
-using QUALATRA.EntraID;
-using DbConnector.Logger;
 
 namespace evvoVo
 {

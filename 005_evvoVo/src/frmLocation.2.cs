@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Core;
 using DevExpress.XtraEditors;
 using QUALATRA.Utilities;

@@ -3,8 +3,8 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Core;
-using evvoVo.classes;
 using DevExpress.XtraBars;
 using System.Data.SqlClient;
 using System.IO.Ports;
@@ -14,8 +14,6 @@ using Newtonsoft.Json;
 using QUALATRA.Utilities;
 using DevExpress.XtraTreeList;
 using System.Linq;
-using QUALATRA.metrixHotel.Core;
-using evvoVo.frmCustomers;
 using Image = System.Drawing.Image;
 using QUALATRA.metrixHotel.Vars;
 

@@ -5,6 +5,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -15,8 +16,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using WinSign.Class;
-using QUALATRA.metrixHotel.Core;
 
 namespace evvoVo
 {

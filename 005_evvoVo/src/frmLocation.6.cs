@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 
 namespace evvoVo

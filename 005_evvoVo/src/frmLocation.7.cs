@@ -3,12 +3,13 @@ namespace evvoVo
     using QUALATRA.Core;
     using QUALATRA.Data;
     using QUALATRA.Print;
-    using EvvoVoFunctions;
+    using static EvvoVoFunctions;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using WELNETEC.Devices.AccessService;
+    using CytaNo;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -926,7 +927,7 @@ namespace evvoVo
                 {
                     // "where 1=0" loads the column layout with no rows, so the added row is saved
                     // as a new record.
-                    DataTable tnLocDT = new dataTable("select * from location_printouts where 1=0");
+                    dataTable tnLocDT = new dataTable("select * from location_printouts where 1=0");
                     DataRow tnPORow = tnLocDT.NewRow();
                     tnPORow["facility"] = this.CURRENT_ID;
                     tnPORow["printout"] = printOutItem.PrintOut;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using QUALATRA.Core;
 using QUALATRA.Data;
-using evvoVo.Requests;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;

@@ -1,6 +1,7 @@
 using QUALATRA.Core;
 using static QUALATRA.Core.Controls.FormatControls;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System;

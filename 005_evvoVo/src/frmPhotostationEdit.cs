@@ -1,5 +1,6 @@
 using QUALATRA;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 using DevExpress.XtraEditors;
 using System;

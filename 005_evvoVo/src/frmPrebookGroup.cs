@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 
 namespace evvoVo
 {
@@ -613,7 +614,7 @@ namespace evvoVo
 					// QR code random value
 					if ( SystemVariables.Application.EVVOVO_QR_CODE_FIELD == 2 )
 					{
-						dr[ "random_qr_code" ] = EvvoVoFunctions.getRandomQRCodeCrypto( campTracEnabled );
+						dr[ "random_qr_code" ] = EvvoVoFunctions.GetRandomQRCodeCrypto( campTracEnabled );
 					}
 
 					if ( !SystemVariables.Location.VISITOR_SCREEN_HIDE_CHECK_OUT_DATE )

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using QUALATRA.Core;
 using DevExpress.Data.Filtering;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using System.Threading;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;

@@ -7,13 +7,11 @@ using System.Windows.Forms;
 using QUALATRA;
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using qualatraUtilities;
-using QUALATRA.metrixHotel.Core.Data.Repositories;
-using QUALATRA.metrixHotel.Core.Enum;
 
 #endregion
 

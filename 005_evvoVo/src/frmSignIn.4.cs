@@ -17,7 +17,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using metrixHotel.Core;
 
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;

@@ -1,5 +1,6 @@
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -37,7 +38,7 @@ namespace evvoVo
 				{
 					now = Convert.ToDateTime(serverDate);
 				}
-				dataTable dataTable = new dataTable($"select * from visitors where id={base.CURRENT_ID}");
+				dataTable dataTable = new dataTable($"select * from visitors where id={this.CURRENT_ID}");
 				DataRow dataRow = dataTable.Rows[0];
 				previousStatus = Convert.ToInt32(dataRow["status"]);
 				try
@@ -92,7 +93,7 @@ namespace evvoVo
 				dataRow["notes"] = txtNotes.Text.Trim();
 				dataRow["place"] = txtPlace.Text.Trim();
 				dataRow["subject"] = txtSubject.Text.Trim();
-				if (base.STATUS == 0)
+				if (this.STATUS == 0)
 				{
 					try
 					{
@@ -187,18 +188,18 @@ namespace evvoVo
 				CurrentLocationFunctions.updateValues(ref record, facilityId);
 				if (previousStatus == 1)
 				{
-					if (record.RCO_ENABLED && base.CURRENT_ID > 0)
+					if (record.RCO_ENABLED && this.CURRENT_ID > 0)
 					{
 						EvvoVoFunctions.updateRCO(record.ID);
 					}
 					if (record.PACOM_ENABLED)
 					{
-						UnisonVisitFunctions.RemovePacomValues(base.CURRENT_ID, facilityId);
-						UnisonVisitFunctions.CreatePacomValues(base.CURRENT_ID, facilityId);
+						UnisonVisitFunctions.RemovePacomValues(this.CURRENT_ID, facilityId);
+						UnisonVisitFunctions.CreatePacomValues(this.CURRENT_ID, facilityId);
 					}
-					if (record.KONE_ENABLED && base.CURRENT_ID > 0)
+					if (record.KONE_ENABLED && this.CURRENT_ID > 0)
 					{
-						KoneFunctions.UpdatePerson(base.CURRENT_ID, facilityId);
+						KoneFunctions.UpdatePerson(this.CURRENT_ID, facilityId);
 					}
 				}
 				else if (previousStatus == 0)
@@ -240,29 +241,29 @@ namespace evvoVo
 					{
 						if (record.EMAIL_TO_HOST_ON_REBOOKING > 0)
 						{
-							EvvoVoFunctions.Email.SendEmail(base.CURRENT_ID, record.EMAIL_TO_HOST_ON_REBOOKING, 0, record.ID);
+							EvvoVoFunctions.Email.SendEmail(this.CURRENT_ID, record.EMAIL_TO_HOST_ON_REBOOKING, 0, record.ID);
 						}
 						if (record.EMAIL_TO_VISITOR_ON_REBOOKING > 0)
 						{
-							EvvoVoFunctions.Email.SendEmail(base.CURRENT_ID, record.EMAIL_TO_VISITOR_ON_REBOOKING, 1, record.ID);
+							EvvoVoFunctions.Email.SendEmail(this.CURRENT_ID, record.EMAIL_TO_VISITOR_ON_REBOOKING, 1, record.ID);
 						}
 						if (record.SMS_PROVIDER > 0)
 						{
 							if (record.SMS_TO_HOST_ON_REBOOKING > 0)
 							{
 								int method = (record.SMS_HOST_TYPE_4_REBOOKING != 0) ? 1 : 0;
-								SmsFunctions.SendSMS(base.CURRENT_ID, 0, record.SMS_TO_HOST_ON_REBOOKING, method, record.ID);
+								SmsFunctions.SendSMS(this.CURRENT_ID, 0, record.SMS_TO_HOST_ON_REBOOKING, method, record.ID);
 							}
 							if (record.SMS_TO_VISITOR_ON_REBOOKING > 0)
 							{
-								SmsFunctions.SendSMS(base.CURRENT_ID, 1, record.SMS_TO_VISITOR_ON_REBOOKING, 0, record.ID);
+								SmsFunctions.SendSMS(this.CURRENT_ID, 1, record.SMS_TO_VISITOR_ON_REBOOKING, 0, record.ID);
 							}
 						}
 					}
 				}
 				if (record.CAMPTRAC_ENABLED)
 				{
-					CampTrac.UpdateAccount(base.CURRENT_ID, facilityId);
+					CampTrac.UpdateAccount(this.CURRENT_ID, facilityId);
 				}
 			}
 			return result;
@@ -314,7 +315,7 @@ namespace evvoVo
 				// The adapter is built from the command text alone, so its SelectCommand has no
 				// transaction. It is set on the next line because the connection already has a
 				// pending local transaction and ADO.NET refuses commands without it.
-				SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(new SqlCommand($"select * from visitors where id={base.CURRENT_ID}", sqlConnection, sqlTransaction).CommandText, sqlConnection);
+				SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(new SqlCommand($"select * from visitors where id={this.CURRENT_ID}", sqlConnection, sqlTransaction).CommandText, sqlConnection);
 				sqlDataAdapter.SelectCommand.Transaction = sqlTransaction;
 				// The builder registers itself with the adapter and supplies the update command
 				// used by Update at 430, so the unused instance still matters.
@@ -373,7 +374,7 @@ namespace evvoVo
 				dataRow["subject"] = txtSubject.Text.Trim();
 				// The visit date is only written while the form is in status 0. A date or time
 				// that fails to parse leaves the stored value unchanged.
-				if (base.STATUS == 0)
+				if (this.STATUS == 0)
 				{
 					try
 					{
@@ -458,7 +459,7 @@ namespace evvoVo
 				sqlDataAdapter.Update(dataSet.Tables[0]);
 				if (record.CAMPTRAC_ENABLED)
 				{
-					new SqlCommand("insert into camptrac (action, transactionid, date_created, handled, status, facility, visit, source) values " + $"({3}, newid(), getdate(), 0, 0, {record.ID}, {base.CURRENT_ID},{10})", sqlConnection, sqlTransaction).ExecuteNonQuery();
+					new SqlCommand("insert into camptrac (action, transactionid, date_created, handled, status, facility, visit, source) values " + $"({3}, newid(), getdate(), 0, 0, {record.ID}, {this.CURRENT_ID},{10})", sqlConnection, sqlTransaction).ExecuteNonQuery();
 				}
 				// "where 1=0" returns no rows, only the outbox schema. It is filled after
 				// visitors, so visitors is Tables[0] and outbox is Tables[1].
@@ -468,7 +469,7 @@ namespace evvoVo
 				dataAdapter.Fill(dataSet, "outbox");
 				if (previousStatus == 1)
 				{
-					if (record.RCO_ENABLED && base.CURRENT_ID > 0)
+					if (record.RCO_ENABLED && this.CURRENT_ID > 0)
 					{
 						new SqlCommand("insert into rco (date_created,handled,status,facility) values " + $"(getdate(),0,0,{record.ID})", sqlConnection, sqlTransaction).ExecuteNonQuery();
 					}
@@ -476,12 +477,12 @@ namespace evvoVo
 					{
 						// Both rows are queued in this order within the transaction, so either
 						// both or neither are stored.
-						new SqlCommand("insert into u_commands (action, date_created, visit_id, handled, status, facility, notes, params) values " + $"({22}, getdate(), {base.CURRENT_ID}, 0, 0, {record.ID},'','')", sqlConnection, sqlTransaction).ExecuteNonQuery();
-						new SqlCommand("insert into u_commands (action, date_created, visit_id, handled, status, facility, notes, params) values " + $"({21}, getdate(), {base.CURRENT_ID}, 0, 0, {record.ID},'','')", sqlConnection, sqlTransaction).ExecuteNonQuery();
+						new SqlCommand("insert into u_commands (action, date_created, visit_id, handled, status, facility, notes, params) values " + $"({22}, getdate(), {this.CURRENT_ID}, 0, 0, {record.ID},'','')", sqlConnection, sqlTransaction).ExecuteNonQuery();
+						new SqlCommand("insert into u_commands (action, date_created, visit_id, handled, status, facility, notes, params) values " + $"({21}, getdate(), {this.CURRENT_ID}, 0, 0, {record.ID},'','')", sqlConnection, sqlTransaction).ExecuteNonQuery();
 					}
-					if (record.KONE_ENABLED && base.CURRENT_ID > 0)
+					if (record.KONE_ENABLED && this.CURRENT_ID > 0)
 					{
-						new SqlCommand("insert into k_commands (action, date_created, visit_id, handled, status, facility, notes, source, params) values " + $"({2}, getdate(), {base.CURRENT_ID}, 0, 0, {record.ID},'',{20},'')", sqlConnection, sqlTransaction).ExecuteNonQuery();
+						new SqlCommand("insert into k_commands (action, date_created, visit_id, handled, status, facility, notes, source, params) values " + $"({2}, getdate(), {this.CURRENT_ID}, 0, 0, {record.ID},'',{20},'')", sqlConnection, sqlTransaction).ExecuteNonQuery();
 					}
 				}
 				else if (previousStatus == 0)
@@ -535,7 +536,7 @@ namespace evvoVo
 							DataRow hostEmailRow = dataSet.Tables[1].NewRow();
 							dataSet.Tables[1].Rows.Add(hostEmailRow);
 							hostEmailRow["action"] = 1;
-							hostEmailRow["visit_id"] = base.CURRENT_ID;
+							hostEmailRow["visit_id"] = this.CURRENT_ID;
 							hostEmailRow["date_created"] = now;
 							hostEmailRow["handled"] = 0;
 							hostEmailRow["status"] = 0;
@@ -553,7 +554,7 @@ namespace evvoVo
 							DataRow visitorEmailRow = dataSet.Tables[1].NewRow();
 							dataSet.Tables[1].Rows.Add(visitorEmailRow);
 							visitorEmailRow["action"] = 1;
-							visitorEmailRow["visit_id"] = base.CURRENT_ID;
+							visitorEmailRow["visit_id"] = this.CURRENT_ID;
 							visitorEmailRow["date_created"] = now;
 							visitorEmailRow["handled"] = 0;
 							visitorEmailRow["status"] = 0;
@@ -576,7 +577,7 @@ namespace evvoVo
 								DataRow hostSmsRow = dataSet.Tables[1].NewRow();
 								dataSet.Tables[1].Rows.Add(hostSmsRow);
 								hostSmsRow["action"] = 10;
-								hostSmsRow["visit_id"] = base.CURRENT_ID;
+								hostSmsRow["visit_id"] = this.CURRENT_ID;
 								hostSmsRow["date_created"] = now;
 								hostSmsRow["handled"] = 0;
 								hostSmsRow["status"] = 0;
@@ -592,7 +593,7 @@ namespace evvoVo
 								DataRow visitorSmsRow = dataSet.Tables[1].NewRow();
 								dataSet.Tables[1].Rows.Add(visitorSmsRow);
 								visitorSmsRow["action"] = 10;
-								visitorSmsRow["visit_id"] = base.CURRENT_ID;
+								visitorSmsRow["visit_id"] = this.CURRENT_ID;
 								visitorSmsRow["date_created"] = now;
 								visitorSmsRow["handled"] = 0;
 								visitorSmsRow["status"] = 0;
@@ -636,9 +637,9 @@ namespace evvoVo
 
 		private void UndoCheckOut(int id)
 		{
-			// Callers pass base.CURRENT_ID, so the update and the facility lookup refer to the
+			// Callers pass this.CURRENT_ID, so the update and the facility lookup refer to the
 			// same visit. No transaction spans the update and the follow-up calls.
-			Functions.ExecuteNonQuery($"update visitors set status=1, date_sign_out=null where id={base.CURRENT_ID}");
+			Functions.ExecuteNonQuery($"update visitors set status=1, date_sign_out=null where id={this.CURRENT_ID}");
 			int visitFacility = VisitorFunctions.GetVisitFacility(id);
 			if (FacilityFunctions.IsRcoEnabled(visitFacility))
 			{
@@ -646,7 +647,7 @@ namespace evvoVo
 			}
 			if (FacilityFunctions.IsUnisonEnabled(visitFacility))
 			{
-				UnisonVisitFunctions.CreatePacomValues(base.CURRENT_ID, visitFacility);
+				UnisonVisitFunctions.CreatePacomValues(this.CURRENT_ID, visitFacility);
 			}
 		}
 
@@ -654,7 +655,7 @@ namespace evvoVo
 		{
 			// Returns the visit to status 0 and removes the Pacom values that a checked-in visit
 			// has.
-			Functions.ExecuteNonQuery($"update visitors set status=0 where id={base.CURRENT_ID}");
+			Functions.ExecuteNonQuery($"update visitors set status=0 where id={this.CURRENT_ID}");
 			int visitFacility = VisitorFunctions.GetVisitFacility(id);
 			if (FacilityFunctions.IsRcoEnabled(visitFacility))
 			{
@@ -662,7 +663,7 @@ namespace evvoVo
 			}
 			if (FacilityFunctions.IsUnisonEnabled(visitFacility))
 			{
-				UnisonVisitFunctions.RemovePacomValues(base.CURRENT_ID, visitFacility);
+				UnisonVisitFunctions.RemovePacomValues(this.CURRENT_ID, visitFacility);
 			}
 		}
 
@@ -716,17 +717,17 @@ namespace evvoVo
 
 		private void btnPrintParkingBadge_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (base.CURRENT_ID > 0)
+			if (this.CURRENT_ID > 0)
 			{
-				EvvoVoFunctions.PrintParkingBadge(base.CURRENT_ID);
+				EvvoVoFunctions.PrintParkingBadge(this.CURRENT_ID);
 			}
 		}
 
 		private void btnPrintBadge_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (base.CURRENT_ID > 0)
+			if (this.CURRENT_ID > 0)
 			{
-				EvvoVoFunctions.PrintBadge(base.CURRENT_ID);
+				EvvoVoFunctions.PrintBadge(this.CURRENT_ID);
 			}
 		}
 
@@ -736,31 +737,31 @@ namespace evvoVo
 		/// </summary>
 		private void btnDeletePreBooking_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (base.CURRENT_ID <= 0)
+			if (this.CURRENT_ID <= 0)
 			{
 				return;
 			}
-			int visitFacility = VisitorFunctions.GetVisitFacility(base.CURRENT_ID);
+			int visitFacility = VisitorFunctions.GetVisitFacility(this.CURRENT_ID);
 			CurrentLocation record = new CurrentLocation();
 			CurrentLocationFunctions.updateValues(ref record, visitFacility);
 			if (record.EMAIL_TO_HOST_ON_DELETE_BOOKING > 0)
 			{
-				EvvoVoFunctions.Email.SendEmail(base.CURRENT_ID, record.EMAIL_TO_HOST_ON_DELETE_BOOKING, 0, record.ID);
+				EvvoVoFunctions.Email.SendEmail(this.CURRENT_ID, record.EMAIL_TO_HOST_ON_DELETE_BOOKING, 0, record.ID);
 			}
 			if (record.EMAIL_TO_VISITOR_ON_DELETE_BOOKING > 0)
 			{
-				EvvoVoFunctions.Email.SendEmail(base.CURRENT_ID, record.EMAIL_TO_VISITOR_ON_DELETE_BOOKING, 1, record.ID);
+				EvvoVoFunctions.Email.SendEmail(this.CURRENT_ID, record.EMAIL_TO_VISITOR_ON_DELETE_BOOKING, 1, record.ID);
 			}
 			if (record.SMS_PROVIDER > 0)
 			{
 				if (record.SMS_TO_HOST_ON_DELETE_BOOKING > 0)
 				{
 					int method = (record.SMS_HOST_TYPE_5_DELETE_BOOKING != 0) ? 1 : 0;
-					SmsFunctions.SendSMS(base.CURRENT_ID, 0, record.SMS_TO_HOST_ON_DELETE_BOOKING, method, record.ID);
+					SmsFunctions.SendSMS(this.CURRENT_ID, 0, record.SMS_TO_HOST_ON_DELETE_BOOKING, method, record.ID);
 				}
 				if (record.SMS_TO_VISITOR_ON_DELETE_BOOKING > 0)
 				{
-					SmsFunctions.SendSMS(base.CURRENT_ID, 1, record.SMS_TO_VISITOR_ON_DELETE_BOOKING, 0, record.ID);
+					SmsFunctions.SendSMS(this.CURRENT_ID, 1, record.SMS_TO_VISITOR_ON_DELETE_BOOKING, 0, record.ID);
 				}
 			}
 			if (record.CAMPTRAC_ENABLED)
@@ -770,7 +771,7 @@ namespace evvoVo
 				{
 					// A null camptrac_id or a missing row leaves camptracId at 0, so no account
 					// removal is requested.
-					camptracId = Convert.ToInt32(Functions.ExecuteScalar("select camptrac_id from visitors where id=" + base.CURRENT_ID));
+					camptracId = Convert.ToInt32(Functions.ExecuteScalar("select camptrac_id from visitors where id=" + this.CURRENT_ID));
 				}
 				catch
 				{
@@ -784,9 +785,9 @@ namespace evvoVo
 			{
 				Database.dTransaction = Database.dConnection.BeginTransaction();
 				// The booking is kept and marked with status 6 rather than deleted.
-				Functions.ExecuteNonQuery($"update visitors set status=6, date_edited=getdate() where id={base.CURRENT_ID}");
-				string description = string.Format("Deleted Visit: {0}", base.CURRENT_ID);
-				Functions.ExecuteNonQuery("insert into log (userid,action,date,description,ref_id,section)" + $"values ({Users.CurrentUser.UserId},{3000},getdate(),'{description}',{base.CURRENT_ID},{72})");
+				Functions.ExecuteNonQuery($"update visitors set status=6, date_edited=getdate() where id={this.CURRENT_ID}");
+				string description = string.Format("Deleted Visit: {0}", this.CURRENT_ID);
+				Functions.ExecuteNonQuery("insert into log (userid,action,date,description,ref_id,section)" + $"values ({Users.CurrentUser.UserId},{3000},getdate(),'{description}',{this.CURRENT_ID},{72})");
 				Database.dTransaction.Commit();
 			}
 			catch (Exception ex)
@@ -811,9 +812,9 @@ namespace evvoVo
 
 		private void btnUndoCheckIn_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (base.CURRENT_ID > 0)
+			if (this.CURRENT_ID > 0)
 			{
-				UndoCheckIn(base.CURRENT_ID);
+				UndoCheckIn(this.CURRENT_ID);
 				base.DialogResult = DialogResult.OK;
 				base.Close();
 			}
@@ -821,9 +822,9 @@ namespace evvoVo
 
 		private void btnUndoCheckOut_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (base.CURRENT_ID > 0)
+			if (this.CURRENT_ID > 0)
 			{
-				UndoCheckOut(base.CURRENT_ID);
+				UndoCheckOut(this.CURRENT_ID);
 				base.DialogResult = DialogResult.OK;
 				base.Close();
 			}
@@ -833,13 +834,13 @@ namespace evvoVo
 		{
 			// Status 0 shows pre-booking captions and status 4 shows the application title. Other
 			// statuses keep the designer text.
-			if (base.STATUS == 0)
+			if (this.STATUS == 0)
 			{
 				Text = Resources.GetString("frmSignInPreBook").ToString();
 				btnSignInClose.Caption = Resources.GetString("btnPreBookClose").ToString();
 				btnSignIn.Caption = Resources.GetString("btnPreBook").ToString();
 			}
-			if (base.STATUS == 4)
+			if (this.STATUS == 4)
 			{
 				Text = Resources.GetString("frmSignInApplication").ToString();
 			}

@@ -1,47 +1,19 @@
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.XtraEditors;
-using Printing;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DbConnector;
 
 
 namespace evvoVo
 {
-    public class frmSignIn : _PrototypeForm
+    public partial class frmSignIn : _PrototypeForm
     {
-
-        /// <summary>
-        /// Read by AllowApprove. The code sets 1 on sign-in, 2 on sign-out and 7 on temporary
-        /// sign-out.
-        /// </summary>
-        private int STATUS;
-
-        /// <summary>
-        /// One table serves as data source for both group lookups.
-        /// </summary>
-        private DataTable accessGroupsTbl;
-
-        #region DevExpress Controls
-        private LabelControl lblVisitorName;
-        private DateEdit dateVisit;
-        private TimeEdit txtTime;
-        private ComboBoxEdit comboEmployees;
-        private LookUpEdit lueHosts;
-        private ButtonEdit txtCardNr;
-        private LabelControl lblCardNr;
-        private TimeEdit txtTimeCheckOut;
-        private DateEdit dateCheckOut;
-        private LookUpEdit lueAccessGrupps;
-        private TextEdit txtVisitorName;
-        private LookUpEdit lueLocation;
-        private LookUpEdit lueAccessGruppsQr;
-        #endregion
 
         private void lueHosts_EditValueChanged(Object sender, EventArgs
                                          e)

@@ -1,4 +1,3 @@
-using QUALATRA.metrixHotel.Core;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -6,17 +6,11 @@ using System.Net.Http;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using evvoVo.Wcf;
-using DbConnector.Stratsys;
 using DevExpress.XtraEditors;
-using DbConnector.Data;
 using QUALATRA;
-using QUALATRA.Classes;
 using QUALATRA.Core;
-using QUALATRA.EventLog;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors.DXErrorProvider;
-using QUALATRA.UI;
 
 namespace evvoVo
 {

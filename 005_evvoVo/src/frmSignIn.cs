@@ -1,13 +1,6 @@
-using evvoVo.entities;
-using evvoVo.functions;
 using QUALATRA.Core;
-using static QUALATRA.Core.Functions;
 using QUALATRA.Data;
-using QUALATRA.ExcelFunctions;
-using QUALATRA.Functions.Translations;
-using QUALATRA.metrixNet.Functions;
-using QUALATRA.PacomFunctions;
-using QUALATRA.Reporting;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 using DevExpress.Utils;
 using DevExpress.XtraBars;

@@ -1,4 +1,5 @@
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -778,20 +779,6 @@ namespace evvoVo
             // Only the dates are reset here; the action combo keeps its selection.
             LoadCCLDates(now);
             gridControlEvvovoCamptrac.DataSource = null;
-        }
-
-        /// <summary>
-        /// Designer components are disposed only on an explicit Dispose, not from the finalizer
-        /// path.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            bool flag = disposing && components != null;
-            if (flag)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

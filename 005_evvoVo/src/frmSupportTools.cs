@@ -1,5 +1,6 @@
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -33,7 +34,6 @@ namespace evvoVo
         #endregion
 
         #region controls
-        private IContainer components;
         private ButtonEdit txtEmail;
         private LabelControl lblEmail;
         private SimpleButton btnSearch;

@@ -125,7 +125,7 @@ namespace evvoVo
         private void gridTerminals_DoubleClick(object sender, EventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
-            DevExpress.XtraGrid.Views.Grid.GridHitInfo info = view.CalcHitInfo(location);
+            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = view.CalcHitInfo(location);
             if (info.InRow)
             {
                 int id = 0;

@@ -19,7 +19,6 @@ using QUALATRA.Data;
 using QUALATRA.Core;
 using QUALATRA.Utilities;
 using DevExpress.XtraBars.Alerter;
-using QUALATRA.TextboxBorder;
 using System.Net.Sockets;
 
 namespace evvoVo
@@ -275,7 +274,7 @@ namespace evvoVo
                     // closing still goes ahead.
                     try
                     {
-                        IntPtr virtualKeyboard = FindWindow("TFirstForm", "hvkFirstForm");
+                        int virtualKeyboard = FindWindow("TFirstForm", "hvkFirstForm");
                         PostMessage(virtualKeyboard, WM_CSKEYBOARD, 2, 0);
                     }
                     catch { }

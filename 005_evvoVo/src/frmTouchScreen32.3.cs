@@ -1,5 +1,3 @@
-using AForge.Video;
-using AForge.Video.DirectShow;
 using QUALATRA.Core;
 using QUALATRA.Data;
 using QUALATRA.Print;

@@ -1,6 +1,4 @@
 using evvoVo.Models;
-using QUALATRA.Print.PrintManager;
-using QUALATRA.Print.PrintManager.Enums;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

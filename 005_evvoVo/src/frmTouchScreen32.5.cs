@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AxWMPLib;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -17,9 +16,6 @@ using QUALATRA.Core;
 using QUALATRA.Print;
 using System.Drawing.Imaging;
 using QUALATRA.Data;
-using QUALATRA.metrixHotel.Core;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using Microsoft.Win32;
 using Newtonsoft.Json.Converters;
 using System.Threading;
@@ -119,7 +115,7 @@ namespace evvoVo
         {
             if (this.txtVisitorNameNew.InvokeRequired)
             {
-                StringArgReturningVoidDelegateFocus d = new StringArgReturningVoidDelegateFocus(this.setNameFocus);
+                frmVisitorScreen.StringArgReturningVoidDelegateFocus d = new frmVisitorScreen.StringArgReturningVoidDelegateFocus(this.setNameFocus);
                 this.Invoke(d, new object[] { this.Focus() });
             }
             else

@@ -1,7 +1,6 @@
 using QUALATRA.Core;
 using QUALATRA.Core.Models;
 using QUALATRA.Data;
-using QUALATRA.metrixHotel.Core;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -23,7 +22,7 @@ namespace evvoVo
     {
         private IntPtr ptrHook;
 
-        private frmTouchScreen32.LowLevelKeyboardProc objKeyboardProcess;
+        private frmVisitorScreen.LowLevelKeyboardProc objKeyboardProcess;
 
         //TOUCHSCREEN KIO
         public const int WM_USER = 0x400;
@@ -49,238 +48,8 @@ namespace evvoVo
 
         private DevExpress.XtraEditors.ButtonEdit currentButtonEdit;
 
-        private IContainer components;
-
-        private DevExpress.XtraEditors.PictureEdit picClose;
-
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-
-        private DevExpress.XtraEditors.ButtonEdit txtEmail;
-
-        private DevExpress.XtraEditors.ButtonEdit txtMobileNumber;
-
-        private DevExpress.XtraEditors.LookUpEdit lueHostsNew;
-
-        private DevExpress.XtraEditors.SimpleButton btnVisitorCheckInNew;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra10;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra9;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra8;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra7;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra6;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra5;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra4;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra1;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra3;
-
-        private DevExpress.XtraEditors.CheckEdit checkSameHostNew;
-
-        private DevExpress.XtraEditors.ButtonEdit txtXtra2;
-
-        private DevExpress.XtraEditors.CheckEdit checkSameCompanyNew;
-
-        private DevExpress.XtraEditors.ButtonEdit txtCarplateNew;
-
-        private DevExpress.XtraEditors.ButtonEdit txtVisitorCompanyNew;
-
-        private DevExpress.XtraEditors.ButtonEdit txtVisitorNameNew;
-
-        private DevExpress.XtraEditors.ComboBoxEdit comboEmployees;
-
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemName;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblVisitorNameNew;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblVisitorCompanyNew;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCompany;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblHostNew;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCarplate;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemComboHosts;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblCarplateNew;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF3;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF4;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF5;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF6;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF7;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF8;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF9;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF10;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCheckFromSameCompany;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCheckSameHost;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF2;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblXtraF1;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF1;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF2;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF3;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF4;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF5;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF6;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF7;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF8;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF9;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemF10;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemLueHosts;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblMobileNumber;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemMobile;
-
-        private DevExpress.XtraLayout.SimpleLabelItem lblEmail;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemEmail;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-
-        private DevExpress.XtraEditors.ButtonEdit txtHost;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemFreeHosy;
-
-        private DevExpress.XtraEditors.SimpleButton btnClear;
-
-        private DevExpress.XtraEditors.SimpleButton btnBack;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem5;
-
-        private DevExpress.XtraEditors.HyperLinkEdit hlGDPRMore;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem7;
-
-        private DevExpress.XtraEditors.CheckEdit checkGDPR;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-
-        private DevExpress.XtraEditors.LabelControl lblHeader;
-
-        private DevExpress.XtraEditors.LabelControl lblText;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit15;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit14;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit13;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit12;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit11;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit10;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit9;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit8;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit7;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit6;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit5;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit4;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit3;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit2;
-
-        private DevExpress.XtraEditors.CheckEdit checkEdit1;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB1;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB2;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB3;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB4;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB5;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB6;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB7;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB8;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB9;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB10;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB11;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB12;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB13;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB14;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCB15;
-
-        private DevExpress.XtraEditors.CheckEdit checkWifi;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemWifi;
-
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem8;
-
-        private MyLookUpEdit myLookUpEdit1;
-
-        private RepositoryItemMyLookUpEdit repositoryItemMyLookUpEdit1;
-
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItemCustomLookUp;
-
         [DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
-        private static extern IntPtr SetWindowsHookEx(int id, frmTouchScreen32.LowLevelKeyboardProc callback, IntPtr hMod, uint dwThreadId);
+        private static extern IntPtr SetWindowsHookEx(int id, frmVisitorScreen.LowLevelKeyboardProc callback, IntPtr hMod, uint dwThreadId);
 
         [DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         private static extern bool UnhookWindowsHookEx(IntPtr hook);
@@ -309,8 +78,8 @@ namespace evvoVo
             // A negative nCode must go straight to CallNextHookEx without reading lp.
             if (nCode >= 0)
             {
-                frmTouchScreen32.KBDLLHOOKSTRUCT kBDLLHO =
-                    (frmTouchScreen32.KBDLLHOOKSTRUCT)Marshal.PtrToStructure(lp, typeof(frmTouchScreen32.KBDLLHOOKSTRUCT));
+                frmVisitorScreen.KBDLLHOOKSTRUCT kBDLLHO =
+                    (frmVisitorScreen.KBDLLHOOKSTRUCT)Marshal.PtrToStructure(lp, typeof(frmVisitorScreen.KBDLLHOOKSTRUCT));
 
                 // Both Windows keys are swallowed whatever the flags, so no Win-key combination
                 // reaches the shell.
@@ -367,7 +136,7 @@ namespace evvoVo
 
             // The delegate is kept in a field because native code holds only a function pointer to
             // it. A local delegate could be garbage-collected while the hook is still installed.
-            objKeyboardProcess = new frmTouchScreen32.LowLevelKeyboardProc(captureKey);
+            objKeyboardProcess = new frmVisitorScreen.LowLevelKeyboardProc(captureKey);
             // Hook id 13 is the low-level keyboard hook (WH_KEYBOARD_LL). Thread id 0 makes it see
             // keys for the whole desktop, not just this form. It is installed before
             // InitializeComponent, so keys are filtered from the moment the form is built.

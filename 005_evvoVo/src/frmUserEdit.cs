@@ -7,7 +7,8 @@ using System.Text;
 using System.Windows.Forms;
 using QUALATRA.Core;
 using QUALATRA.Data;
-using Logs;
+using Functions = QUALATRA.Data.Functions;
+using static QUALATRA.Core.Logs;
 
 namespace evvoVo
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using QUALATRA.Core;
 using static QUALATRA.Core.Functions;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 using QUALATRA.Utilities;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -13,7 +14,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using QUALATRA.metrixHotel.Core;
 using QUALATRA.metrixHotel.Vars;
 
 namespace evvoVo

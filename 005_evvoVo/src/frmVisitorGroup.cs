@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 
 using System.Collections.Generic;
 

@@ -10,7 +10,6 @@ using QUALATRA.Core;
 using QUALATRA.Utilities;
 using QUALATRA.Print;
 using System.Security.Cryptography;
-using QUALATRA.metrixHotel.Core;
 using DevExpress.XtraEditors.Repository;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -28,7 +27,7 @@ namespace evvoVo
 		/// them; reordering or retyping one shifts every later field.
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential)]
-		private struct KBDLLHOOKSTRUCT
+		internal struct KBDLLHOOKSTRUCT
 		{
 			public Keys key;
 			public int scanCode;
@@ -40,10 +39,10 @@ namespace evvoVo
 		/// Keep this (int, IntPtr, IntPtr) shape; it must match the native low-level keyboard
 		/// callback.
 		/// </summary>
-		private delegate IntPtr LowLevelKeyboardProc(int nCode, IntPtr wParam, IntPtr lParam);
+		internal delegate IntPtr LowLevelKeyboardProc(int nCode, IntPtr wParam, IntPtr lParam);
 		#endregion
 
 		private delegate void StringArgReturningVoidDelegate(string text);
-		private delegate void StringArgReturningVoidDelegateFocus(string text);
+		internal delegate void StringArgReturningVoidDelegateFocus(string text);
 	}
 }

@@ -1,10 +1,5 @@
 using QUALATRA.Core;
-using QUALATRA.metrixHotel.Core;
-using QUALATRA.metrixHotel.Core.Models;
 using QUALATRA.Utilities;
-using QUALATRA.Utilities.UITools;
-using evvoVo.metrixHotelIntegration;
-using evvoVo.metrixHotelIntegration.CheckInOut;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -24,12 +19,12 @@ namespace evvoVo
 {
     public partial class frmVisitorScreen : DevExpress.XtraEditors.XtraForm
     {
-        private void repositoryItemMyLookUpEdit1_GetAutoCompleteList(object sender, DevExpress.XtraEditors.Repository.AutoCompleteListEventArgs e)
+        private void repositoryItemMyLookUpEdit1_GetAutoCompleteList(object sender, AutoCompleteListEventArgs e)
         {
             GetAutoCompleteList(e);
         }
 
-        private void GetAutoCompleteList(DevExpress.XtraEditors.Repository.AutoCompleteListEventArgs e)
+        private void GetAutoCompleteList(AutoCompleteListEventArgs e)
         {
             try
             {

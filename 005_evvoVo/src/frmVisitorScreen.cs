@@ -15,10 +15,8 @@ using static QUALATRA.Core.Messages;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
-using DbConnector.Database;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using QUALATRA.cards;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
@@ -135,7 +133,6 @@ namespace evvoVo
         Random random = new Random();
 
         #region Controls
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.ComboBoxEdit comboEmployees;
         private DevExpress.XtraEditors.PictureEdit picClose;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;

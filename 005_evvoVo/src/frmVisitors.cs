@@ -1,6 +1,6 @@
 using QUALATRA.Core;
 using QUALATRA.Data;
-using QUALATRA.metrixHotel.Core;
+using Functions = QUALATRA.Data.Functions;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

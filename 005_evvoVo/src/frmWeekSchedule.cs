@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using QUALATRA.Core;
 using QUALATRA.Data;
+using Functions = QUALATRA.Data.Functions;
 
 namespace evvoVo
 {

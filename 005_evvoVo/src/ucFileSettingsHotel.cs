@@ -4,7 +4,6 @@ using QUALATRA.Utilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using QUALATRA.metrixHotel.Core;
 
 namespace evvoVo
 {

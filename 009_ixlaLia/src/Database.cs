@@ -80,13 +80,12 @@ namespace ixlaLia
             if (GetMissingSchema)
                 da.MissingSchemaAction = MissingSchemaAction.AddWithKey;
 
-            // The timer fires after 100 ms and cancels whatever command is registered as
-            // executing, which can stop a fill that takes longer.
+            // The timer can cancel whatever command is registered as executing; it is not started,
+            // since a service has no user to cancel a fill (019's copy cancels only on request).
             System.Timers.Timer timer = new System.Timers.Timer();
             try
             {
                 timer.Interval = 100;
-                timer.Enabled = true;
                 timer.Elapsed += timer1_Tick;
                 Database.ExecutingSqlCommand = sqlCommand;
                 da.Fill(this);

@@ -67,7 +67,7 @@ namespace MelvaLor
                 // collection. If the query is shorter than five characters, Substring throws and
                 // the value read from Request above is kept.
                 NameValueCollection q = HttpUtility.ParseQueryString(queryString.Substring(5));
-                StrPvid = q.ToString();
+                StrPvid = q.ToString().TrimStart('='); // Mono writes a key-less value as "=value"
             }
             catch { }
             if (Functions.ContainsSpecialChars(StrPvid))

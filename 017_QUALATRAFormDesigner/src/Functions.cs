@@ -180,8 +180,10 @@ namespace QUALATRA.FormDesigner
                 // Blank rows are appended to the shared LNDATA table until its count is a multiple
                 // of NumRecords, so every page has the same number of detail slots. With 7 rows
                 // and 5 per page, the remainder is 2, so 3 blank rows are added for 10 in total.
+                // A full last page gets no blank page after it, and a form without a count per
+                // page (999999) is not padded.
                 int remainder = (numRows % NumRecords);
-                int padding = (NumRecords - remainder);
+                int padding = ((remainder == 0 && numRows > 0) || NumRecords == 999999) ? 0 : (NumRecords - remainder);
                 for (int i = 1; i <= padding; i++)
                 {
                     QUALATRA.Core.VariablesCore.LNDATA.Rows.Add(QUALATRA.Core.VariablesCore.LNDATA.NewRow());

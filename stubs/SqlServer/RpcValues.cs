@@ -80,6 +80,15 @@ namespace SqlServerStandIn
                         short offset = (short)r.UShort();
                         return new DateTimeOffset(d, TimeSpan.Zero).ToOffset(TimeSpan.FromMinutes(offset));
                     }
+                case TdsType.NTEXT: case TdsType.TEXT: case TdsType.IMAGE:
+                    {
+                        r.Int();
+                        if (type != TdsType.IMAGE) r.Bytes(5);
+                        int len = r.Int();
+                        if (len == -1) return null;
+                        var b = r.Bytes(len);
+                        return type == TdsType.NTEXT ? Encoding.Unicode.GetString(b) : type == TdsType.TEXT ? Encoding.Latin1.GetString(b) : (object)b;
+                    }
                 case TdsType.SSVARIANT:
                     {
                         r.UInt();

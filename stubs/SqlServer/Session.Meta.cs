@@ -2,6 +2,7 @@
 // PostgreSQL returns, read off PostgreSQL's catalog.
 using Npgsql;
 using System.Reflection;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace SqlServerStandIn
 {
@@ -61,6 +62,52 @@ namespace SqlServerStandIn
             }
             TableCache[oid] = t;
             return t;
+        }
+
+        // ---- bit columns seen through an expression ----
+        // A bit column read through isnull(col, 0) or a scalar subquery still comes back as bit, as SQL Server
+        // types it; PostgreSQL reports the expression as a plain integer.
+        bool[] bitHints;
+        readonly Dictionary<string, bool> bitColumns = new();
+
+        bool IsBitExpression(ScalarExpression e, QuerySpecification scope)
+        {
+            while (e is ParenthesisExpression p) e = p.Expression;
+            if (e is ScalarSubquery sq && sq.QueryExpression is QuerySpecification inner && inner.SelectElements.Count == 1
+                && inner.SelectElements[0] is SelectScalarExpression ie)
+                return IsBitExpression(ie.Expression, inner);
+            if (e is FunctionCall f && f.Parameters.Count > 0 &&
+                (f.FunctionName.Value.Equals("isnull", StringComparison.OrdinalIgnoreCase) || f.FunctionName.Value.Equals("coalesce", StringComparison.OrdinalIgnoreCase)))
+            {
+                e = f.Parameters[0];
+                while (e is ParenthesisExpression p) e = p.Expression;
+            }
+            if (!(e is ColumnReferenceExpression c) || c.MultiPartIdentifier == null || scope.FromClause == null) return false;
+            var ids = c.MultiPartIdentifier.Identifiers;
+            string col = ids[ids.Count - 1].Value, qualifier = ids.Count > 1 ? ids[ids.Count - 2].Value : null;
+            foreach (var t in scope.FromClause.TableReferences.OfType<NamedTableReference>())
+            {
+                string table = t.SchemaObject.BaseIdentifier.Value;
+                if (qualifier != null && !qualifier.Equals(t.Alias?.Value ?? table, StringComparison.OrdinalIgnoreCase)) continue;
+                if (IsBitColumn(table, col)) return true;
+            }
+            return false;
+        }
+
+        bool IsBitColumn(string table, string column)
+        {
+            string key = (table + "." + column).ToLowerInvariant();
+            if (bitColumns.TryGetValue(key, out bool bit)) return bit;
+            using (var c = new NpgsqlCommand(@"SELECT EXISTS (SELECT 1 FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid
+                    JOIN pg_type t ON t.oid = a.atttypid WHERE c.relname = @t AND a.attname = @c AND t.typname = 'tsql_bit'
+                    AND c.relnamespace IN (SELECT oid FROM pg_namespace WHERE nspname = ANY (current_schemas(false))))", pg))
+            {
+                c.Parameters.AddWithValue("t", table.ToLowerInvariant());
+                c.Parameters.AddWithValue("c", column.ToLowerInvariant());
+                bit = (bool)c.ExecuteScalar();
+            }
+            bitColumns[key] = bit;
+            return bit;
         }
 
         List<TdsColumn> Columns(List<PgField> fields, List<object[]> rows)

@@ -329,11 +329,22 @@ namespace SqlServerStandIn
                 else proc = r.Ucs2(nameLen);
                 r.UShort(); // option flags
                 var args = new List<(string name, object value)>();
-                while (!r.Eof && r.Buf[r.Pos] != 0x80 && r.Buf[r.Pos] != 0xFF)
+                try
                 {
-                    string name = r.BVarchar();
-                    r.Byte(); // status flags
-                    args.Add((name, RpcValues.Read(r)));
+                    while (!r.Eof && r.Buf[r.Pos] != 0x80 && r.Buf[r.Pos] != 0xFF)
+                    {
+                        string name = r.BVarchar();
+                        r.Byte(); // status flags
+                        args.Add((name, RpcValues.Read(r)));
+                    }
+                }
+                catch (Exception e)
+                {
+                    // The rest of the request cannot be read past a value it does not know: answer with the error.
+                    Log("rpc: " + e.Message);
+                    WriteError(w, e);
+                    w.Done(DONEPROC, DONE_ERROR, 0xE0, 0);
+                    return w;
                 }
                 if (!r.Eof) r.Byte();
                 parameters = new(StringComparer.OrdinalIgnoreCase);
@@ -493,11 +504,14 @@ namespace SqlServerStandIn
             if (!dml) TableCache.Clear();
             if (fmtOnly && !(stmt is SelectStatement)) { Done(w, 0, curCmd, 0, false); return; }
             // SQL Server leaves expressions without an alias unnamed.
-            unnamed = null;
+            unnamed = null; bitHints = null;
             if (stmt is SelectStatement ss && ss.QueryExpression is QuerySpecification qs && !qs.SelectElements.Any(e => e is SelectStarExpression))
+            {
                 unnamed = qs.SelectElements.Select(e => e is SelectScalarExpression sse && sse.ColumnName == null && !(sse.Expression is ColumnReferenceExpression)).ToArray();
+                bitHints = qs.SelectElements.Select(e => e is SelectScalarExpression sse && IsBitExpression(sse.Expression, qs)).ToArray();
+            }
             try { Query(w, pgsql, curCmd, dml); }
-            finally { unnamed = null; }
+            finally { unnamed = null; bitHints = null; }
         }
 
         bool[] unnamed;
@@ -615,6 +629,9 @@ namespace SqlServerStandIn
                 var cols = Columns(fields, rows);
                 if (unnamed != null && unnamed.Length == cols.Count)
                     for (int i = 0; i < cols.Count; i++) if (unnamed[i]) cols[i].Name = "";
+                if (bitHints != null && bitHints.Length == cols.Count)
+                    for (int i = 0; i < cols.Count; i++)
+                        if (bitHints[i] && cols[i].TableIndex == 0 && cols[i].Type == TdsType.INTN) { cols[i].Type = TdsType.BITN; cols[i].Size = 1; }
                 w.ColMetadata(cols);
                 if (browse)
                 {

@@ -103,6 +103,7 @@ CREATE OR REPLACE FUNCTION public.datename(u text, t timestamp) RETURNS text LAN
 -- @@IDENTITY: the last identity value made in this session, NULL before any.
 CREATE OR REPLACE FUNCTION public.tsql_identity() RETURNS numeric(38,0) LANGUAGE plpgsql VOLATILE AS $f$
 BEGIN RETURN lastval(); EXCEPTION WHEN others THEN RETURN NULL; END $f$;
+CREATE OR REPLACE FUNCTION public.scope_identity() RETURNS numeric(38,0) LANGUAGE sql VOLATILE AS 'SELECT public.tsql_identity()';
 
 CREATE OR REPLACE FUNCTION public.tsql_split_name(name text) RETURNS text[] LANGUAGE sql IMMUTABLE AS $f$
   SELECT array_agg(lower(trim(both '[]"' from p)) ORDER BY o) FROM unnest(string_to_array(name, '.')) WITH ORDINALITY AS x(p, o) $f$;

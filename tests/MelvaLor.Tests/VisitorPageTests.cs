@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using WebEvacuate;
 using WebTests;
 using Xunit;
 using static WebTests.ServedSite;
@@ -26,15 +25,12 @@ namespace MelvaLor.Tests
             "facility", location, "visitor_name", "guest@example.com", "status", 0, "date_visit", DateTime.Now,
             "date_valid_to", DateTime.Now.AddHours(validHours), "web_saved", saved);
 
-        private static string Link(int visit, int location) =>
-            "visitor.aspx?pvid=" + HttpUtility.UrlEncode(new StringEncryption().Encrypt(visit + "-" + location));
-
         [Fact]
         public void SavesTheVisitorsDetailsFromAValidLink()
         {
             int location = NewLocation(), visit = NewVisit(location, 24);
 
-            var page = site.Open(Link(visit, location));
+            var page = site.Open(site.Link("visitor.aspx", visit, location));
             Assert.Equal("", page.Fields["txtName"]);
             page.Fields["txtName"] = "Anna Berg";
             page.Fields["txtCompany"] = "Acme AB";
@@ -57,7 +53,7 @@ namespace MelvaLor.Tests
             int location = NewLocation(), visit = NewVisit(location, kind == "expired" ? -1 : 24, kind == "saved");
             string link = kind == "invalid"
                 ? "visitor.aspx?pvid=" + HttpUtility.UrlEncode(Convert.ToBase64String(new byte[32]))
-                : Link(visit, location);
+                : site.Link("visitor.aspx", visit, location);
 
             var page = site.Open(link);
 
@@ -71,7 +67,7 @@ namespace MelvaLor.Tests
             int terms = Insert("nda", "description", "GDPR", "html", "<p>Our GDPR terms</p>");
             int location = NewLocation(gdpr: terms), visit = NewVisit(location, 24);
 
-            var page = site.Open(Link(visit, location));
+            var page = site.Open(site.Link("visitor.aspx", visit, location));
             Assert.Contains("<p>Our GDPR terms</p>", page.Html);
             page.Fields["txtName"] = "Anna Berg";
             var refused = page.Click("btnSubmit");

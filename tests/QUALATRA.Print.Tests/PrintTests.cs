@@ -33,7 +33,7 @@ namespace QUALATRA.Print.Tests
             VariablesCore.LNDATA = Lines(new object[] { "A1", "Alpha", 2 }, new object[] { "B2", "Beta", 3 });
 
             PrintClass print = new PrintClass();
-            print.FormBuild(code + ",LPT1");
+            print.FormBuild("0," + code + ",LPT1");
             print.Print();
 
             Encoding greek = Encoding.GetEncoding(1253);

@@ -17,23 +17,33 @@ namespace WebTests
     {
         public const string ConnectionString = "Server=127.0.0.1,1433;Database=visitdb;User ID=sa;Password=Evvovo-Test-1;Encrypt=False;";
         public string BaseUrl { get; }
+        private readonly LinkMaker links;
+
+        public class LinkMaker : MarshalByRefObject
+        {
+            public string Encrypt(string plain) => new WebEvacuate.StringEncryption().Encrypt(plain);
+        }
 
         public ServedSite(string part, int port)
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "tools", "serve-site.sh")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var psi = new ProcessStartInfo("bash", $"tools/serve-site.sh {part} {port}")
+            var psi = new ProcessStartInfo("bash", $"-c 'tools/serve-site.sh {part} {port} 2>&1'")
             {
-                WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+                WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true
             };
             using (var p = Process.Start(psi))
             {
-                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                string output = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
                 if (p.ExitCode != 0) throw new Exception("serve-site.sh failed: " + output);
             }
             BaseUrl = $"http://127.0.0.1:{port}/";
+
+            // The links are made by StringEncryption with the site's own key, read from the site's Web.config.
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = Path.Combine(root, part, "site", "Web.config") };
+            links = (LinkMaker)AppDomain.CreateDomain(part, null, setup).CreateInstanceAndUnwrap(typeof(LinkMaker).Assembly.FullName, typeof(LinkMaker).FullName);
         }
 
         public static object Scalar(string sql, params object[] values)
@@ -59,6 +69,10 @@ namespace WebTests
             object id = Scalar($"insert into {table} ({string.Join(",", cols)}) values ({string.Join(",", names)}); select @@identity", vals.ToArray());
             return Convert.ToInt32(id);
         }
+
+        /// <summary>A page's link as the suite sends it: ?pvid= the URL-encoded token of the "a-b[-c]" text.</summary>
+        public string Link(string page, params int[] values) =>
+            page + "?pvid=" + HttpUtility.UrlEncode(links.Encrypt(string.Join("-", values)));
 
         public WebForm Open(string path) => new WebForm(new Uri(new Uri(BaseUrl), path), null);
     }

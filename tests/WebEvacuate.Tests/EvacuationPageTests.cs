@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using System.Web;
 using WebTests;
 using Xunit;
 using static WebTests.ServedSite;
@@ -25,9 +24,6 @@ namespace WebEvacuate.Tests
             "visitor_name", name, "visitor_host_id", host, "visitor_host", "Hanna Host", "status", 1,
             "date_visit", DateTime.Now, "mobile", "0701234567");
 
-        private static string Link(string page, params int[] values) =>
-            page + "?pvid=" + HttpUtility.UrlEncode(new StringEncryption().Encrypt(string.Join("-", values)));
-
         private static int Column(string column, int visit) =>
             Convert.ToInt32(Scalar($"select {column} from visitors where id=@p0", visit));
 
@@ -40,7 +36,7 @@ namespace WebEvacuate.Tests
         {
             int location = NewLocation(updateStatus), visit = NewVisit(location, 0, "Vera Visitor");
 
-            var page = site.Open(Link("visitor/visitor.aspx", visit, location));
+            var page = site.Open(site.Link("visitor/visitor.aspx", visit, location));
             Assert.Contains("Vera Visitor", page.Html);
             page.Fields["answer"] = radio;
             if (outside) page.Fields["checkOutside"] = "on";
@@ -61,7 +57,7 @@ namespace WebEvacuate.Tests
             foreach (int visit in new[] { vera, otto })
                 Scalar("insert into evacuation_visits (evacuation_id,visit_id) values (@p0,@p1)", evacuation, visit);
 
-            var page = site.Open(Link("host/host.aspx", host, location, evacuation));
+            var page = site.Open(site.Link("host/host.aspx", host, location, evacuation));
             Assert.Contains("Hanna Host", page.Html);
             Assert.Contains("Otto Other", page.Html);
             string checkout = Regex.Match(page.Html, "Vera Visitor.*?name=\"([^\"]*)\"[^>]*value=\"OK\"", RegexOptions.Singleline).Groups[1].Value;

@@ -63,6 +63,7 @@ namespace IxbeRex.Services
             catch (Exception ex)
             {
                 error = ex.Message;
+                Logs.FileLog("Method: CreateVisit || Error: " + ex.Message);
             }
             finally
             {
@@ -299,7 +300,7 @@ namespace IxbeRex.Services
             var cols = new List<string>();
             for (int i = 0; i < values.Count; i += 2) cols.Add((string)values[i]);
             string sql = "insert into visitors (" + string.Join(",", cols) + ", visitor_host, date_created, row_id) values (@" + string.Join(",@", cols)
-                + ", isnull((select name+' '+surname from employees where id=@visitor_host_id),''), getdate(), newid()); select scope_identity()";
+                + ", isnull((select name+' '+surname from employees where id=@visitor_host_id),''), getdate(), newid()); select @@identity";
             var cmd = new SqlCommand(sql, conn, transaction);
             for (int i = 0; i < values.Count; i += 2) cmd.Parameters.AddWithValue((string)values[i], values[i + 1] ?? DBNull.Value);
             return Convert.ToInt32(cmd.ExecuteScalar());

@@ -67,7 +67,7 @@ namespace WebEvacuate.host
 
                         NameValueCollection nv2 = HttpUtility.ParseQueryString(queryString.Substring(5));
 
-                        pvid = nv2.ToString();
+                        pvid = nv2.ToString().TrimStart('='); // Mono writes a key-less value as "=value"
                     }
                     catch { }
 

@@ -169,7 +169,7 @@ namespace WebEvacuate.visitor
 
                     var parameter = System.Web.HttpUtility.ParseQueryString(queryString.Substring(5));
 
-                    pvid = parameter.ToString();
+                    pvid = parameter.ToString().TrimStart('='); // Mono writes a key-less value as "=value"
                 }
                 catch { }
 

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.ServiceModel;
+using UnisonTests;
+using WELNETEC.Devices.AccessService;
+using Xunit;
+
+namespace UnisonVisitServer.Tests
+{
+    /// <summary>
+    /// One timer tick of the Unison server (OnTimer: the queued u_commands) against the database
+    /// stand-in and the access-service stand-in, with the test's own rows.
+    /// </summary>
+    public class CommandTests : IDisposable
+    {
+        const string Address = "http://127.0.0.1:18791/AccessService";
+        static readonly ServiceHost accessService = AccessServiceStandIn.Program.Start(Address);
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly int group = new Random().Next(100000, 999999);
+        readonly int location;
+        readonly List<int> visits = new List<int>();
+        readonly List<int> commands = new List<int>();
+
+        static CommandTests()
+        {
+            // Settings load as the program's Main does before any database object connects.
+            unisonvisit_sync_ws.Program.loadVariables();
+            // The helper family's dataTable cancels any fill still running after 100 ms, and Mono's
+            // first fill in a process takes longer: fill once first.
+            for (int i = 0; i < 5; i++)
+            {
+                try { new unisonvisit_sync_ws.dataTable("select 1"); break; }
+                catch (SqlException) { }
+            }
+        }
+
+        public CommandTests()
+        {
+            location = (int)UnisonDb.Run("insert into locations (description, enabled) values (@p0, 1)", "uv " + tag);
+            UnisonDb.LocationSettings(location, "EVVOVO_PACOM_PATH", Address, "EVVOVO_PACOM_CARD_TYPE_NAME", "Visitor card",
+                "PACOM_IMPORT_KEYS", "3" + new string('\u0001', 15));
+            UnisonDb.Run("insert into assigned_access_rights (visitor_group_id, access_right_name) values (@p0, @p1)", group, "Entrance " + tag);
+        }
+
+        public void Dispose()
+        {
+            foreach (int c in commands) UnisonDb.Run("delete from u_commands where id = @p0", c);
+            foreach (int v in visits) UnisonDb.Run("delete from visitors where id = @p0", v);
+            UnisonDb.Run("delete from assigned_access_rights where visitor_group_id = @p0", group);
+            UnisonDb.Run("delete from sys_settings where section = '130' and type_id = @p0", location);
+            UnisonDb.Run("delete from locations where id = @p0", location);
+        }
+
+        /// <summary>A checked-in visitor of the test's location and visitor group.</summary>
+        int Visit(string cardNumber)
+        {
+            int id = (int)UnisonDb.Run("insert into visitors (facility, status, visitor_name, visitor_company, cardnr, pincode, visitor_group_id, date_sign_in, date_valid_to) " +
+                                       "values (@p0, 1, 'Vera Visitor', 'Acme', @p1, '2468', @p2, getdate(), dateadd(hour, 2, getdate()))", location, cardNumber, group);
+            visits.Add(id);
+            return id;
+        }
+
+        int Command(int action, int visit)
+        {
+            int id = (int)UnisonDb.Run("insert into u_commands (action, visit_id, facility, handled, status, date_created) values (@p0, @p1, @p2, 0, 0, getdate())", action, visit, location);
+            commands.Add(id);
+            return id;
+        }
+
+        static string Handled(int command) =>
+            Convert.ToString(UnisonDb.Run("select cast(handled as nvarchar(5)) + '/' + cast(status as nvarchar(5)) + '/' + isnull(notes, '') from u_commands where id = @p0", command));
+
+        static void Tick() => new UnisonVisitServer().OnTimer(null, null);
+
+        [Fact]
+        public void Action21CreatesTheVisitorsUserCardAndMembership()
+        {
+            int visit = Visit("4711");
+            int command = Command(21, visit);
+
+            Tick();
+
+            using (AccessServiceClient client = UnisonDb.Client(Address))
+            {
+                UserInfo user = client.GetUserById(visit.ToString().PadLeft(10, '0'));
+                Assert.Equal("Vera Visitor", user.FirstName);
+                Assert.Equal("2468", user.PINCode);
+                Assert.Contains(client.GetUserFieldsByUserKey(user.Key), f => f.Id == 3 && f.Value == "Acme");
+                CardInfo card = Assert.Single(client.GetCardsByUserKey(user.Key));
+                Assert.Equal("4711", card.CardNumber);
+                Assert.Equal(CardStatus.Active, card.Status);
+                Assert.Equal("Visitor card", client.GetAllCardProfiles().Single(p => p.Key == card.ProfileKey).Name);
+                MembershipInfo membership = Assert.Single(client.GetMembershipsByUserKey(user.Key));
+                Assert.Equal("Entrance " + tag, client.GetAllAccessGroups(0, 9999).Single(g => g.Key == membership.AccessGroupKey).Name);
+            }
+            Assert.Equal("1/1/", Handled(command));
+        }
+
+        [Fact]
+        public void Action22RemovesTheVisitorsUserCardAndMembership()
+        {
+            int visit = Visit("4712");
+            string userId = visit.ToString().PadLeft(10, '0');
+            using (AccessServiceClient client = UnisonDb.Client(Address))
+            {
+                client.UpdateUser(userId, "Vera Visitor", "Vera Visitor", "2468", null, null, AccessFlags.NoChange, new UserField[0]);
+                client.UpdateCard(userId, "Visitor card", "4712", "1", "1", "1", CardStatus.Active);
+                client.UpdateMembership(userId, "Entrance " + tag, null, null);
+            }
+            int command = Command(22, visit);
+
+            Tick();
+
+            using (AccessServiceClient client = UnisonDb.Client(Address))
+            {
+                Assert.Null(client.GetUserById(userId));
+                Assert.Null(client.GetCardByNumber("4712", "1", "1", "1"));
+            }
+            Assert.Equal("1/1/", Handled(command));
+        }
+
+        [Fact]
+        public void Action21WithoutACardNumberIsMarkedFailedWithTheReason()
+        {
+            int visit = Visit("");
+            int command = Command(21, visit);
+
+            Tick();
+
+            Assert.Equal("1/2/No card number", Handled(command));
+            using (AccessServiceClient client = UnisonDb.Client(Address))
+                Assert.Null(client.GetUserById(visit.ToString().PadLeft(10, '0')));
+        }
+
+        [Fact]
+        public void AnActionWithoutAHandlerStaysUnhandled()
+        {
+            int visit = Visit("4713");
+            int unknown = Command(32, visit);
+
+            Tick();
+
+            Assert.Equal("0/0/", Handled(unknown));
+        }
+    }
+}
