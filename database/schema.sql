@@ -89,8 +89,11 @@ CREATE TABLE [dbo].[cisco_commands] (
     [id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [action] int NULL,
     [date_created] datetime NULL,
+    [date_handled] datetime NULL,
     [facility] int NULL,
     [handled] int NULL,
+    [result] nvarchar(max) NULL,
+    [status] int NULL,
     [visit_id] int NULL
 )
 GO
@@ -612,6 +615,7 @@ CREATE TABLE [dbo].[locations] (
     [gc_ssl] bit NULL DEFAULT 0,
     [gc_username] nvarchar(255) NULL,
     [gdpr_remove_after_days] int NULL,
+    [group_code] nvarchar(255) NULL,
     [gdpr_remove_time] nvarchar(255) NULL,
     [hidden_fields] nvarchar(max) NULL,
     [host] int NULL,
@@ -1561,7 +1565,11 @@ GO
 
 CREATE TABLE [dbo].[wifi_commands] (
     [id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [facility] int NULL
+    [date_handled] datetime NULL,
+    [facility] int NULL,
+    [handled] int NULL,
+    [result] nvarchar(max) NULL,
+    [status] int NULL
 )
 GO
 

@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using QUALATRA.Core;
+using QUALATRA.Core.Tests;
+using QUALATRA.Tests;
+using Xunit;
+
+namespace evvoVo.Tests
+{
+    public class MainFormTests
+    {
+        public MainFormTests()
+        {
+            Db.Connect();
+        }
+
+        [Fact]
+        public void Start_WithUserAndPassArguments_LogsInWithoutTheDialogAndRunsTheMainWindow()
+        {
+            MainForm shown = null;
+            Timer closer = new Timer { Interval = 300 };
+            closer.Tick += delegate
+            {
+                shown = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible);
+                if (shown == null) return;
+                closer.Stop();
+                shown.Close();
+            };
+            using (new Dialogs())   // the licence's trial messages
+            {
+                closer.Start();
+                typeof(MainForm).Assembly.GetType("evvoVo.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
+                    .Invoke(null, new object[] { new[] { "-USER", "admin", "-PASS", "admin" } });
+            }
+
+            Assert.NotNull(shown);
+            Assert.Same(shown, QUALATRA.Core.Controls.ParentMdiForm);
+            Assert.Equal("admin", Users.CurrentUser.username);
+        }
+
+        [Fact]
+        public void MainForm_HidesTheMenuItemsTheUsersGroupHasNoRightTo()
+        {
+            int group = new Random().Next(100000, 900000);
+            string name = "t" + group;
+            Db.Scalar("insert into usergroups (groupnumber, groupname, facility, admin) values (@p0, @p1, 1, 0)", group, name);
+            Db.Scalar("insert into user_rights (code, company, enabled, usergroup) values ('SYSTEM_REPORTS', @p0, 1, @p1)", VariablesCore.COMPANY, group);
+            Db.Scalar("insert into users (username, fullname, password, usergroup, user_type, enabled, is_locked, failed_logins, locations, default_location) " +
+                "values (@p0, @p0, @p1, @p2, 0, 1, 0, 0, '1', 1)", name, new StringEncryption().Encrypt("secret"), group);
+            try
+            {
+                Assert.Equal(DialogResult.OK, UserLogin.AutoLogin(name, "secret"));
+                using (MainForm main = new MainForm())
+                {
+                    Assert.Equal(BarItemVisibility.Never, Item(main, "btnSystemSettings").Visibility);
+                    Assert.Equal(BarItemVisibility.Always, Item(main, "btnReports").Visibility);
+                }
+            }
+            finally
+            {
+                Db.Scalar("delete from users where username=@p0", name);
+                Db.Scalar("delete from user_rights where usergroup=@p0", group);
+                Db.Scalar("delete from usergroups where groupnumber=@p0", group);
+            }
+        }
+
+        [Fact]
+        public void VisitListMenuItem_OpensTheVisitListInTheMainWindow()
+        {
+            Assert.Equal(DialogResult.OK, UserLogin.AutoLogin("admin", "admin"));
+            using (new Dialogs())
+            using (MainForm main = new MainForm())
+            {
+                QUALATRA.Core.Controls.ParentMdiForm = main;
+                Assert.DoesNotContain(main.MdiChildren, f => f is frmVisitors);
+
+                Item(main, "btnVisitorsView").PerformClick();
+
+                Assert.Contains(main.MdiChildren, f => f is frmVisitors);
+            }
+        }
+
+        private static BarItem Item(MainForm main, string name)
+        {
+            return (BarItem)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+        }
+    }
+}
