@@ -16,7 +16,13 @@ namespace evvoVo
         /// </summary>
         public enum TerminalType
         {
-            TOUCH_SCREEN = 5
+            // The other numbers follow the kiosk user types (Vars.Variables.UserTypes 1,2,4,6,7).
+            SELF_REGISTRATION = 1,
+            CHECK_IN = 2,
+            SOC = 4,
+            TOUCH_SCREEN = 5,
+            LOAN_CARD = 6,
+            QUEUE = 7
         }
     }
 
@@ -115,6 +121,15 @@ namespace evvoVo
     {
         ACCESS_RIGHTS = 1,
         HOME_FLOOR = 2
+    }
+
+    public class RCO2KONE_Functions
+    {
+        public enum MappingTypes
+        {
+            AccessRights = RcoKoneMapping.ACCESS_RIGHTS,
+            HomeFloors = RcoKoneMapping.HOME_FLOOR
+        }
     }
 
     /// <summary>

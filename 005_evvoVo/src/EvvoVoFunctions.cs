@@ -552,7 +552,7 @@ namespace evvoVo
 
             /// <summary>
             /// Revokes the UniFi guest vouchers made for the visit at check-in (tagged with its id)
-            /// on the facility's UniFi controller.
+            /// on the facility's UniFi controller; true when the controller names revoked vouchers.
             /// </summary>
             public static bool DeleteUnifiWifi(int id, int facility)
             {
@@ -571,7 +571,7 @@ namespace evvoVo
                     return false;
                 string body = Newtonsoft.Json.JsonConvert.SerializeObject(new { site = V(r, "unifi_site"), ids = new[] { id.ToString() } });
                 UnifiIdsList revoked = UnifiApi.Revoke(cred.access_token, body, url).Result;
-                return revoked != null && revoked.statusCode >= 200 && revoked.statusCode < 300;
+                return revoked != null && revoked.responses != null && revoked.responses.Count > 0;
             }
         }
 

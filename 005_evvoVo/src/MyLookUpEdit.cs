@@ -15,6 +15,11 @@ namespace evvoVo
     {
         public event GetAutoCompleteListEventHandler GetAutoCompleteList;
 
+        /// <summary>
+        /// Opens the list as soon as a search finds hosts.
+        /// </summary>
+        public bool ImmediatePopup { get; set; }
+
         internal List<Hosts> RaiseGetAutoCompleteList(object sender, string text)
         {
             AutoCompleteListEventArgs e = new AutoCompleteListEventArgs(text ?? "", new List<Hosts>());
@@ -60,6 +65,12 @@ namespace evvoVo
                 {
                     combo.Text = text;
                     combo.SelectionStart = text.Length;
+                }
+                if (combo != null && Properties.ImmediatePopup && combo.Items.Count > 0 && combo.Focused)
+                {
+                    combo.DroppedDown = true;
+                    combo.SelectionStart = text.Length;
+                    combo.SelectionLength = 0;
                 }
             }
             finally

@@ -9,7 +9,7 @@ using System.Security.Principal;
 using QUALATRA.Core;
 using QUALATRA.Data;
 using Functions = QUALATRA.Data.Functions;
-using static evvoVo.EvvoVoFunctions;
+using Email = evvoVo.EvvoVoFunctions.Email;
 using LocationOther = jaltaTia.QualatraServerFunctions.LocationOther;
 using DevExpress.XtraEditors;
 using System.Net.Mail;

@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using QUALATRA.Data;
+using Logs = QUALATRA.Core.Logs;
 using System.Data;
 
 namespace evvoVo

@@ -1253,7 +1253,7 @@ namespace evvoVo
             }
             catch { }
 
-            SetHiddenFields(dr["hidden_fields"].ToString());
+            try { SetHiddenFields(dr["hidden_fields"].ToString()); } catch { }
 
             // "rowid,active,mandatory#" per row of the additional fields grid.
             try

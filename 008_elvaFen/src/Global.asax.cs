@@ -3,10 +3,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using System.Web.UI;
 using System.Web.Routing;
-using System.Web.Http;
-using System.Web.Optimization;
 using System.Runtime.Serialization.Json;
-using cpCommonLib.Web;
 
 namespace elvaFen
 {

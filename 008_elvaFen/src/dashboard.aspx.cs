@@ -1,4 +1,3 @@
-using elvaFen.Forms;
 using elvaFen.Variables;
 using System;
 using System.Data;

@@ -96,5 +96,27 @@ namespace QUALATRA.FormDesigner.Tests
                 File.Delete(output);
             }
         }
+
+        [Fact]
+        public void ParseASCII_AFullLastPageGetsNoBlankPageAfterIt()
+        {
+            string file = TextForm.Write(TextForm.Make(2, new[] { 0, 1, 1, 1, 1 },
+                new object[] { "ph", 0, 0, "HEAD", "", 0 },
+                new object[] { "dt", 0, 0, "", "LN_CODE", 0 },
+                new object[] { "pf", 0, 0, "FOOT", "", 0 }));
+            DataTable lines = new DataTable();
+            lines.Columns.Add("LN_CODE");
+            lines.Rows.Add("A001");
+            lines.Rows.Add("B002");
+            VariablesCore.LNDATA = lines;
+            try
+            {
+                Assert.Equal("HEAD\r\nA001\r\nB002\r\nFOOT\r\n\f", Functions.ParseASCII(file, ""));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }

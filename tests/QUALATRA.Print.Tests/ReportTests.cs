@@ -66,7 +66,7 @@ namespace QUALATRA.Print.Tests
                 Assert.Contains(dialogs.Seen, s => s.Contains("|20"));   // the prompt offered the stored counter
             }
 
-            string printed = Fixture.PrintedText(s => s.Contains("END"));
+            string printed = Fixture.PrintedText(s => s.Split('\f').Length == 3);   // both pages
             Assert.Contains("Page 41", printed);
             Assert.Contains("Page 42", printed);
             Assert.Equal(43, report.PageCount);

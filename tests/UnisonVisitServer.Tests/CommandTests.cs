@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using System.ServiceModel;
 using UnisonTests;
@@ -27,13 +26,6 @@ namespace UnisonVisitServer.Tests
         {
             // Settings load as the program's Main does before any database object connects.
             unisonvisit_sync_ws.Program.loadVariables();
-            // The helper family's dataTable cancels any fill still running after 100 ms, and Mono's
-            // first fill in a process takes longer: fill once first.
-            for (int i = 0; i < 5; i++)
-            {
-                try { new unisonvisit_sync_ws.dataTable("select 1"); break; }
-                catch (SqlException) { }
-            }
         }
 
         public CommandTests()

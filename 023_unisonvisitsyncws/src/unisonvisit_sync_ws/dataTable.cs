@@ -85,13 +85,12 @@ namespace unisonvisit_sync_ws
 			if (GetMissingSchema)
 			da.MissingSchemaAction = MissingSchemaAction.AddWithKey;
 
-			// Elapsed fires every 100 ms on a pool thread and cancels whatever command is in
-			// Database.ExecutingSqlCommand, so a fill running past the first tick is cancelled.
+			// The timer can cancel whatever command is in Database.ExecutingSqlCommand; it is not
+			// started, since a service has no user to cancel a fill (as in 009's copy).
 			System.Timers.Timer timer = new System.Timers.Timer();
 			try
 			{
 				timer.Interval = 100; //100 ms
-				timer.Enabled = true;
 				timer.Elapsed += new ElapsedEventHandler(timer1_Tick);
 				
 				// Set just before the fill and cleared in finally so the timer can only cancel
