@@ -73,6 +73,18 @@ namespace evvoVo
             btnOpen.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
         }
 
+        /// <summary>Grid editor showing a facility id as its name.</summary>
+        protected DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit FacilityLookUp()
+        {
+            var lookUp = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            lookUp.DataSource = QUALATRA.Data.Functions.GetDataTableV2("select id, description from locations order by description");
+            lookUp.DisplayMember = "description";
+            lookUp.ValueMember = "id";
+            lookUp.NullText = "";
+            gridControl.RepositoryItems.Add(lookUp);
+            return lookUp;
+        }
+
         public void LoadData()
         {
             Table = new QUALATRA.Data.dataTable(SelectSql);
@@ -88,6 +100,11 @@ namespace evvoVo
                     }
                 }
                 Table.AcceptChanges();
+            }
+            if (Table.Columns.Contains("facility"))
+            {
+                // A row added in the grid belongs to the user's home facility until changed.
+                Table.TableNewRow += (s, e) => e.Row["facility"] = Users.CurrentUser.HomeLocation;
             }
             gridControl.DataSource = Table;
         }

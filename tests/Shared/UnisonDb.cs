@@ -10,7 +10,7 @@ namespace UnisonTests
 {
     static class UnisonDb
     {
-        public const string ConnectionString = "Server=127.0.0.1,1434;Database=visitdb;User ID=sa;Password=Evvovo-Test-1;Encrypt=False;";
+        public const string ConnectionString = "Server=127.0.0.1,1433;Database=visitdb;User ID=sa;Password=Evvovo-Test-1;Encrypt=False;";
 
         /// <summary>
         /// Runs the statement with its values as @p0, @p1, ...; after an insert it returns the new id.

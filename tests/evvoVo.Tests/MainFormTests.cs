@@ -21,19 +21,32 @@ namespace evvoVo.Tests
         public void Start_WithUserAndPassArguments_LogsInWithoutTheDialogAndRunsTheMainWindow()
         {
             MainForm shown = null;
-            Timer closer = new Timer { Interval = 300 };
-            closer.Tick += delegate
+            bool closing = false;
+            // Closes the licence's trial messages, then the main window once it shows, answering its exit question.
+            Timer driver = new Timer { Interval = 300 };
+            driver.Tick += delegate
             {
-                shown = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible);
-                if (shown == null) return;
-                closer.Stop();
-                shown.Close();
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.Modal)
+                        f.DialogResult = closing ? DialogResult.Yes : DialogResult.OK;
+                    else if (f is MainForm m && m.Visible && !closing)
+                    {
+                        shown = m;
+                        closing = true;
+                        m.Close();
+                    }
+                }
             };
-            using (new Dialogs())   // the licence's trial messages
+            driver.Start();
+            try
             {
-                closer.Start();
                 typeof(MainForm).Assembly.GetType("evvoVo.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
                     .Invoke(null, new object[] { new[] { "-USER", "admin", "-PASS", "admin" } });
+            }
+            finally
+            {
+                driver.Stop();
             }
 
             Assert.NotNull(shown);
