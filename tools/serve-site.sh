@@ -60,7 +60,7 @@ nginx -p "$run" -e "$run/nginx-error.log" -c "$run/nginx.conf" < /dev/null >> "$
 
 probe=$(cd "$run/site" && find . -name '*.aspx' | sort | head -1)
 for i in $(seq 180); do
-    code=$(curl -s -o /dev/null -w '%{http_code}' "http://127.0.0.1:$port/${probe#./}" || true)
+    code=$(curl -sL -o /dev/null -w '%{http_code}' "http://127.0.0.1:$port/${probe#./}" || true)
     # A site without pages (012's Web API) is up once ASP.NET answers its root with 404.
     if [ "$code" = 200 ] || { [ -z "$probe" ] && [ "$code" = 404 ]; }; then echo "$part: http://127.0.0.1:$port/"; exit 0; fi
     sleep 1

@@ -19,6 +19,7 @@ namespace QUALATRA.Core
         {
             Email_Templates = 51,
             Access_Rights = 53,
+            Users = 54,
             Host_Companies = 57,
             Hosts = 58,
             Import_Hosts_Excel = 59,

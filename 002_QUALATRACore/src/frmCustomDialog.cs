@@ -20,5 +20,17 @@ namespace QUALATRA.Core
                 return Path.Combine(Path.GetDirectoryName(dlg.FileName), Path.GetFileNameWithoutExtension(dlg.FileName));
             }
         }
+
+        /// <summary>
+        /// The cloud version's file picker of 005's browse buttons (images, Excel, RCO file):
+        /// the chosen file's full path (openFile) or the path to save to, "" when cancelled.
+        /// </summary>
+        public static string GetPath(bool openFile)
+        {
+            using (FileDialog dlg = openFile ? (FileDialog)new OpenFileDialog() : new SaveFileDialog())
+            {
+                return dlg.ShowDialog() == DialogResult.OK ? dlg.FileName : "";
+            }
+        }
     }
 }

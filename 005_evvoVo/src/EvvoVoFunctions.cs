@@ -125,7 +125,8 @@ namespace evvoVo
         }
 
         /// <summary>
-        /// Queues a Lime CRM action (20 check-in, 21 check-out) for the visit in l_commands.
+        /// Queues a Lime CRM action for the visit in l_commands (the check-ins pass 20, the multiple
+        /// check-in 21).
         /// </summary>
         public static void AddLimeAction(int id, int facility, int action)
         {
@@ -617,10 +618,12 @@ namespace evvoVo
             }
 
             /// <summary>
-            /// Queues the welcome e-mail of a new host (outbox action 30, visit_id the employee).
+            /// Queues the welcome e-mail of a new host (outbox action 30, visit_id the employee id,
+            /// which the host editor keeps as text).
             /// </summary>
-            public static void SendMailToNewEmployee(int employeeId, jaltaTia.QualatraServerFunctions.LocationOther loc)
+            public static void SendMailToNewEmployee(string employee, jaltaTia.QualatraServerFunctions.LocationOther loc)
             {
+                int employeeId = Convert.ToInt32(employee);
                 int facility = 0;
                 try { facility = Convert.ToInt32(QUALATRA.Data.Functions.ExecuteScalar("select default_location from employees where id=" + employeeId)); } catch { }
                 using (SqlConnection conn = new SqlConnection(Database.connectionString))

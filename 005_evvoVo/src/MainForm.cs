@@ -238,11 +238,11 @@ namespace evvoVo
         // Check license (e.g. for monitoring)
         private void CheckLicense()
         {
-            // Runs after Init has set the EvvoVo title, so a licensed EVVOVO module replaces
+            // Runs after Init has set the EvvoVo title, so a licensed Unison_Integration module replaces
             // the title and background.
             ArrayList al = QUALATRA.metrixHotel.Vars.License.ModulesEnabled;
 
-            if (al.Contains(QUALATRA.metrixHotel.Vars.License.Modules.EVVOVO))
+            if (al.Contains(QUALATRA.metrixHotel.Vars.License.Modules.Unison_Integration))
             {
                 this.Text = "UnisonVisit -  v." + System.Windows.Forms.Application.ProductVersion;
                 this.BackgroundImage = global::evvoVo.Properties.Resources.unisonvisit_background_482x95;

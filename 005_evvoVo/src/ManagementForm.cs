@@ -55,6 +55,12 @@ namespace evvoVo
         /// <summary>Opens the editor for a new (0) or an existing row.</summary>
         protected virtual void OpenItem(int id) { }
 
+        /// <summary>Writes the grid's changes (Save of a manager that edits in the grid).</summary>
+        protected virtual void SaveRows()
+        {
+            Table.Save();
+        }
+
         /// <summary>Sets the columns shown: field name, caption pairs.</summary>
         protected void SetColumns(params string[] fieldCaption)
         {
@@ -187,7 +193,7 @@ namespace evvoVo
             {
                 gridView.PostEditor();
                 gridView.UpdateCurrentRow();
-                Table.Save();
+                SaveRows();
                 LoadData();
             }
             catch (Exception ex)

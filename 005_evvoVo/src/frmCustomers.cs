@@ -308,7 +308,7 @@ namespace evvoVo
                 checkWebActive.Checked = false;
             }
 
-            if (m.Contains(QUALATRA.metrixHotel.Vars.License.Modules.KONE))
+            if (m.Contains(QUALATRA.metrixHotel.Vars.License.Modules.RCO_Integration))
             {
                 lblRCOAccessGroup.Visible = true;
                 txtRCOAccessGroup.Visible = true;

@@ -26,6 +26,29 @@ namespace evvoVo
             get { return "code"; }
         }
 
+        /// <summary>print_forms has no key column: each change is written by its (original) code.</summary>
+        protected override void SaveRows()
+        {
+            foreach (System.Data.DataRow row in Table.Rows)
+            {
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                {
+                    DialogForm.Execute("delete from print_forms where code=@p0", row["code", System.Data.DataRowVersion.Original]);
+                    continue;
+                }
+                object[] values = { row["code"], row["description"], row["form_type"], row["facility"], row.RowState == System.Data.DataRowState.Added ? null : row["code", System.Data.DataRowVersion.Original] };
+                if (row.RowState == System.Data.DataRowState.Added)
+                {
+                    DialogForm.Execute("insert into print_forms (code, description, form_type, facility) values (@p0, @p1, @p2, @p3)", values);
+                }
+                else if (row.RowState == System.Data.DataRowState.Modified)
+                {
+                    DialogForm.Execute("update print_forms set code=@p0, description=@p1, form_type=@p2, facility=@p3 where code=@p4", values);
+                }
+            }
+            Table.AcceptChanges();
+        }
+
         protected override void OnLoad(System.EventArgs e)
         {
             EditInGrid();

@@ -88,12 +88,12 @@ namespace evvoVo
             {
                 default:
                     break;
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.reception:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CLIENT_USER:
                     lueTerminals.Enabled = false;
                     lblTeminalSettings.Visible = false;
                     lueTerminals.Visible = false;
                     break;
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.selfRegistration:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER:
                     chComboLocations.Enabled = false;
                     if ((id.Equals("0")) || (id.Equals("")))
                     {
@@ -105,7 +105,7 @@ namespace evvoVo
                     chSendSMSOnVisitApplication.Visible = false;
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.checkinTerminal:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CHECK_IN_KIOSK_USER:
                     chComboLocations.Enabled = false;
                     if ((id.Equals("0")) || (id.Equals("")))
                     {
@@ -117,7 +117,7 @@ namespace evvoVo
                     chSendSMSOnVisitApplication.Visible = false;
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.photoStation:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.PHOTOSTATION_USER:
                     chComboLocations.Enabled = false;
                     if ((id.Equals("0")) || (id.Equals("")))
                     {
@@ -131,7 +131,7 @@ namespace evvoVo
                     lblEvacuationList.Visible = false;
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.soc:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.SOC_USER:
                     chComboLocations.Enabled = false;
                     if ((id.Equals("0")) || (id.Equals("")))
                     {
@@ -146,7 +146,7 @@ namespace evvoVo
                     chSendSMSOnVisitApplication.Visible = false;
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.itController:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN:
                     chComboLocations.Enabled = false;
                     if ((id.Equals("0")) || (id.Equals("")))
                     {
@@ -158,7 +158,7 @@ namespace evvoVo
                     chSendSMSOnVisitApplication.Visible = false;
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.rentaCar:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.LOAN_CARD_TERMINAL_USER:
                     chComboLocations.Enabled = false;
                     if ((id.Equals("0")) || (id.Equals("")))
                     {
@@ -381,7 +381,7 @@ namespace evvoVo
             }
 
             // if user selected USER then validate usergroup
-            if (cbUserType.SelectedIndex == (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.reception)
+            if (cbUserType.SelectedIndex == (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CLIENT_USER)
             {
                 try
                 {
@@ -406,7 +406,7 @@ namespace evvoVo
 
             // Checking the locations selected
             // check if the default location exists in the Locations
-            if (cbUserType.SelectedIndex == (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.reception)
+            if (cbUserType.SelectedIndex == (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CLIENT_USER)
             {
                 List<string> selectedLocations = new List<string>();
                 bool isValid = false;
@@ -734,39 +734,39 @@ namespace evvoVo
 
             switch (cbUserType.SelectedIndex)
             {
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.selfRegistration:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER:
                     sQuery = string.Format("select id,description from terminals where facility = {0} and terminal_type={1}",
-                                                           locationID, (int)QUALATRA.metrixHotel.metrixHotel.dTerminalTypes.selfRegistration);
+                                                           locationID, (int)TerminalFunctions.TerminalType.SELF_REGISTRATION);
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.checkinTerminal:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CHECK_IN_KIOSK_USER:
                     sQuery = string.Format("select id,description from terminals where facility = {0} and terminal_type={1}",
-                                                           locationID, (int)QUALATRA.metrixHotel.metrixHotel.dTerminalTypes.checkinTerminal);
+                                                           locationID, (int)TerminalFunctions.TerminalType.CHECK_IN);
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.photoStation:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.PHOTOSTATION_USER:
                     sQuery = string.Format("select id,description from photostations where facility = {0}",
                                                            locationID);
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.soc:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.SOC_USER:
                     sQuery = string.Format("select id,description from terminals where facility  = {0} and terminal_type={1}",
-                                                           locationID, (int)QUALATRA.metrixHotel.metrixHotel.dTerminalTypes.SOC);
+                                                           locationID, (int)TerminalFunctions.TerminalType.SOC);
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.itController:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN:
                     sQuery = string.Format("select id,description from terminals where facility = {0} and terminal_type={1}",
-                                                           locationID, (int)QUALATRA.metrixHotel.metrixHotel.dTerminalTypes.itController);
+                                                           locationID, (int)TerminalFunctions.TerminalType.TOUCH_SCREEN);
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.rentaCar:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.LOAN_CARD_TERMINAL_USER:
                     sQuery = string.Format("select id,description from terminals where facility = {0} and terminal_type={1}",
-                                                           locationID, (int)QUALATRA.metrixHotel.metrixHotel.dTerminalTypes.rentaCar);
+                                                           locationID, (int)TerminalFunctions.TerminalType.LOAN_CARD);
                     break;
 
-                case (int)QUALATRA.metrixHotel.metrixHotel.UserTypes.queSelfRegistration:
+                case (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.QUEUE_KIOSK_USER:
                     sQuery = string.Format("select id,description from terminals where facility = {0} and terminal_type={1}",
-                                                           locationID, (int)QUALATRA.metrixHotel.metrixHotel.dTerminalTypes.queSelfRegistration);
+                                                           locationID, (int)TerminalFunctions.TerminalType.QUEUE);
                     break;
 
                 default:

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Site.Master" Inherits="elvaFen.visit" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="server">
-    <h2 id="pageTitle"><%: pageTitle %></h2>
+    <h2 id="pageTitle"><%= HttpUtility.HtmlEncode(pageTitle) %></h2>
     <div id="pageMessage" runat="server" style="display: none;"></div>
     <div id="divOrganizer" runat="server" class="field">
         Organizer <asp:TextBox ID="txtOrganizer" runat="server" CssClass="form-control" />

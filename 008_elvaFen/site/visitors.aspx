@@ -39,15 +39,15 @@
                 <ItemTemplate>
                     <tr>
                         <td <%# Eval("dataorder") %>><a href="visit.aspx?id=<%# Eval("id") %>"><%# Eval("date_visit_str") %></a></td>
-                        <td><a href="visit.aspx?id=<%# Eval("id") %>" class="visitor"><%#: Eval("visitor_name") %></a>
+                        <td><a href="visit.aspx?id=<%# Eval("id") %>" class="visitor"><%# HttpUtility.HtmlEncode(Eval("visitor_name")) %></a>
                             <asp:Label ID="lblGroupIcon" runat="server" Text="&#128101;" ToolTip="Group" />
-                            <asp:Label ID="lblnames" runat="server" CssClass="names" Text='<%#: Eval("names") %>' /></td>
-                        <td><%#: Eval("visitor_company") %></td>
-                        <td><%#: Eval("telephone") %></td>
-                        <td><%#: Eval("mobile") %></td>
-                        <td><%#: Eval("email") %></td>
-                        <td><%#: Eval("place") %></td>
-                        <td id="locationTd" runat="server"><%#: Eval("location_name") %></td>
+                            <asp:Label ID="lblnames" runat="server" CssClass="names" Text='<%# HttpUtility.HtmlEncode(Eval("names")) %>' /></td>
+                        <td><%# HttpUtility.HtmlEncode(Eval("visitor_company")) %></td>
+                        <td><%# HttpUtility.HtmlEncode(Eval("telephone")) %></td>
+                        <td><%# HttpUtility.HtmlEncode(Eval("mobile")) %></td>
+                        <td><%# HttpUtility.HtmlEncode(Eval("email")) %></td>
+                        <td><%# HttpUtility.HtmlEncode(Eval("place")) %></td>
+                        <td id="locationTd" runat="server"><%# HttpUtility.HtmlEncode(Eval("location_name")) %></td>
                         <td class="status" data-status="<%# Eval("status") %>"><%# Eval("status") %></td>
                     </tr>
                 </ItemTemplate>

@@ -501,6 +501,8 @@ namespace DevExpress.XtraBars.Alerter
         public AlertInfo(string caption, string text, Image image) : this(caption, text) { Image = image; }
         public string Caption { get; set; }
         public string Text { get; set; }
+        /// <summary>Shown instead of Text while the mouse is over it.</summary>
+        public string HotTrackedText { get; set; }
         public Image Image { get; set; }
         public object Tag { get; set; }
     }
@@ -528,6 +530,8 @@ namespace DevExpress.XtraBars.Alerter
 
         public void Show(Form owner, string caption, string text) => Show(owner, new AlertInfo(caption, text));
         public void Show(Form owner, string caption, string text, Image image) => Show(owner, new AlertInfo(caption, text, image));
+        public void Show(Form owner, string caption, string text, string hotTrackedText, Image image, object tag)
+            => Show(owner, new AlertInfo(caption, text, image) { HotTrackedText = hotTrackedText, Tag = tag });
 
         public void Show(Form owner, AlertInfo info)
         {
@@ -537,8 +541,13 @@ namespace DevExpress.XtraBars.Alerter
                 StartPosition = FormStartPosition.Manual, Size = new Size(300, 110), Text = info.Caption ?? ""
             };
             var pic = new PictureBox { Image = info.Image, Dock = DockStyle.Left, Width = info.Image != null ? info.Image.Width + 8 : 0, SizeMode = PictureBoxSizeMode.CenterImage };
-            var text = new Label { Text = info.Text ?? "", Dock = DockStyle.Fill, Padding = new Padding(4), Cursor = Cursors.Hand };
+            var text = new Label { Text = Plain(info.Text), Dock = DockStyle.Fill, Padding = new Padding(4), Cursor = Cursors.Hand };
             if (AppearanceText.Font != null) text.Font = AppearanceText.Font;
+            if (!string.IsNullOrEmpty(info.HotTrackedText))
+            {
+                text.MouseEnter += (s, e) => { text.Text = Plain(info.HotTrackedText); if (AppearanceHotTrackedText.Font != null) text.Font = AppearanceHotTrackedText.Font; };
+                text.MouseLeave += (s, e) => { text.Text = Plain(info.Text); text.Font = AppearanceText.Font ?? f.Font; };
+            }
             f.Controls.Add(text);
             f.Controls.Add(pic);
             EventHandler click = (s, e) => { AlertClick?.Invoke(this, new AlertClickEventArgs(info, f)); f.Close(); };
@@ -551,6 +560,15 @@ namespace DevExpress.XtraBars.Alerter
             f.FormClosed += (s, e) => { timer.Dispose(); open = Math.Max(0, open - 1); };
             timer.Start();
             f.Show();
+        }
+
+        /// <summary>The text as a label shows it: with AllowHtmlText, &lt;br&gt; breaks the line and other tags are dropped.</summary>
+        string Plain(string s)
+        {
+            s = s ?? "";
+            if (!AllowHtmlText) return s;
+            s = System.Text.RegularExpressions.Regex.Replace(s, @"<br\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return System.Text.RegularExpressions.Regex.Replace(s, "<[^>]*>", "").Trim('\n');
         }
     }
 }

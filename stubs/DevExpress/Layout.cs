@@ -148,11 +148,11 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup AddGroup() => AddGroup("");
     }
 
-    public class OptionsView { public bool AutoSizeInLayoutControl { get; set; } }
+    public class OptionsView { public AutoSizeModes AutoSizeInLayoutControl { get; set; } }
     public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
 
     /// <summary>Places the items of Root on itself.</summary>
-    public class LayoutControl : Control, ISupportInitialize
+    public class LayoutControl : Control, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         LayoutControlGroup root;
         int updating;

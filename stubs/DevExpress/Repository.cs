@@ -187,6 +187,7 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public LookUpColumnInfo(string fieldName, int width) : this(fieldName) { Width = width; }
+        public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
             : this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
@@ -311,7 +312,20 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string GetDisplayText(object editValue) => DisplayFormat.Format(editValue);
     }
 
-    public class RepositoryItemCollection : NotifyingCollection<RepositoryItem> { }
+    public class RepositoryItemCollection : NotifyingCollection<RepositoryItem>
+    {
+        /// <summary>Adds new settings for the editor named (e.g. "ImageComboBoxEdit": RepositoryItemImageComboBox).</summary>
+        public RepositoryItem Add(string editorName)
+        {
+            string name = typeof(RepositoryItem).FullName + editorName;
+            Type t = typeof(RepositoryItem).Assembly.GetType(name) ??
+                     (editorName.EndsWith("Edit") ? typeof(RepositoryItem).Assembly.GetType(name.Substring(0, name.Length - 4)) : null);
+            if (t == null || !typeof(RepositoryItem).IsAssignableFrom(t)) throw new ArgumentException("Unknown editor: " + editorName, nameof(editorName));
+            var item = (RepositoryItem)Activator.CreateInstance(t);
+            Add(item);
+            return item;
+        }
+    }
 
     public class RepositoryItemTextEdit : RepositoryItem
     {

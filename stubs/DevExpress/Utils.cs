@@ -152,6 +152,8 @@ namespace DevExpress.Utils
         public void AddImage(Image image, string key) => list.Images.Add(key, image);
         public void InsertImage(Image image, string key, Type resourceType, string resourceName, int index)
             => InsertAt(index, key, image);
+        public void InsertImage(Image image, string key, Type resourceType, int index)
+            => InsertAt(index, key, image);
         public void InsertGalleryImage(string name, string resourceName, Image image, int index)
             => InsertAt(index, name, image);
         void InsertAt(int index, string key, Image image)

@@ -365,8 +365,10 @@ namespace SqlServerStandIn
                     sql = "EXEC " + proc + " " + string.Join(", ", args.Select(a => RpcValues.Literal(a.value)));
                 }
                 rpc = true;
+                // As in SQL Server, SET options made inside sp_executesql end with it.
+                bool savedFmtOnly = fmtOnly, savedBrowse = browse;
                 try { RunBatch(w, sql); }
-                finally { rpc = false; parameters.Clear(); }
+                finally { rpc = false; parameters.Clear(); fmtOnly = savedFmtOnly; browse = savedBrowse; }
                 w.ReturnStatus(0);
                 w.Done(DONEPROC, (ushort)(r.Eof ? 0 : DONE_MORE), 0xE0, 0);
             }
