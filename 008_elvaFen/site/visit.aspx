@@ -37,8 +37,8 @@
             <table class="list" id="accountsTable">
                 <thead>
                     <tr><th>#</th><th>Name <span class="text-danger">*</span></th><th>Company</th>
-                        <th>E-mail <span id="email_mandatory" runat="server" class="text-danger">*</span></th>
-                        <th>Mobile <span id="mobile_mandatory" runat="server" class="text-danger">*</span></th><th></th></tr>
+                        <th>E-mail <span id="email_mandatory" runat="server" class="text-danger" visible="false">*</span></th>
+                        <th>Mobile <span id="mobile_mandatory" runat="server" class="text-danger" visible="false">*</span></th><th></th></tr>
                 </thead>
                 <tbody>
                     <asp:Repeater ID="_Accounts" runat="server" OnPreRender="Account_OnPreRender" OnItemCommand="Repeater1_ItemCommand">

@@ -1,30 +1,28 @@
 using System;
-using System.Collections.Concurrent;
-using System.IO;
-using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Threading;
 using ClearPassStandIn;
 using evvoVo;
+using Microsoft.Win32;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using SignalRHub;
+using WebTests;
 using Xunit;
+using static WebTests.ServedSite;
 
 namespace ClearpassServer.Tests
 {
     /// <summary>
-    /// The service joined to the hub stand-in, creating guests on the ClearPass stand-in. The Evvovo
-    /// API (012) is not served yet, so the answers the service posts to it are caught here.
+    /// The service started by OnStart from its registry values: it asks the served Evvovo API (012) for its
+    /// facility, joins the hub stand-in, creates guests on the ClearPass stand-in and reports each answer to
+    /// 012, which records it in wifi_commands.
     /// </summary>
     public class ClearpassTests
     {
-        private const int Facility = 7;
+        private static readonly ServedSite api = new ServedSite("012_IxbeRex", 8012);
         private static readonly HubServer hub = Start(new HubServer("http://127.0.0.1:18090/"), h => h.Start());
         private static readonly ClearPassServer clearPass = Start(new ClearPassServer("http://127.0.0.1:18091/", "cpadmin", "cp-secret-pw", "evvovo-client", "client-secret"), c => c.Start());
-        private static readonly BlockingCollection<JObject> answers = new BlockingCollection<JObject>();
-        private static readonly ClearpassServer service = StartService();
+        private static readonly int facility = StartService();
 
         private static T Start<T>(T server, Action<T> start)
         {
@@ -32,50 +30,32 @@ namespace ClearpassServer.Tests
             return server;
         }
 
-        /// <summary>
-        /// Catches POST api/commands/addclearpassanswer, the answer the service sends to 012.
-        /// </summary>
-        private static void CatchAnswers()
+        /// <summary>A location the API knows, its id and key in the registry as write-registry.sh puts them, then OnStart.</summary>
+        private static int StartService()
         {
-            HttpListener l = new HttpListener();
-            l.Prefixes.Add("http://127.0.0.1:18092/");
-            l.Start();
-            new Thread(() =>
-            {
-                while (true)
-                {
-                    HttpListenerContext ctx = l.GetContext();
-                    if (ctx.Request.Url.AbsolutePath.EndsWith("api/commands/addclearpassanswer"))
-                    {
-                        answers.Add(JObject.Parse(new StreamReader(ctx.Request.InputStream).ReadToEnd()));
-                    }
-                    ctx.Response.StatusCode = 200;
-                    ctx.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
-        }
-
-        private static ClearpassServer StartService()
-        {
-            CatchAnswers();
-            Variables.EvvovoCustomerId = 1;
-            Variables.EvvovoCustomerKey = "customer-key";
-            Variables.EvvovoApiUrl = "http://127.0.0.1:18092/";
-            Variables.ClearpassSignalRUrl = "http://127.0.0.1:18090/";
-            // What OnStart does once 012 has answered with the facility.
-            Variables.EvvovoFacilityId = Facility;
-            ClearpassServer s = new ClearpassServer();
-            typeof(ClearpassServer).GetMethod("Init", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(s, null);
-            return s;
-        }
-
-        private static string Command(int id, string username, string clearPassPassword)
-        {
+            int apiId = new Random().Next(100000, 999999);
+            int location = Insert("locations", "description", "ClearPass test", "enabled", 1, "evvovo_web_api_id", apiId, "cavisit_web_api_key", "key-" + apiId);
             StringEncryption e = new StringEncryption(true);
-            return JsonConvert.SerializeObject(new
+            using (RegistryKey k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\WOW6432Node\Obsalix\ClearPass"))
+            {
+                k.SetValue("PSCAI", e.Encrypt(apiId.ToString()));
+                k.SetValue("PSCAK", e.Encrypt("key-" + apiId));
+                k.SetValue("PSCAU", e.Encrypt(api.BaseUrl));
+                k.SetValue("PSCSU", e.Encrypt("http://127.0.0.1:18090/"));
+            }
+            typeof(ClearpassServer).GetMethod("OnStart", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new ClearpassServer(), new object[] { new string[0] });
+            return location;
+        }
+
+        /// <summary>Queues a wifi_commands row, pushes its command to the facility and waits until 012 has recorded the answer.</summary>
+        private static int PushAndWaitForAnswer(string clearPassPassword)
+        {
+            int id = Insert("wifi_commands", "facility", facility, "handled", 0);
+            StringEncryption e = new StringEncryption(true);
+            string command = JsonConvert.SerializeObject(new
             {
                 wifi_command_id = id,
-                wifi_username = username,
+                wifi_username = "guest" + id,
                 wifi_password = "guest-pw-" + id,
                 date_visit = new DateTime(2026, 12, 14, 8, 0, 0, DateTimeKind.Utc),
                 date_valid_to = new DateTime(2026, 12, 14, 18, 0, 0, DateTimeKind.Utc),
@@ -86,39 +66,34 @@ namespace ClearpassServer.Tests
                 clearpass_secret = e.Encrypt("client-secret"),
                 clearpass_role_id = "3"
             });
-        }
-
-        private static JObject PushAndWaitForAnswer(string command)
-        {
-            Assert.Equal(1, hub.Push(Facility, command));
-            JObject answer;
-            Assert.True(answers.TryTake(out answer, 20000), "no answer was sent to the Evvovo API");
-            return answer;
+            Assert.Equal(1, hub.Push(facility, command));
+            for (int i = 0; i < 200 && Convert.ToInt32(Scalar("select count(*) from wifi_commands where id=@p0 and handled=1", id)) == 0; i++)
+                Thread.Sleep(100);
+            return id;
         }
 
         [Fact]
-        public void APushedCommandCreatesTheGuestAccountAndAnswersWithItsStatus()
+        public void APushedCommandCreatesTheGuestAccountAndItsAnswerIsRecorded()
         {
-            JObject answer = PushAndWaitForAnswer(Command(41, "guest41", "cp-secret-pw"));
+            int id = PushAndWaitForAnswer("cp-secret-pw");
 
-            Guest g = Assert.Single(clearPass.Guests, x => x.username == "guest41");
-            Assert.Equal("guest-pw-41", g.password);
+            Guest g = Assert.Single(clearPass.Guests, x => x.username == "guest" + id);
+            Assert.Equal("guest-pw-" + id, g.password);
             Assert.Equal(3, g.role_id);
             Assert.Equal("1797235200", g.start_time);
             Assert.Equal("1797271200", g.expire_time);
-            Assert.True(g.enabled);
-            Assert.Equal(41, (int)answer["Ref_Id"]);
-            Assert.Equal(201, (int)answer["Status"]);
+            Assert.Equal(201, Convert.ToInt32(Scalar("select status from wifi_commands where id=@p0 and handled=1 and date_handled is not null", id)));
+            Assert.Equal("Created", Scalar("select result from wifi_commands where id=@p0", id));
         }
 
         [Fact]
-        public void AWrongClearPassPasswordGivesTheFailureAnswerAndNoGuest()
+        public void AWrongClearPassPasswordRecordsTheFailureAnswer()
         {
-            JObject answer = PushAndWaitForAnswer(Command(42, "guest42", "wrong-password"));
+            int id = PushAndWaitForAnswer("wrong-password");
 
-            Assert.DoesNotContain(clearPass.Guests, x => x.username == "guest42");
-            Assert.Equal(42, (int)answer["Ref_Id"]);
-            Assert.Equal(401, (int)answer["Status"]);
+            Assert.DoesNotContain(clearPass.Guests, x => x.username == "guest" + id);
+            Assert.Equal(401, Convert.ToInt32(Scalar("select status from wifi_commands where id=@p0 and handled=1", id)));
+            Assert.Equal("Unauthorized", Scalar("select result from wifi_commands where id=@p0", id));
         }
     }
 }

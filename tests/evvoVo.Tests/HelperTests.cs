@@ -143,6 +143,10 @@ namespace evvoVo.Tests
         public void SignInWithBadges_PrintsTheFacilitysBadgeFormWithTheVisitsValues()
         {
             string spool = Path.Combine(Application.StartupPath, "print", "LPT1.prn");
+            string dir = Path.Combine(Path.GetTempPath(), "evvovo-print-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            VariablesCore.GlobalVariables.PathTemp = dir;
+            PrintClass.printPath = dir + "/";
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print.bat"), Path.Combine(Application.StartupPath, "print.bat"), true);
             File.Delete(spool);
             int code = new System.Random().Next(100000, 900000);
@@ -248,7 +252,7 @@ namespace evvoVo.Tests
             finally
             {
                 unifi.Stop();
-                Db.Scalar("update locations set unifi_enable=0, unifi_delete_on_checkout=0 where id=1");
+                Db.Scalar("update locations set unifi_enable=0, unifi_delete_on_checkout=0, unifi_url=NULL, unifi_username=NULL, unifi_password=NULL, unifi_site=NULL where id=1");
             }
         }
     }
