@@ -5,7 +5,7 @@
 # Usage: write-registry.sh CUSTOMER_ID CUSTOMER_KEY API_URL SIGNALR_URL
 set -euo pipefail
 bin="$(cd "$(dirname "$0")" && pwd)/bin/Debug"
-csharp -r:"$bin/evvoVo.dll" -e "
+csharp -r:"$bin/QUALATRA.Core.dll" -e "
 var e = new evvoVo.StringEncryption(true);
 var k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"Software\\WOW6432Node\\Obsalix\\ClearPass\");
 k.SetValue(\"PSCAI\", e.Encrypt(\"$1\"));

@@ -317,6 +317,20 @@ CREATE TABLE [dbo].[k_commands] (
 )
 GO
 
+CREATE TABLE [dbo].[l_commands] (
+    [id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [action] int NULL,
+    [date_created] datetime NULL,
+    [date_handled] datetime NULL,
+    [facility] int NULL,
+    [handled] int NULL,
+    [notes] nvarchar(max) NULL,
+    [params] nvarchar(max) NULL,
+    [status] int NULL,
+    [visit_id] int NULL
+)
+GO
+
 CREATE TABLE [dbo].[keyboard] (
     [code] nvarchar(255) NULL,
     [shortcut] int NULL
@@ -1565,11 +1579,13 @@ GO
 
 CREATE TABLE [dbo].[wifi_commands] (
     [id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [date_created] datetime NULL,
     [date_handled] datetime NULL,
     [facility] int NULL,
     [handled] int NULL,
     [result] nvarchar(max) NULL,
-    [status] int NULL
+    [status] int NULL,
+    [visit_id] int NULL
 )
 GO
 

@@ -32,3 +32,14 @@ GO
 INSERT INTO users (username, fullname, password, usergroup, user_type, enabled, is_locked, failed_logins, locations, default_location)
 VALUES (N'admin', N'Administrator', N'YXN98wK+fTCXJ+UvvSOB5EojGAxu4AvagGCsMWFx6vY=', 1, 0, 1, 0, 0, N'1', 1)
 GO
+
+-- The host portal (008 elvaFen) logs in an active employee with web access: one company and one host of
+-- location 1, web user name host, password host (stored encrypted as the suite's web passwords are, with
+-- StringEncryption()).
+INSERT INTO customers (code, fullname, logout_minutes) VALUES (N'1', N'Company', 30)
+GO
+INSERT INTO employees (customer_id, name, surname, fullname, active, host, web_active, web_username, web_password, default_location)
+VALUES (1, N'Host', N'User', N'Host User', 1, 1, 1, N'host', N'Zv8V3cMVGfTIYBdsyvFtOV3QlqjbsgQUpkgly0A9cmI=', 1)
+GO
+INSERT INTO employee_locations (employee, location) VALUES (1, 1)
+GO

@@ -66,6 +66,7 @@ namespace wyDay.Controls
 
         public AutomaticUpdater()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new System.Drawing.Size(16, 16);
         }
 
