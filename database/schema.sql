@@ -1104,15 +1104,16 @@ GO
 
 CREATE TABLE [dbo].[print_report_types] (
     [category] nvarchar(255) NULL,
-    [code] nvarchar(255) NULL,
+    [code] nvarchar(255) NOT NULL PRIMARY KEY,
     [description] nvarchar(max) NULL,
-    [enabled] int NULL
+    [enabled] int NULL,
+    [section] nvarchar(255) NULL
 )
 GO
 
 CREATE TABLE [dbo].[print_reports] (
     [category] nvarchar(255) NULL,
-    [code] nvarchar(255) NULL,
+    [code] nvarchar(255) NOT NULL PRIMARY KEY,
     [description] nvarchar(max) NULL,
     [enabled] int NULL,
     [groupby] nvarchar(max) NULL,

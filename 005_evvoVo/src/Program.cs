@@ -65,6 +65,7 @@ namespace evvoVo
                 return;
 
             Variables.defaults_Load(Users.CurrentUser.HomeLocation);
+            Reports.SetupReports();
 
             MainForm main = new MainForm();
             QUALATRA.Core.Controls.ParentMdiForm = main;
