@@ -34,7 +34,7 @@ namespace evvoVo.Tests
                     {
                         shown = m;
                         closing = true;
-                        m.Close();
+                        m.BeginInvoke((Action)m.Close);   // after this tick, so the timer still runs during the exit question
                     }
                 }
             };
@@ -47,6 +47,8 @@ namespace evvoVo.Tests
             finally
             {
                 driver.Stop();
+                // Closing the main window drops the shared connection (the program ends there); the other tests go on.
+                QUALATRA.Data.Database.dConnection = new System.Data.SqlClient.SqlConnection();
             }
 
             Assert.NotNull(shown);
