@@ -146,7 +146,12 @@ namespace DevExpress.Utils
         public object ImageStream
         {
             get { return list.ImageStream; }
-            set { if (value is ImageListStreamer s) list.ImageStream = s; }
+            set
+            {
+                if (value is ImageListStreamer s) list.ImageStream = s;
+                else if (value is ImageCollectionStreamer c)
+                    for (int i = 0; i < c.Count; i++) InsertAt(-1, "", null);
+            }
         }
         public void AddImage(Image image) => list.Images.Add(image);
         public void AddImage(Image image, string key) => list.Images.Add(key, image);
@@ -172,8 +177,25 @@ namespace DevExpress.Utils
         public void EndInit() { }
     }
 
-    /// <summary>Kept as the designer stores image streams; the list it names is read through ImageStream.</summary>
-    public class ImageCollectionStreamer { }
+    /// <summary>
+    /// The images a designer stores for an ImageCollection. The forms' resources hold only how many images it had
+    /// (its images are blank placeholders), as a string the converter below turns into a streamer.
+    /// </summary>
+    [TypeConverter(typeof(ImageCollectionStreamerConverter))]
+    public class ImageCollectionStreamer
+    {
+        public ImageCollectionStreamer(int count) { Count = count; }
+        public int Count { get; }
+    }
+
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+            => sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+            => value is string text ? new ImageCollectionStreamer(int.Parse(text.Trim())) : base.ConvertFrom(context, culture, value);
+    }
 
     internal static class ImageLists
     {
