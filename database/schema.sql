@@ -1071,6 +1071,7 @@ CREATE TABLE [dbo].[photostationusers] (
     [id] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [cardnumber] nvarchar(255) NULL,
     [date_applyed] datetime NULL,
+    [date_registered] datetime NULL,
     [delivery_location] nvarchar(255) NULL,
     [email] nvarchar(255) NULL,
     [employeenumber] nvarchar(255) NULL,
