@@ -237,6 +237,8 @@ namespace evvoVo
                 // create new row and show empty form
                 dTable.Rows.Add(dTable.NewRow());
                 QUALATRA.Core.Controls.clearData(this);
+                // A new user has no failed logins (Save writes this box to users.failed_logins).
+                txtFailedLogins.EditValue = 0;
                 cbUserType.SelectedIndex = CURRENT_TYPE;
                 txtUsername.Focus();
             }

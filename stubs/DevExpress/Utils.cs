@@ -84,7 +84,9 @@ namespace DevExpress.Utils
             if (c == null) return;
             if (font != null) c.Font = font;
             if (!foreColor.IsEmpty) c.ForeColor = foreColor;
-            if (!backColor.IsEmpty) c.BackColor = backColor;
+            if (!backColor.IsEmpty)
+                try { c.BackColor = backColor; }
+                catch (ArgumentException) { c.BackColor = Color.Empty; }   // transparent on a control that can't be: the parent's colour shows
         }
     }
 
