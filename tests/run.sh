@@ -4,6 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+# A day-first culture, as the README starts the programs: the licence check reads its stored dd/MM/yy date in it.
+export LANG=en_GB.UTF-8
 export MONO_EVENTLOG_TYPE="local:$PWD/tests/bin/eventlog"
 mkdir -p tests/bin/eventlog
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly

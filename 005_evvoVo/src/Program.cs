@@ -67,6 +67,14 @@ namespace evvoVo
             Variables.defaults_Load(Users.CurrentUser.HomeLocation);
             Reports.SetupReports();
 
+            // Kiosk users (Variables.UserTypes) run their terminal's kiosk screen instead of the main window.
+            if (Users.CurrentUser.UserType == (int)Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER || Users.CurrentUser.UserType == (int)Variables.UserTypes.TOUTCHSCREEN)
+            {
+                Variables.LoadTerminal();
+                Application.Run(Users.CurrentUser.UserType == (int)Variables.UserTypes.TOUTCHSCREEN ? (Form)new frmTouchScreen32() : new frmVisitorScreen());
+                return;
+            }
+
             MainForm main = new MainForm();
             QUALATRA.Core.Controls.ParentMdiForm = main;
             Application.Run(main);

@@ -160,6 +160,7 @@ namespace DevExpress.XtraLayout
 
         public LayoutControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Root = new LayoutControlGroup { GroupBordersVisible = false, TextVisible = false };
             Size = new Size(200, 200);
         }
