@@ -4,13 +4,14 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-# A day-first culture, as the README starts the programs: the licence check reads its stored dd/MM/yy date in it.
-export LANG=en_GB.UTF-8
 export MONO_EVENTLOG_TYPE="local:$PWD/tests/bin/eventlog"
 mkdir -p tests/bin/eventlog
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 stubs/SqlServer/start.sh
 stubs/Limilabs/dovecot.sh start
+# The tests run in a day-first culture, as the README starts the programs: the licence check reads its stored
+# dd/MM/yy date in the machine's culture. (Set after the stand-ins start, which don't need it.)
+export LANG=en_GB.UTF-8
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 passed=0; failed=0; status=0
 for dll in tests/bin/*.Tests/*.Tests.dll; do
