@@ -36,9 +36,10 @@ namespace QUALATRA.Core.Tests
         }
 
         [Fact]
-        public void Olografos_CountsThousandsInTheFeminineAndAddsCents()
+        public void Parse_OlografosCountsThousandsInTheFeminineAndAddsCents()
         {
-            Assert.Equal("ΕΙΚΟΣΙ ΜΙΑ ΧΙΛΙΑΔΕΣ ΕΚΑΤΟ ΕΥΡΩ ΚΑΙ ΠΕΝΗΝΤΑ ΛΕΠΤΑ", QUALATRA.Core.MATH.Olografos.GetVerbal(21100.50m));
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Assert.Equal("ΕΙΚΟΣΙ ΜΙΑ ΧΙΛΙΑΔΕΣ ΕΚΑΤΟ ΕΥΡΩ ΚΑΙ ΠΕΝΗΝΤΑ ΛΕΠΤΑ", Parser.Parse("<%OLOGRAFOS[21100.50]%>"));
         }
     }
 
