@@ -49,5 +49,35 @@ namespace QUALATRA.Alerts.Tests
                 Assert.Null(Popup("1 νέα μηνύματα"));
             }
         }
+
+        [Fact]
+        public void LoadAlerts_ShowsTheUsersNotesAndTheUnalertedWebReservationsOnTheBar()
+        {
+            Db.Connect();
+            string user = "al-" + Guid.NewGuid().ToString("N").Substring(0, 8), note = "Call " + user;
+            Users.CurrentUser.username = user;
+            int noteId = Convert.ToInt32(Db.Scalar("insert into user_notes (username, note) values (@p0, @p1); select @@identity", user, note));
+            Db.Scalar("insert into reservations (source, alert) values (1000, 0)");
+            int web = Convert.ToInt32(Db.Scalar("select count(*) from reservations where source=1000 and alert=0"));
+
+            using (Form container = new Form())
+            {
+                container.Show();
+                AlertClass alerts = new AlertClass { ContainerObject = container };
+                AlertClass.AlertEventArgs clicked = null;
+                alerts.AlertClicked += (s, e) => clicked = e;
+
+                alerts.ShowAlertsBar = true;
+                Control bar = container.Controls.OfType<AlertForm>().Single();
+                Assert.Contains(All(bar), c => c.Text == web + " web κρατήσεις");
+                Func<Button[]> noteItems = () => All(bar).OfType<Button>().Where(b => (b.Tag as DevExpress.XtraNavBar.NavBarItemLink)?.Item.Hint == note).ToArray();
+                noteItems().Single().PerformClick();
+                Assert.Equal(AlertClass.AlertType.Note, clicked.AlertType);
+                Assert.Equal(noteId, clicked.AlertID);
+
+                alerts.LoadAlerts();   // notes are added on the first check only
+                Assert.Single(noteItems());
+            }
+        }
     }
 }

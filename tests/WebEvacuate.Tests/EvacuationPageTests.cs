@@ -68,5 +68,26 @@ namespace WebEvacuate.Tests
             Assert.Equal(1, Column("status", otto));
             Assert.Matches("<tr id=\"[^\"]*\" class=\"green\">\\s*<td>\\s*Vera Visitor", done.Html);
         }
+
+        [Fact]
+        public void AdminListShowsTheFacilitysVisitorsAndChecksOneOut()
+        {
+            int location = NewLocation(1), elsewhere = NewLocation(0);
+            int vera = NewVisit(location, 0, "Vera Visitor"), otto = NewVisit(location, 0, "Otto Other"), away = NewVisit(elsewhere, 0, "Adam Away");
+            int evacuation = vera; // any unused evacuation id
+            foreach (int visit in new[] { vera, otto, away })
+                Scalar("insert into evacuation_visits (evacuation_id,visit_id) values (@p0,@p1)", evacuation, visit);
+
+            var page = site.Open(site.Link("admin/list.aspx", location, evacuation));
+            Assert.Contains("Otto Other", page.Html);
+            Assert.DoesNotContain("Adam Away", page.Html); // another facility's visitor
+            string checkout = Regex.Match(page.Html, "Vera Visitor.*?name=\"([^\"]*)\"[^>]*value=\"OK\"", RegexOptions.Singleline).Groups[1].Value;
+            var done = page.Click(checkout);
+
+            Assert.Equal(7, Column("status", vera)); // the location's alarm_update_status 1 picks status 7
+            Assert.Equal(1, Column("alarm_answer", vera));
+            Assert.Equal(1, Column("status", otto));
+            Assert.Matches("<tr id=\"[^\"]*\" class=\"green\">\\s*<td>\\s*Vera Visitor", done.Html);
+        }
     }
 }

@@ -89,6 +89,29 @@ namespace ixlaLia.Tests
             Assert.Equal(1, Convert.ToInt32(Run("select count(*) from log where action = 28 and userid = -28 and ref_id = @p0 and description like 'RCO 1: %'", job)));
         }
 
+        [Fact]
+        public void TickLeavesAnExcludedLocationOutOfTheFileItShares()
+        {
+            int facility = Location(dir, "access.txt");
+            int excluded = Location(dir, "access.txt");
+            Run("insert into visitors (facility, status, visitor_name, cardnr, date_sign_in) values (@p0, 1, 'Anna', '1001', getdate())", facility);
+            Run("insert into visitors (facility, status, visitor_name, cardnr, date_sign_in) values (@p0, 1, 'Ex', '1009', getdate())", excluded);
+            int job = Job(facility);
+            Variables.EXCLUDE = excluded.ToString();
+            try
+            {
+                Tick();
+            }
+            finally
+            {
+                Variables.EXCLUDE = "";
+            }
+
+            string line = Assert.Single(File.ReadAllLines(Path.Combine(dir, "access.txt")));
+            Assert.Contains(",1001,0000,kort,Anna,", line);
+            Assert.Equal(1, Convert.ToInt32(Run("select count(*) from rco where id = @p0 and handled = 1 and status = 1", job)));
+        }
+
         public void Dispose()
         {
             foreach (int id in locations)

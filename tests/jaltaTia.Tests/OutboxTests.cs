@@ -163,6 +163,42 @@ namespace jaltaTia.Tests
         }
 
         [Fact]
+        public void AGroupNoticeReachesEveryVisitorOfTheBookingOnTheirOwnMobile()
+        {
+            int facility = Location(2);
+            int host = Host("+46701112233");
+            Guid booking = Guid.NewGuid();
+            foreach (string[] v in new[] { new[] { "Ada", "+46700000001" }, new[] { "Bo", "+46700000002" } })
+            {
+                Exec("update visitors set transactionid=@p0 where id=@p1", booking, Visit(facility, host, v[0], v[1]));
+            }
+            int outbox = Outbox(11, 0, facility, Template("Welcome, #VisitorName#"), 1);
+            Exec("update outbox set transaction_id=@p0 where id=@p1", booking, outbox);
+
+            RunServiceTick();
+
+            Assert.Equal(new[] { "+46700000001:Welcome, Ada", "+46700000002:Welcome, Bo" },
+                gateway.Messages.Select(m => m.To + ":" + m.Text).OrderBy(s => s).ToArray());
+            Assert.Equal(new[] { 1, 1 }, HandledStatus(outbox));
+        }
+
+        [Fact]
+        public void AQueueCallTellsTheTicketHowManyAreStillAhead()
+        {
+            int facility = Location(2);
+            Exec("insert into que (date, facility, handled, mobile, number) values (getdate(), @p0, 1, '', 40)", facility);
+            int ticket = Insert("insert into que (date, facility, handled, mobile, number) values (getdate(), @p0, 0, '+46700000003', 43)", facility);
+            int outbox = Outbox(155, ticket, facility, Template("Ticket #QueueNumber#: #QueueWP# ahead"), 0);
+
+            RunServiceTick();
+
+            SmsMessage sms = Assert.Single(gateway.Messages);
+            Assert.Equal("+46700000003", sms.To);
+            Assert.Equal("Ticket 43: 2 ahead", sms.Text);
+            Assert.Equal(new[] { 1, 1 }, HandledStatus(outbox));
+        }
+
+        [Fact]
         public void AnEvacuationAlarmReachesEveryEvacuatedVisitor()
         {
             int facility = Location(2);
