@@ -11,10 +11,6 @@ namespace evvoVo
     {
         private readonly TerminalFunctions.TerminalType terminalType;
 
-        public TerminalManagementForm() : this(TerminalFunctions.TerminalType.SELF_REGISTRATION)
-        {
-        }
-
         public TerminalManagementForm(TerminalFunctions.TerminalType type)
         {
             terminalType = type;

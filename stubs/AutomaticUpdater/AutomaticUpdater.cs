@@ -56,9 +56,6 @@ namespace wyDay.Controls
         public string wyUpdateCommandline { get; set; }
         public Translation Translation { get; set; } = new Translation();
 
-        /// <summary>The newest package found by the last check, or null.</summary>
-        string updateFile;
-
         public event FailHandler CheckingFailed;
         public event EventHandler UpdateAvailable;
         public event SuccessHandler UpToDate;
@@ -95,7 +92,7 @@ namespace wyDay.Controls
 
             Version current = new Version(Application.ProductVersion);
             Version newest = current;
-            updateFile = null;
+            string updateFile = null;
             foreach (string file in Directory.GetFiles(folder.Trim(), program + ".*.update.zip"))
             {
                 string name = Path.GetFileName(file);

@@ -41,12 +41,6 @@ namespace SignalRHub
             listener.Prefixes.Add(prefix);
         }
 
-        /// <summary>Connection id → facility id of the registered clients.</summary>
-        public IDictionary<string, int> Registered
-        {
-            get { return new Dictionary<string, int>(registered); }
-        }
-
         public void Start()
         {
             listener.Start();

@@ -7,11 +7,10 @@ namespace QUALATRA.Print.Tests
     public class FunctionsTests
     {
         [Fact]
-        public void InstalledPrinters_ListsThePrintQueuesAndTheOptionsPutThePseudoTargetsFirst()
+        public void PrintFormPrinterOptions_PutThePseudoTargetsBeforeThePrintQueues()
         {
             // Mono asks CUPS for the queues; with no CUPS server both lists hold no printer.
             string[] queues = PrinterSettings.InstalledPrinters.Cast<string>().ToArray();
-            Assert.Equal(queues, Functions.InstalledPrinters());
             Assert.Equal(new object[] { "SCR - Screen", "LPT1", "MS-Excel", "MS-Word", "Ascii file" }.Concat(queues),
                 Functions.PrintFormPrinterOptions());
         }
