@@ -83,9 +83,14 @@ namespace CytaNo
                     // or nothing would be read.
                     strm.Position = 0;
                     dtReturnTable.ReadXml(strm);
-                    // If the XML loads no rows, this throws and every field read below keeps its
-                    // default.
-                    System.Data.DataRow dr = dtReturnTable.Rows[0];
+                    // The facility form (005) saves these settings in the facility's locations row
+                    // (ad_* columns), not as keys of this XML. Without that row this throws and
+                    // every field read below keeps its default.
+                    System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter("select * from locations where id=@id", Database.dConnection);
+                    da.SelectCommand.Parameters.AddWithValue("@id", facility);
+                    System.Data.DataTable dtLocation = new System.Data.DataTable();
+                    da.Fill(dtLocation);
+                    System.Data.DataRow dr = dtLocation.Rows[0];
                     // Each field is read on its own, so a missing column leaves only that field at
                     // its default while the rest still load.
                     try
@@ -125,9 +130,8 @@ namespace CytaNo
                     }
                     try //1 or 0
                     {
-                        // Only the exact text "1" (after trimming) enables web access. "true",
-                        // "0", blank or a missing value all give false.
-                        if (dr["AD_USER_WEB_ENABLED"].ToString().Trim().Equals("1")) AD_USER_WEB_ENABLED = true;
+                        // The column is a bit; NULL gives false.
+                        if (Convert.ToBoolean(dr["AD_USER_WEB_ENABLED"])) AD_USER_WEB_ENABLED = true;
                             else AD_USER_WEB_ENABLED = false;
                     }
                     catch

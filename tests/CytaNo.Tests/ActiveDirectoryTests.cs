@@ -7,14 +7,15 @@ namespace CytaNo.Tests
     public class ActiveDirectoryTests
     {
         [Fact]
-        public void InstanceReadsTheAdKeysOfTheFacilitySettings()
+        public void InstanceReadsTheAdSettingsTheFacilityFormSaves()
         {
-            int facility = (int)Db.Run("insert into locations (description, enabled) values ('AD test', 1)");
+            // 005's facility form saves the AD settings in the locations row and a settings blob without AD keys.
+            int facility = (int)Db.Run("insert into locations (description, enabled, ad_domain, ad_username, ad_password, ad_group, ad_company, ad_user_web_enabled) " +
+                "values ('AD test', 1, ' corp.example ', 'svc-ad', 'secret', 'Visitors Hosts', '12', 1)");
             try
             {
                 Db.Run("insert into SYS_SETTINGS (section, type_id, settings) values ('130', @p0, @p1)", facility,
-                    Db.Settings("AD_DOMAIN", " corp.example ", "AD_USERNAME", "svc-ad", "AD_PASSWORD", "secret",
-                                "AD_GROUP", "Visitors Hosts", "AD_COMPANY", "12", "AD_USER_WEB_ENABLED", "1"));
+                    Db.Settings("SHOW_DEPARTMENT_FIELD", "0"));
 
                 var ad = new ActiveDirectory.ActiveDirectoryInstance(facility);
 
