@@ -9,6 +9,7 @@ mkdir -p tests/bin/eventlog
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 stubs/SqlServer/start.sh
 stubs/Limilabs/dovecot.sh start
+stubs/ActiveDirectory/slapd.sh start
 # The tests run in a day-first culture, as the README starts the programs: the licence check reads its stored
 # dd/MM/yy date in the machine's culture. (Set after the stand-ins start, which don't need it.)
 export LANG=en_GB.UTF-8
