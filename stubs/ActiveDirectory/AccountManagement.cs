@@ -132,6 +132,7 @@ namespace System.DirectoryServices.AccountManagement
         }
     }
 
+    /// <summary>A member that is not a group.</summary>
     public class UserPrincipal : Principal
     {
         internal UserPrincipal(PrincipalContext context)

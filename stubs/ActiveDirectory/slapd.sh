@@ -6,6 +6,7 @@
 #   slapd.sh stop    - stops it
 # The facility signs in as Administrator (or Administrator@evvovo.local) with $AD_PASSWORD (default below);
 # a wrong password is refused by the server (invalidCredentials).
+# Another port: $AD_PORT (and its own $SLAPD_DIR); the facility's domain is then 127.0.0.1:<port>.
 set -e
 D=${SLAPD_DIR:-/tmp/evvovo-slapd}
 PORT=${AD_PORT:-389}
