@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 
@@ -164,23 +163,6 @@ namespace evvoVo
         {
             string filepath = txtPath.Text.Trim();
 
-            string connectionString = "";
-            // "xlsx" does not end with "xls", so the order of these two checks does not matter.
-            // Jet reads the old binary format and ACE reads xlsx; the matching provider must be
-            // installed.
-            if (filepath.EndsWith("xls"))
-            {
-                connectionString =
-                    String.Format(
-                        "Provider=Microsoft.Jet.OLEDB.4.0; data source={0}; Extended Properties=Excel 8.0;", filepath);
-            }
-            else if (filepath.EndsWith("xlsx"))
-            {
-                connectionString =
-                    String.Format(
-                        "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0}; Extended Properties=Excel 12.0;", filepath);
-            }
-
 
 
             // The "where 1=0" query returns the employees schema with no rows.
@@ -189,10 +171,9 @@ namespace evvoVo
             try
             {
                 DataTable dataTable = new DataTable();
-                // Only a sheet named Sheet1 is read. The provider takes the first row as column
-                // names, which must match LoadAcceptedColumnNames.
-                OleDbDataAdapter cmd = new OleDbDataAdapter("SELECT * FROM [Sheet1$]", connectionString);
-                cmd.Fill(dataTable);
+                // Only a sheet named Sheet1 is read. Its first row gives the column names, which
+                // must match LoadAcceptedColumnNames.
+                ExcelSheet.Fill(dataTable, filepath);
 
                 // Lets check if there exists any other columns than the valid columns
                 ArrayList AcceptedColumns = new ArrayList();

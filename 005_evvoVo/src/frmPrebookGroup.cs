@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -269,25 +268,12 @@ namespace evvoVo
 		{
 			string filePath = txtPath.Text.Trim();
 
-			string connectionString = "";
-			// "xlsx" does not end with "xls", so each extension reaches exactly one provider: Jet
-			// for xls, ACE for xlsx.
-			if ( filePath.EndsWith( "xls" ) )
-			{
-				connectionString = string.Format( "Provider=Microsoft.Jet.OLEDB.4.0; data source={0}; Extended Properties=Excel 8.0;", filePath );
-			}
-			else if ( filePath.EndsWith( "xlsx" ) )
-			{
-				connectionString = string.Format( "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0}; Extended Properties=Excel 12.0;", filePath );
-			}
-
 			DataTable readFromDt = new DataTable();
 			try
 			{
 				// Only the sheet named Sheet1 is read; its first row supplies the column names
 				// checked below.
-				OleDbDataAdapter TS_FileAdapter = new OleDbDataAdapter( "SELECT * FROM [Sheet1$]", connectionString );
-				TS_FileAdapter.Fill( readFromDt );
+				ExcelSheet.Fill( readFromDt, filePath );
 
 				System.Collections.ArrayList readableColNames = new System.Collections.ArrayList();
 				LoadAcceptedColumnNames( ref readableColNames );
