@@ -57,11 +57,11 @@ namespace IxbeRex.Controllers
                     return BadRequest("Parameters not valid!!!");
                 }
                 // an existing host must belong to the customer's facility
-                if (host.Id > 0 && !new Functions().HostBelongsToFacility(host.Id, facilityId))
+                if (h.Id > 0 && !new Functions().HostBelongsToFacility(h.Id, facilityId))
                 {
                     return BadRequest("Parameters not valid!!!");
                 }
-                var hostId = customersRepository.SaveUpdateHost(host, facilityId, companyId);
+                var hostId = customersRepository.SaveUpdateHost(h, facilityId, companyId);
 
                 return Ok();
             }

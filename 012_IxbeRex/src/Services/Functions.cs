@@ -1054,9 +1054,6 @@ namespace IxbeRex.Services
         public int HostBelongsToFacilityByCardnumber(int facility, string cardnumber)
         {
             int employee = 0;
-            // This stays 0 and cardnumber is never used, so the lookup below always searches for
-            // camptrac_account_id 0.
-            int camptracid = 0;
             try
             {
                 using (SqlConnection myConnection = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionString1"].ConnectionString))
@@ -1064,10 +1061,10 @@ namespace IxbeRex.Services
                     myConnection.Open();
                     try
                     {
-                        SqlCommand command1 = new SqlCommand("select top 1 id from employees where camptrac_account_id=@cai and active=1 and id in (select employee from employee_locations l where l.location=@location)", myConnection);
+                        SqlCommand command1 = new SqlCommand("select top 1 id from employees where cardnumber=@cardnumber and active=1 and id in (select employee from employee_locations l where l.location=@location)", myConnection);
                         SqlParameter facilityParm = new SqlParameter("location", facility);
                         command1.Parameters.Add(facilityParm);
-                        SqlParameter campTracParm = new SqlParameter("cai", camptracid);
+                        SqlParameter campTracParm = new SqlParameter("cardnumber", cardnumber);
                         command1.Parameters.Add(campTracParm);
                         object obj1 = command1.ExecuteScalar();
                         if (obj1 != null)
