@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 
@@ -162,6 +163,23 @@ namespace evvoVo
         void importFromEXCEL()
         {
             string filepath = txtPath.Text.Trim();
+
+            string connectionString = "";
+            // "xlsx" does not end with "xls", so the order of these two checks does not matter.
+            // Jet reads the old binary format and ACE reads xlsx; the matching provider must be
+            // installed.
+            if (filepath.EndsWith("xls"))
+            {
+                connectionString =
+                    String.Format(
+                        "Provider=Microsoft.Jet.OLEDB.4.0; data source={0}; Extended Properties=Excel 8.0;", filepath);
+            }
+            else if (filepath.EndsWith("xlsx"))
+            {
+                connectionString =
+                    String.Format(
+                        "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0}; Extended Properties=Excel 12.0;", filepath);
+            }
 
 
 

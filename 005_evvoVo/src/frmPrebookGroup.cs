@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -267,6 +268,18 @@ namespace evvoVo
 		private void ImportFromEXCEL()
 		{
 			string filePath = txtPath.Text.Trim();
+
+			string connectionString = "";
+			// "xlsx" does not end with "xls", so each extension reaches exactly one provider: Jet
+			// for xls, ACE for xlsx.
+			if ( filePath.EndsWith( "xls" ) )
+			{
+				connectionString = string.Format( "Provider=Microsoft.Jet.OLEDB.4.0; data source={0}; Extended Properties=Excel 8.0;", filePath );
+			}
+			else if ( filePath.EndsWith( "xlsx" ) )
+			{
+				connectionString = string.Format( "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0}; Extended Properties=Excel 12.0;", filePath );
+			}
 
 			DataTable readFromDt = new DataTable();
 			try
