@@ -4,7 +4,6 @@ using System.Data;
 using System.Reflection;
 using QUALATRA.Core;
 using QUALATRA.Data;
-using Functions = QUALATRA.Data.Functions;
 using QUALATRA.metrixHotel.Vars;
 
 namespace evvoVo
@@ -34,7 +33,7 @@ namespace evvoVo
 
             try
             {
-                DataTable settings = Functions.GetDataTableV2(string.Format("select * from sys_settings where section='{0}' and type_id={1}", (int)FormSettings.CovVisitPro, facility));
+                DataTable settings = DialogForm.Query("select * from sys_settings where section=@p0 and type_id=@p1", ((int)FormSettings.CovVisitPro).ToString(), facility);
                 if (settings != null && settings.Rows.Count > 0)
                 {
                     Variables.LOAD_SETTINGS_LOCATION(settings.Rows[0]);
@@ -57,13 +56,13 @@ namespace evvoVo
             cur.ID = facility;
 
             // AccessTrack is kept in the facility's locations / locations_settings rows only.
-            DataTable loc = Functions.GetDataTableV2(string.Format("select act_enabled from locations where id={0}", facility));
+            DataTable loc = DialogForm.Query("select act_enabled from locations where id=@p0", facility);
             if (loc != null && loc.Rows.Count > 0)
             {
                 try { cur.ACCESSTRACK_ENABLED = Convert.ToBoolean(loc.Rows[0]["act_enabled"]); } catch { cur.ACCESSTRACK_ENABLED = false; }
             }
 
-            DataTable ls = Functions.GetDataTableV2(string.Format("select accesstrack_host,accesstrack_database,accesstrack_username,accesstrack_password,accesstrack_company from locations_settings where facility={0}", facility));
+            DataTable ls = DialogForm.Query("select accesstrack_host,accesstrack_database,accesstrack_username,accesstrack_password,accesstrack_company from locations_settings where facility=@p0", facility);
             if (ls != null && ls.Rows.Count > 0)
             {
                 DataRow r = ls.Rows[0];

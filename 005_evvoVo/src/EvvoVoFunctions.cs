@@ -274,7 +274,7 @@ namespace evvoVo
             }
 
             int hostId = ToInt(dr.Table.Columns.Contains("visitor_host_id") ? dr["visitor_host_id"] : null, 0);
-            DataTable host = QUALATRA.Data.Functions.GetDataTableV2(string.Format("select e.*, (select fullname from customers c where c.id=e.customer_id) 'company_name' from employees e where e.id={0}", hostId));
+            DataTable host = DialogForm.Query("select e.*, (select fullname from customers c where c.id=e.customer_id) 'company_name' from employees e where e.id=@p0", hostId);
             if (host != null && host.Rows.Count > 0)
             {
                 DataRow h = host.Rows[0];
@@ -294,7 +294,7 @@ namespace evvoVo
 
             string facilityName = "";
             int facility = ToInt(dr.Table.Columns.Contains("facility") ? dr["facility"] : null, 0);
-            try { facilityName = QUALATRA.Data.Functions.ExecuteScalar("select description from locations where id=" + facility).ToString().Trim(); } catch { }
+            try { facilityName = DialogForm.Scalar("select description from locations where id=@p0", facility).ToString().Trim(); } catch { }
 
             DataRow ln = VariablesCore.LNDATA.NewRow();
             ln["LN_VISIT_VISITOR_NAME"] = VariablesCore.VISITOR_FULLNAME;
@@ -379,7 +379,7 @@ namespace evvoVo
 
         private static DataRow VisitRow(int id)
         {
-            DataTable dt = QUALATRA.Data.Functions.GetDataTableV2(string.Format("select * from visitors where id={0}", id));
+            DataTable dt = DialogForm.Query("select * from visitors where id=@p0", id);
             return dt != null && dt.Rows.Count > 0 ? dt.Rows[0] : null;
         }
 
@@ -407,7 +407,7 @@ namespace evvoVo
 
             if (loc.PRINT_ACTIVATE_PRINT_PER_COMPANY)
             {
-                DataTable pc = QUALATRA.Data.Functions.GetDataTableV2(string.Format("select printer_visitor,form_visitor from customers where id = (select customer_id from employees e where e.id={0})", ToInt(dr["visitor_host_id"], 0)));
+                DataTable pc = DialogForm.Query("select printer_visitor,form_visitor from customers where id = (select customer_id from employees e where e.id=@p0)", ToInt(dr["visitor_host_id"], 0));
                 if (pc != null && pc.Rows.Count > 0)
                 {
                     if (V(pc.Rows[0], "form_visitor").Length > 0) form = V(pc.Rows[0], "form_visitor");
@@ -495,8 +495,7 @@ namespace evvoVo
         /// </summary>
         private static DataTable EmergencyList(int facility)
         {
-            DataTable dt = QUALATRA.Data.Functions.GetDataTableV2(string.Format("select visitor_name, visitor_company, visitor_host, mobile, email, carplate from visitors where status=1 and facility={0} order by visitor_name", facility));
-            return dt ?? new DataTable();
+            return DialogForm.Query("select visitor_name, visitor_company, visitor_host, mobile, email, carplate from visitors where status=1 and facility=@p0 order by visitor_name", facility);
         }
 
         #endregion
@@ -557,7 +556,7 @@ namespace evvoVo
             /// </summary>
             public static bool DeleteUnifiWifi(int id, int facility)
             {
-                DataTable dt = QUALATRA.Data.Functions.GetDataTableV2(string.Format("select unifi_url,unifi_username,unifi_password,unifi_site from locations where id={0}", facility));
+                DataTable dt = DialogForm.Query("select unifi_url,unifi_username,unifi_password,unifi_site from locations where id=@p0", facility);
                 if (dt == null || dt.Rows.Count == 0)
                     return false;
                 DataRow r = dt.Rows[0];
@@ -625,7 +624,7 @@ namespace evvoVo
             {
                 int employeeId = Convert.ToInt32(employee);
                 int facility = 0;
-                try { facility = Convert.ToInt32(QUALATRA.Data.Functions.ExecuteScalar("select default_location from employees where id=" + employeeId)); } catch { }
+                try { facility = Convert.ToInt32(DialogForm.Scalar("select default_location from employees where id=@p0", employeeId)); } catch { }
                 using (SqlConnection conn = new SqlConnection(Database.connectionString))
                 {
                     conn.Open();
@@ -656,7 +655,7 @@ namespace evvoVo
             public static void SendTestEmail(int facility, string message)
             {
                 string[] parts = (message ?? "").Split((char)1);
-                DataTable dt = QUALATRA.Data.Functions.GetDataTableV2(string.Format("select * from locations_settings where facility={0}", facility));
+                DataTable dt = DialogForm.Query("select * from locations_settings where facility=@p0", facility);
                 if (dt == null || dt.Rows.Count == 0)
                     throw new Exception("No e-mail settings for facility " + facility);
                 DataRow r = dt.Rows[0];

@@ -49,6 +49,9 @@ namespace evvoVo
         /// <summary>Table a Delete removes the focused row from ("" = no delete here).</summary>
         protected virtual string DeleteTable { get { return ""; } }
 
+        /// <summary>Whether a row of the select is listed (by a value the select text does not carry).</summary>
+        protected virtual bool Listed(DataRow row) { return true; }
+
         /// <summary>Key column of the rows (Open and Delete use it).</summary>
         protected virtual string KeyColumn { get { return "id"; } }
 
@@ -94,19 +97,17 @@ namespace evvoVo
         public void LoadData()
         {
             Table = new QUALATRA.Data.dataTable(SelectSql);
-            if (FacilityColumn.Length > 0 && Table.Columns.Contains(FacilityColumn))
+            bool byFacility = FacilityColumn.Length > 0 && Table.Columns.Contains(FacilityColumn);
+            // Only the facilities the user may see, as frmTerminalTouchScreenManagement lists them.
+            var facilities = Users.CurrentUser.Locations;
+            foreach (DataRow row in Table.Select())
             {
-                // Only the facilities the user may see, as frmTerminalTouchScreenManagement lists them.
-                var facilities = Users.CurrentUser.Locations;
-                foreach (DataRow row in Table.Select())
+                if (!Listed(row) || (byFacility && row[FacilityColumn] != DBNull.Value && !facilities.Contains(Convert.ToInt32(row[FacilityColumn]))))
                 {
-                    if (row[FacilityColumn] != DBNull.Value && !facilities.Contains(Convert.ToInt32(row[FacilityColumn])))
-                    {
-                        row.Delete();
-                    }
+                    row.Delete();
                 }
-                Table.AcceptChanges();
             }
+            Table.AcceptChanges();
             if (Table.Columns.Contains("facility"))
             {
                 // A row added in the grid belongs to the user's home facility until changed.

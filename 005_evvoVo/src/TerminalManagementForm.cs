@@ -1,3 +1,4 @@
+using System.Data;
 using System.Drawing;
 
 namespace evvoVo
@@ -20,7 +21,12 @@ namespace evvoVo
 
         protected override string SelectSql
         {
-            get { return string.Format("select id, description, location, printer, enabled, facility, (select description from locations l where l.id = facility) as facility_name from terminals where terminal_type={0} order by description", (int)terminalType); }
+            get { return "select id, description, location, printer, enabled, facility, terminal_type, (select description from locations l where l.id = facility) as facility_name from terminals order by description"; }
+        }
+
+        protected override bool Listed(DataRow row)
+        {
+            return row["terminal_type"] is int type && type == (int)terminalType;
         }
 
         protected override string DeleteTable

@@ -347,7 +347,7 @@ namespace elvaFen
             }
         }
 
-        private static DataTable GetTable(string sql, params object[] pairs)
+        internal static DataTable GetTable(string sql, params object[] pairs)
         {
             DataTable dt = new DataTable();
             using (SqlConnection conn = new SqlConnection(ConnectionString))

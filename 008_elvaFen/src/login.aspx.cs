@@ -54,7 +54,7 @@ namespace elvaFen
 
             int id = Convert.ToInt32(user["id"]);
             List<string> locations = new List<string>();
-            foreach (DataRow dr in new DB2().getDataTable(string.Format("select location from employee_locations where employee={0} order by location", id)).Rows)
+            foreach (DataRow dr in Functions.GetTable("select location from employee_locations where employee=@id order by location", "id", id).Rows)
             {
                 locations.Add(dr["location"].ToString().Trim());
             }

@@ -16,7 +16,7 @@ namespace evvoVo.Tests
     /// The lists and dialogs the menus and settings links open (issue 13), driven as a user would:
     /// the menu item or link, the list's New / Open, the editor's own Save.
     /// </summary>
-    public class FormsTests : IDisposable
+    public partial class FormsTests : IDisposable
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
