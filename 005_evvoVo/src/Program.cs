@@ -36,6 +36,7 @@ namespace evvoVo
             Variables.IsPasswordEncrypted();
             Variables.LoadApplicationData();
 
+            QUALATRA.Utilities.License.lic.ModulesList = Enum.GetValues(typeof(QUALATRA.metrixHotel.Vars.License.Modules));
             QUALATRA.Utilities.License.CheckLicense(QUALATRA.metrixHotel.Vars.License.ProductCode);
             QUALATRA.metrixHotel.Vars.License.EnableModules(QUALATRA.Utilities.License.lic.EnabledModules);
 

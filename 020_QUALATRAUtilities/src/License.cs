@@ -29,9 +29,7 @@ namespace QUALATRA.Utilities
         public int NumberOfFacilities = 1;
 
         public bool IsDemo = false;
-        // The product's modules: QUALATRA.metrixHotel.Vars' License.Modules, reached by name (none without that assembly).
-        public Array ModulesList = ModulesOf("QUALATRA.metrixHotel.Vars.License+Modules, QUALATRA.metrixHotel.Vars");
-        private static Array ModulesOf(string typeName) { Type t = Type.GetType(typeName, false); return t == null ? new int[0] : Enum.GetValues(t); }
+        public Array ModulesList;
         #endregion
 
         #region properties

@@ -26,41 +26,37 @@ namespace QUALATRA.Utilities.Tests
         [Fact]
         public void CheckLicense_OnAFreshDatabaseStartsTheTrialAndExpiresItAfter30Days()
         {
-            QUALATRA.Data.Functions.ExecuteNonQuery("delete from license");   // a fresh database has no licence rows
-            License.lic = new License();
-            Dialogs dialogs = new Dialogs();
-
-            License.CheckLicense("evvoVo");
-
-            Assert.Empty(dialogs.Seen);
-            Assert.True(License.lic.IsDemo);
-            Assert.Equal(30, License.lic.TrialDaysLeft);
-            Assert.False(License.lic.HasExpired);
-            string recorded = Db.Scalar("select license from license where type=0").ToString();
-            Assert.NotNull(Db.Scalar("select license from license where type=4"));
-
-            // Move the install date the code recorded 40 days back, written by the code's own scrambling.
-            string plain = (string)Call("KeyDescrabble", recorded);
-            License.lic.ProductKey = plain.Substring(0, plain.Length - 6);
-            License.lic.InstallDate = DateTime.Today.AddDays(-40);
-            QUALATRA.Data.Functions.ExecuteNonQuery("update license set license=@k where type=0",
-                new[] { new System.Data.SqlClient.SqlParameter("k", (string)Call("KeyScrabble", License.lic)) });
-
-            License.lic = new License();
-            try
+            // A fresh database has no licence rows; the shared database's rows are put back afterwards.
+            QUALATRA.metrixHotel.Vars.Tests.Db.WithEmptyTable("license", () =>
             {
-                License.CheckLicense("evvoVo");
+                License.lic = new License { ModulesList = new int[0] };
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    License.CheckLicense("evvoVo");
 
-                Assert.True(License.lic.HasExpired);
-                Assert.True(License.lic.IsDemo);
-                Assert.Equal(0, License.lic.TrialDaysLeft);
-                Assert.Contains(dialogs.Seen, s => s.Contains("Licensen löpte ut"));
-            }
-            finally
-            {
-                dialogs.Dispose();
-                QUALATRA.Data.Functions.ExecuteNonQuery("delete from license");   // leave the database fresh again
-            }
+                    Assert.Empty(dialogs.Seen);
+                    Assert.True(License.lic.IsDemo);
+                    Assert.Equal(30, License.lic.TrialDaysLeft);
+                    Assert.False(License.lic.HasExpired);
+                    string recorded = Db.Scalar("select license from license where type=0").ToString();
+                    Assert.NotNull(Db.Scalar("select license from license where type=4"));
+
+                    // Move the install date the code recorded 40 days back, written by the code's own scrambling.
+                    string plain = (string)Call("KeyDescrabble", recorded);
+                    License.lic.ProductKey = plain.Substring(0, plain.Length - 6);
+                    License.lic.InstallDate = DateTime.Today.AddDays(-40);
+                    QUALATRA.Data.Functions.ExecuteNonQuery("update license set license=@k where type=0",
+                        new[] { new System.Data.SqlClient.SqlParameter("k", (string)Call("KeyScrabble", License.lic)) });
+
+                    License.lic = new License { ModulesList = new int[0] };
+                    License.CheckLicense("evvoVo");
+
+                    Assert.True(License.lic.HasExpired);
+                    Assert.True(License.lic.IsDemo);
+                    Assert.Equal(0, License.lic.TrialDaysLeft);
+                    Assert.Contains(dialogs.Seen, s => s.Contains("Licensen löpte ut"));
+                }
+            });
         }
     }
 

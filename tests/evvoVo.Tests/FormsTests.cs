@@ -28,6 +28,7 @@ namespace evvoVo.Tests
             // The licence check and login as the program starts (their messages are closed).
             using (new Dialogs())
             {
+                QUALATRA.Utilities.License.lic.ModulesList = Enum.GetValues(typeof(QUALATRA.metrixHotel.Vars.License.Modules));
                 QUALATRA.Utilities.License.CheckLicense(QUALATRA.metrixHotel.Vars.License.ProductCode);
                 Assert.Equal(DialogResult.OK, UserLogin.AutoLogin("admin", "admin"));
             }

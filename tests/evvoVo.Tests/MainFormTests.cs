@@ -54,6 +54,9 @@ namespace evvoVo.Tests
             Assert.NotNull(shown);
             Assert.Same(shown, QUALATRA.Core.Controls.ParentMdiForm);
             Assert.Equal("admin", Users.CurrentUser.username);
+            // The start's licence check enabled the trial's modules, Unison only where the app.config adds it.
+            Assert.True(QUALATRA.metrixHotel.Vars.License.HasLicense((int)QUALATRA.metrixHotel.Vars.License.Modules.Web_Portal));
+            Assert.False(QUALATRA.metrixHotel.Vars.License.HasLicense((int)QUALATRA.metrixHotel.Vars.License.Modules.Unison_Integration));
         }
 
         [Fact]
