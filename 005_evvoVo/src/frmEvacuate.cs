@@ -14,8 +14,6 @@ namespace evvoVo
     public class frmEvacuate : DialogForm
     {
         private DevExpress.XtraGrid.GridControl grid;
-        public int EvacuationId { get; private set; }
-        public DataTable Visitors { get; private set; }
 
         public frmEvacuate()
         {
@@ -23,8 +21,8 @@ namespace evvoVo
             this.ClientSize = new Size(800, 560);
             btnOK.Text = "Skriv ut";
             btnCancel.Text = "Stäng";
-            Visitors = Query("select v.id, v.visitor_name, v.visitor_company, v.mobile, v.visitor_host, e.mobile as host_mobile, v.date_sign_in, v.facility, (select description from locations l where l.id = v.facility) as facility_name from visitors v left join employees e on e.id = v.visitor_host_id where v.status=1 order by v.visitor_name");
-            foreach (DataRow row in Visitors.Select())
+            DataTable visitors = Query("select v.id, v.visitor_name, v.visitor_company, v.mobile, v.visitor_host, e.mobile as host_mobile, v.date_sign_in, v.facility, (select description from locations l where l.id = v.facility) as facility_name from visitors v left join employees e on e.id = v.visitor_host_id where v.status=1 order by v.visitor_name");
+            foreach (DataRow row in visitors.Select())
             {
                 int facility = row["facility"] == DBNull.Value ? 0 : Convert.ToInt32(row["facility"]);
                 bool listed = Users.CurrentUser.EvacuationList == 1 ? Users.CurrentUser.Locations.Contains(facility) : facility == Users.CurrentUser.HomeLocation;
@@ -33,28 +31,28 @@ namespace evvoVo
                     row.Delete();
                 }
             }
-            Visitors.AcceptChanges();
+            visitors.AcceptChanges();
             grid = AddFill(new DevExpress.XtraGrid.GridControl());
             var view = new DevExpress.XtraGrid.Views.Grid.GridView();
             grid.MainView = view;
             view.GridControl = grid;
             view.OptionsBehavior.Editable = false;
-            grid.DataSource = Visitors;
-            RecordEvacuation();
+            grid.DataSource = visitors;
+            RecordEvacuation(visitors);
         }
 
-        private void RecordEvacuation()
+        private void RecordEvacuation(DataTable visitors)
         {
-            if (Visitors.Rows.Count == 0)
+            if (visitors.Rows.Count == 0)
             {
                 return;
             }
             try
             {
-                EvacuationId = Convert.ToInt32(Scalar("select isnull(max(evacuation_id),0)+1 from evacuation_visits"));
-                foreach (DataRow row in Visitors.Rows)
+                int evacuationId = Convert.ToInt32(Scalar("select isnull(max(evacuation_id),0)+1 from evacuation_visits"));
+                foreach (DataRow row in visitors.Rows)
                 {
-                    Execute("insert into evacuation_visits (evacuation_id, visit_id) values (@p0, @p1)", EvacuationId, row["id"]);
+                    Execute("insert into evacuation_visits (evacuation_id, visit_id) values (@p0, @p1)", evacuationId, row["id"]);
                 }
             }
             catch (Exception ex)

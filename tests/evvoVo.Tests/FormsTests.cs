@@ -209,12 +209,10 @@ namespace evvoVo.Tests
             int gone = Convert.ToInt32(Db.Scalar("insert into visitors (visitor_name, facility, status, date_sign_out) values (@p0, 1, 2, getdate()); select scope_identity()", name));
             try
             {
-                using (frmEvacuate evacuate = new frmEvacuate())
+                using (new frmEvacuate())
                 {
-                    int[] listed = evacuate.Visitors.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["id"])).ToArray();
-                    Assert.Contains(inside, listed);
-                    Assert.DoesNotContain(gone, listed);
-                    Assert.Equal(evacuate.EvacuationId, Convert.ToInt32(Db.Scalar("select evacuation_id from evacuation_visits where visit_id=@p0", inside)));
+                    Assert.NotNull(Db.Scalar("select evacuation_id from evacuation_visits where visit_id=@p0", inside));
+                    Assert.Null(Db.Scalar("select evacuation_id from evacuation_visits where visit_id=@p0", gone));
                 }
             }
             finally
