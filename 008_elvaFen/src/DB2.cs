@@ -1,4 +1,5 @@
 using elvaFen;
+using IxbeRex.Services;
 using System;
 using System.Data;
 using System.Data.SqlClient;

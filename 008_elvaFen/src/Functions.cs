@@ -13,6 +13,7 @@ using System.Web;
 using System.Web.Script.Serialization;
 using elvaFen.Models;
 using elvaFen.Variables;
+using IxbeRex.Services;
 
 namespace elvaFen
 {

@@ -1,4 +1,5 @@
-// Shared by the service parts' tests (prilaRio, CytaNo, EmailRemover): test rows in the database stand-in.
+// Shared by the service parts' tests (evvovows, ixlaLia, prilaRio, EmailRemover, the Unison services): test rows
+// in the database stand-in.
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -7,24 +8,11 @@ using System.IO;
 namespace ServiceTests
 {
     /// <summary>
-    /// Test rows in the database stand-in (stubs/SqlServer), and the helper family's connection
-    /// string pointed at it before any service code connects.
+    /// Test rows in the database stand-in (stubs/SqlServer).
     /// </summary>
-    static class Db
+    static partial class Db
     {
         public const string ConnectionString = "Server=127.0.0.1,1433;Database=visitdb;User ID=sa;Password=Evvovo-Test-1;Encrypt=False;";
-
-        static Db()
-        {
-            ixlaLia.Variables.CONNECTIONSTRING = ConnectionString;
-            // The helper family's dataTable cancels any fill still running after 100 ms (009
-            // Database.cs), and Mono's first fill in a process takes longer: fill once first.
-            for (int i = 0; i < 5; i++)
-            {
-                try { new ixlaLia.dataTable("select 1"); break; }
-                catch (SqlException) { }
-            }
-        }
 
         /// <summary>
         /// Runs the statement with its values as @p0, @p1, ...; after an insert it returns the new id.

@@ -1,55 +1,18 @@
-// Shared by the Unison services' tests (unisonvisitsyncws, UnisonVisitServer): test rows in the
-// database stand-in, and the access-service stand-in on a local port.
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.IO;
+// Shared by the Unison services' tests (unisonvisitsyncws, UnisonVisitServer), with ServiceDb.cs: settings rows
+// in the database stand-in, and the access-service stand-in on a local port.
 using System.ServiceModel;
+using ServiceTests;
 
 namespace UnisonTests
 {
     static class UnisonDb
     {
-        public const string ConnectionString = "Server=127.0.0.1,1433;Database=visitdb;User ID=sa;Password=Evvovo-Test-1;Encrypt=False;";
-
-        /// <summary>
-        /// Runs the statement with its values as @p0, @p1, ...; after an insert it returns the new id.
-        /// </summary>
-        public static object Run(string sql, params object[] values)
-        {
-            using (var conn = new SqlConnection(ConnectionString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                if (!sql.TrimStart().StartsWith("insert", StringComparison.OrdinalIgnoreCase))
-                    return cmd.ExecuteScalar();
-                cmd.ExecuteNonQuery();
-                return Convert.ToInt32(new SqlCommand("select @@identity", conn).ExecuteScalar());
-            }
-        }
-
         /// <summary>
         /// A location's section-130 settings row as the location form writes it: XML with its schema.
         /// </summary>
         public static void LocationSettings(int location, params string[] keyValues)
         {
-            var set = new DataSet();
-            var table = new DataTable();
-            set.Tables.Add(table);
-            DataRow row = table.NewRow();
-            for (int i = 0; i < keyValues.Length; i += 2)
-            {
-                table.Columns.Add(keyValues[i]);
-                row[keyValues[i]] = keyValues[i + 1];
-            }
-            table.Rows.Add(row);
-            using (var ms = new MemoryStream())
-            {
-                table.WriteXml(ms, XmlWriteMode.WriteSchema);
-                Run("insert into sys_settings (section, type_id, settings) values ('130', @p0, @p1)", location, ms.ToArray());
-            }
+            Db.Run("insert into sys_settings (section, type_id, settings) values ('130', @p0, @p1)", location, Db.Settings(keyValues));
         }
 
         /// <summary>

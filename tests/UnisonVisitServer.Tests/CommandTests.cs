@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using ServiceTests;
 using UnisonTests;
 using WELNETEC.Devices.AccessService;
 using Xunit;
@@ -30,28 +31,28 @@ namespace UnisonVisitServer.Tests
 
         public CommandTests()
         {
-            location = (int)UnisonDb.Run("insert into locations (description, enabled) values (@p0, 1)", "uv " + tag);
+            location = (int)Db.Run("insert into locations (description, enabled) values (@p0, 1)", "uv " + tag);
             UnisonDb.LocationSettings(location, "EVVOVO_PACOM_PATH", Address, "EVVOVO_PACOM_CARD_TYPE_NAME", "Visitor card",
                 "PACOM_IMPORT_KEYS", "3" + new string('\u0001', 15),
                 "PACOM_PHOTOSTATION_CARD_TYPE_NAME", "Photo card", "PACOM_PHOTOSTATION_IMPORT_KEYS", "4\u0001\u0001\u0001",
                 "UNISON_LOAN_CARD_PREFIX", "L", "UNISON_LOAN_CARD_TYPE_NAME", "Loan card", "UNISON_LOAN_CARD_COLUMN_ID", "7", "PACOM_LOAN_CARD_MINUTES", "480");
-            UnisonDb.Run("insert into assigned_access_rights (visitor_group_id, access_right_name) values (@p0, @p1)", group, "Entrance " + tag);
+            Db.Run("insert into assigned_access_rights (visitor_group_id, access_right_name) values (@p0, @p1)", group, "Entrance " + tag);
         }
 
         public void Dispose()
         {
-            foreach (int c in commands) UnisonDb.Run("delete from u_commands where id = @p0", c);
-            foreach (int v in visits) UnisonDb.Run("delete from visitors where id = @p0", v);
-            UnisonDb.Run("delete from photostationusers where personnumber = @p0", "P" + tag);
-            UnisonDb.Run("delete from assigned_access_rights where visitor_group_id = @p0", group);
-            UnisonDb.Run("delete from sys_settings where section = '130' and type_id = @p0", location);
-            UnisonDb.Run("delete from locations where id = @p0", location);
+            foreach (int c in commands) Db.Run("delete from u_commands where id = @p0", c);
+            foreach (int v in visits) Db.Run("delete from visitors where id = @p0", v);
+            Db.Run("delete from photostationusers where personnumber = @p0", "P" + tag);
+            Db.Run("delete from assigned_access_rights where visitor_group_id = @p0", group);
+            Db.Run("delete from sys_settings where section = '130' and type_id = @p0", location);
+            Db.Run("delete from locations where id = @p0", location);
         }
 
         /// <summary>A checked-in visitor of the test's location and visitor group.</summary>
         int Visit(string cardNumber, Guid? transaction = null, int status = 1)
         {
-            int id = (int)UnisonDb.Run("insert into visitors (facility, status, visitor_name, visitor_company, cardnr, pincode, visitor_group_id, date_sign_in, date_valid_to, transactionid) " +
+            int id = (int)Db.Run("insert into visitors (facility, status, visitor_name, visitor_company, cardnr, pincode, visitor_group_id, date_sign_in, date_valid_to, transactionid) " +
                                        "values (@p0, @p3, 'Vera Visitor', 'Acme', @p1, '2468', @p2, getdate(), dateadd(hour, 2, getdate()), @p4)", location, cardNumber, group, status, transaction);
             visits.Add(id);
             return id;
@@ -59,14 +60,14 @@ namespace UnisonVisitServer.Tests
 
         int Command(int action, int visit, Guid? transaction = null, string parameters = null)
         {
-            int id = (int)UnisonDb.Run("insert into u_commands (action, visit_id, facility, handled, status, date_created, transaction_id, params) values (@p0, @p1, @p2, 0, 0, getdate(), @p3, @p4)",
+            int id = (int)Db.Run("insert into u_commands (action, visit_id, facility, handled, status, date_created, transaction_id, params) values (@p0, @p1, @p2, 0, 0, getdate(), @p3, @p4)",
                                        action, visit, location, transaction, parameters);
             commands.Add(id);
             return id;
         }
 
         static string Handled(int command) =>
-            Convert.ToString(UnisonDb.Run("select cast(handled as nvarchar(5)) + '/' + cast(status as nvarchar(5)) + '/' + isnull(notes, '') from u_commands where id = @p0", command));
+            Convert.ToString(Db.Run("select cast(handled as nvarchar(5)) + '/' + cast(status as nvarchar(5)) + '/' + isnull(notes, '') from u_commands where id = @p0", command));
 
         static void Tick() => new UnisonVisitServer().OnTimer(null, null);
 
@@ -144,7 +145,7 @@ namespace UnisonVisitServer.Tests
         [Fact]
         public void Action20CreatesThePhotoStationUserAndCard()
         {
-            int photoUser = (int)UnisonDb.Run("insert into photostationusers (personnumber, name, surname, cardnumber, pincode, employeenumber, facility) " +
+            int photoUser = (int)Db.Run("insert into photostationusers (personnumber, name, surname, cardnumber, pincode, employeenumber, facility) " +
                                               "values (@p0, 'Pia', 'Photo', @p1, '1357', 'E-42', @p2)", "P" + tag, "C" + tag, location);
             int command = Command(20, photoUser);
 

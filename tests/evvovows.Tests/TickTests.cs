@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Reflection;
 using System.Threading;
 using Xunit;
+using static ServiceTests.Db;
 
 namespace evvovows.Tests
 {
@@ -12,7 +13,6 @@ namespace evvovows.Tests
     /// </summary>
     public class TickTests : IDisposable
     {
-        const string ConnectionString = "Server=127.0.0.1,1433;Database=visitdb;User ID=sa;Password=Evvovo-Test-1;Encrypt=False;";
         static readonly Assembly Service = typeof(evvovo_ws.Kone).Assembly;
         readonly List<int> locations = new List<int>();
         readonly List<int> visits = new List<int>();
@@ -22,21 +22,6 @@ namespace evvovows.Tests
             // Check-out and GDPR masking match the clock minute: keep each test inside one minute.
             while (DateTime.Now.Second > 45)
                 Thread.Sleep(1000);
-        }
-
-        static object Run(string sql, params object[] values)
-        {
-            using (var conn = new SqlConnection(ConnectionString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                if (!sql.TrimStart().StartsWith("insert", StringComparison.OrdinalIgnoreCase))
-                    return cmd.ExecuteScalar();
-                cmd.ExecuteNonQuery();
-                return Convert.ToInt32(new SqlCommand("select @@identity", conn).ExecuteScalar());
-            }
         }
 
         static int Count(string sql, params object[] values) => Convert.ToInt32(Run(sql, values));

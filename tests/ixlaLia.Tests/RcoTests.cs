@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Reflection;
 using Xunit;
+using static ServiceTests.Db;
 
 namespace ixlaLia.Tests
 {
@@ -12,7 +13,6 @@ namespace ixlaLia.Tests
     /// </summary>
     public class RcoTests : IDisposable
     {
-        const string ConnectionString = "Server=127.0.0.1,1433;Database=visitdb;User ID=sa;Password=Evvovo-Test-1;Encrypt=False;";
         readonly List<int> locations = new List<int>();
         readonly string dir = Path.Combine(Path.GetTempPath(), "rco-" + Guid.NewGuid().ToString("N"));
 
@@ -29,21 +29,6 @@ namespace ixlaLia.Tests
         public RcoTests()
         {
             Directory.CreateDirectory(dir);
-        }
-
-        static object Run(string sql, params object[] values)
-        {
-            using (var conn = new SqlConnection(ConnectionString))
-            {
-                conn.Open();
-                var cmd = new SqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                if (!sql.TrimStart().StartsWith("insert", StringComparison.OrdinalIgnoreCase))
-                    return cmd.ExecuteScalar();
-                cmd.ExecuteNonQuery();
-                return Convert.ToInt32(new SqlCommand("select @@identity", conn).ExecuteScalar());
-            }
         }
 
         int Location(string path, string file)

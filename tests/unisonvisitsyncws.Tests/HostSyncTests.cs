@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using ServiceTests;
 using UnisonTests;
 using WELNETEC.Devices.AccessService;
 using Xunit;
@@ -29,16 +30,16 @@ namespace unisonvisit_sync_ws.Tests
         {
             foreach (int c in customers)
             {
-                UnisonDb.Run("delete from employee_locations where employee in (select id from employees where customer_id = @p0)", c);
-                UnisonDb.Run("delete from employees where customer_id = @p0", c);
-                UnisonDb.Run("delete from customer_locations where customer = @p0", c);
-                UnisonDb.Run("delete from customers where id = @p0", c);
+                Db.Run("delete from employee_locations where employee in (select id from employees where customer_id = @p0)", c);
+                Db.Run("delete from employees where customer_id = @p0", c);
+                Db.Run("delete from customer_locations where customer = @p0", c);
+                Db.Run("delete from customers where id = @p0", c);
             }
             foreach (int l in locations)
             {
-                UnisonDb.Run("delete from sys_settings where section = '130' and type_id = @p0", l);
-                UnisonDb.Run("delete from outbox where facility = @p0", l);
-                UnisonDb.Run("delete from locations where id = @p0", l);
+                Db.Run("delete from sys_settings where section = '130' and type_id = @p0", l);
+                Db.Run("delete from outbox where facility = @p0", l);
+                Db.Run("delete from locations where id = @p0", l);
             }
         }
 
@@ -48,11 +49,11 @@ namespace unisonvisit_sync_ws.Tests
         /// </summary>
         int Company(int notInListAction)
         {
-            int customer = (int)UnisonDb.Run("insert into customers (code) values (@p0)", "uv " + tag);
-            int location = (int)UnisonDb.Run("insert into locations (description, enabled, pa_enabled, unison_sync_group, unison_action_not_in_list) values (@p0, 1, 1, '', @p1)", "uv " + tag, notInListAction);
+            int customer = (int)Db.Run("insert into customers (code) values (@p0)", "uv " + tag);
+            int location = (int)Db.Run("insert into locations (description, enabled, pa_enabled, unison_sync_group, unison_action_not_in_list) values (@p0, 1, 1, '', @p1)", "uv " + tag, notInListAction);
             customers.Add(customer);
             locations.Add(location);
-            UnisonDb.Run("insert into customer_locations (customer, location) values (@p0, @p1)", customer, location);
+            Db.Run("insert into customer_locations (customer, location) values (@p0, @p1)", customer, location);
             UnisonDb.LocationSettings(location, "EVVOVO_PACOM_PATH", Address, "PACOM_IS_VISITOR_VALUE", "Host " + tag,
                 "UNISON_HOST_COLUMN_ID", "5", "UNISON_SYNC_COMPANY", customer.ToString(),
                 "UNISON_COLUMN_MAPPINGS", "7\u0001E-postadress", "EMAIL_TO_HOST_ON_CREATING_NEW_EMPLOYEE", "9");
@@ -68,9 +69,9 @@ namespace unisonvisit_sync_ws.Tests
         }
 
         int Employee(int customer, string personNumber, string name) =>
-            (int)UnisonDb.Run("insert into employees (customer_id, personnumber, name, surname, active, web_active) values (@p0, @p1, @p2, 'Old', 1, 1)", customer, personNumber, name);
+            (int)Db.Run("insert into employees (customer_id, personnumber, name, surname, active, web_active) values (@p0, @p1, @p2, 'Old', 1, 1)", customer, personNumber, name);
 
-        static object Value(string sql, params object[] values) => UnisonDb.Run(sql, values);
+        static object Value(string sql, params object[] values) => Db.Run(sql, values);
 
         static void Tick() => new Service1().OnTimer(null, null);
 

@@ -3,7 +3,7 @@ using System.IO;
 
 namespace IxbeRex.Services
 {
-    /// <summary>Error lines of the API, appended to App_Data/log.txt under the site.</summary>
+    /// <summary>Error lines of the site (012, and 008 that links this file), appended to App_Data/log.txt under the site.</summary>
     public static class Logs
     {
         private static readonly object sync = new object();

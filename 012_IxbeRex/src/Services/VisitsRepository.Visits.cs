@@ -47,13 +47,14 @@ namespace IxbeRex.Services
             return ReadVisits(" and transactionid=@transactionid", new SqlParameter("facility", facility), new SqlParameter("transactionid", new Guid(groupId)));
         }
 
-        public int CreateVisit(Visit visit, Facility currentFacility, ref string error)
+        /// <summary>Writes the visit (into the group groupId, if given) and queues its pre-booking notices.</summary>
+        public int CreateVisit(Visit visit, Facility currentFacility, ref string error, Guid? groupId = null)
         {
             try
             {
                 conn.Open();
                 transaction = conn.BeginTransaction();
-                int id = InsertVisit(visit, currentFacility, null);
+                int id = InsertVisit(visit, currentFacility, groupId);
                 QueueNotices(id, currentFacility, visit.Email, visit.MobilePhone,
                     currentFacility.EMAIL_TO_HOST_ON_PREBOOKING, currentFacility.EMAIL_TO_VISITOR_ON_PREBOOKING,
                     currentFacility.SMS_TO_HOST_ON_PREBOOKING, currentFacility.SMS_TO_VISITOR_ON_PREBOOKING);
@@ -205,26 +206,7 @@ namespace IxbeRex.Services
             }
             Visit first = members[0];
             Visit visit = GroupMember(first.Host, first.DateVisit, first.DateValidTo, first.GroupName, first.Subject, first.Location, first.Notes, visitor);
-            try
-            {
-                conn.Open();
-                transaction = conn.BeginTransaction();
-                int id = InsertVisit(visit, currentFacility, new Guid(visitor.GroupId.Trim()));
-                QueueNotices(id, currentFacility, visit.Email, visit.MobilePhone,
-                    currentFacility.EMAIL_TO_HOST_ON_PREBOOKING, currentFacility.EMAIL_TO_VISITOR_ON_PREBOOKING,
-                    currentFacility.SMS_TO_HOST_ON_PREBOOKING, currentFacility.SMS_TO_VISITOR_ON_PREBOOKING);
-                transaction.Commit();
-                return id;
-            }
-            catch (Exception ex)
-            {
-                error = ex.Message;
-                return 0;
-            }
-            finally
-            {
-                conn.Close();
-            }
+            return CreateVisit(visit, currentFacility, ref error, new Guid(visitor.GroupId.Trim()));
         }
 
         /// <summary>Updates the visitor's own details on a visit of the group.</summary>
