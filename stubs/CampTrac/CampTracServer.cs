@@ -33,11 +33,6 @@ namespace CampTracStandIn
             new Thread(Loop) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Close();
-        }
-
         private void Loop()
         {
             while (listener.IsListening)

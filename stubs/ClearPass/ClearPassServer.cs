@@ -4,8 +4,7 @@
 //          and operator, 400 {error:"invalid_grant"} otherwise;
 //   POST api/guest  (Bearer token) {enabled, start_time, expire_time, expire_postlogin, password,
 //        role_id, username} → 201 with the stored guest (and its id); 401 without a valid token,
-//        422 for a missing username or an existing one;
-//   GET  api/guest  (Bearer token) → the stored guests.
+//        422 for a missing username or an existing one.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -57,11 +56,6 @@ namespace ClearPassStandIn
             new Thread(Loop) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Close();
-        }
-
         private void Loop()
         {
             while (listener.IsListening)
@@ -100,11 +94,6 @@ namespace ClearPassStandIn
                 if (!valid)
                 {
                     Answer(ctx, 401, new { status = 401, detail = "Authentication Required" });
-                    return;
-                }
-                if (ctx.Request.HttpMethod == "GET")
-                {
-                    Answer(ctx, 200, Guests);
                     return;
                 }
                 Guest g = JsonConvert.DeserializeObject<Guest>(body);

@@ -79,17 +79,14 @@ namespace DevExpress.XtraBars
         public BarItemLinkAlignment Alignment { get; set; }
         public Image LargeGlyph { get; set; }
         public int LargeImageIndex { get; set; } = -1;
-        public KeyShortcut ItemShortcut { get; set; } = KeyShortcut.Empty;
         public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
         public string Caption { get { return caption; } set { caption = value ?? ""; Update(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Update(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Update(); } }
         public Image Glyph { get { return glyph; } set { glyph = value; Update(); } }
         public int ImageIndex { get { return imageIndex; } set { imageIndex = value; Update(); } }
-        public BarItemLinkCollection Links => new BarItemLinkCollection(this);
 
         public event ItemClickEventHandler ItemClick;
-        public event ItemClickEventHandler ItemDoubleClick;
 
         /// <summary>Acts as a click: raises ItemClick here and on the manager.</summary>
         public void PerformClick()
@@ -258,8 +255,6 @@ namespace DevExpress.XtraBars
         public bool DrawDragBorder { get; set; } = true;
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
-        public bool AllowRename { get; set; }
-        public bool DisableClose { get; set; }
     }
 
     /// <summary>A toolbar, main menu or status bar of a BarManager.</summary>
@@ -344,10 +339,7 @@ namespace DevExpress.XtraBars
         public BarAndDockingController Controller { get; set; }
         public object DockManager { get; set; }
         public BarMdiMenuMergeStyle MdiMenuMergeStyle { get; set; }
-        public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(BarItem item, ItemClickEventArgs e) => ItemClick?.Invoke(item, e);
 
@@ -466,7 +458,6 @@ namespace DevExpress.XtraBars
             strip.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager ?? Manager; ShowPopup(screenPoint); }
-        public void HidePopup() { strip?.Close(); }
         public void BeginInit() { }
         public void EndInit() { }
     }

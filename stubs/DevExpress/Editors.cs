@@ -84,7 +84,6 @@ namespace DevExpress.XtraEditors
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
         public RepositoryItem Properties => properties;
-        public virtual string EditorTypeName => GetType().Name;
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -194,9 +193,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return inner.Text; } set { EditValue = value; } }
         public int SelectionStart { get { return (inner as TextBoxBase)?.SelectionStart ?? 0; } set { if (inner is TextBoxBase t) t.SelectionStart = value; } }
         public int SelectionLength { get { return (inner as TextBoxBase)?.SelectionLength ?? 0; } set { if (inner is TextBoxBase t) t.SelectionLength = value; } }
-        public string SelectedText { get { return (inner as TextBoxBase)?.SelectedText ?? ""; } set { if (inner is TextBoxBase t) t.SelectedText = value; } }
         public void Select(int start, int length) { (inner as TextBoxBase)?.Select(start, length); }
-        public void DeselectAll() { (inner as TextBoxBase)?.DeselectAll(); }
 
         protected virtual void OnEditorTextChanged() { UserValue(ParseText(inner.Text)); }
 
@@ -658,7 +655,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         public DateTime DateTime { get { return AsDate(EditValue) ?? DateTime.MinValue; } set { EditValue = value; } }
-        public event EventHandler DateTimeChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
 
         /// <summary>The format shown: the mask or display format when given, else the short date.</summary>
         internal string Pattern
@@ -1078,7 +1074,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
         public int Position { get { return IsNull(EditValue) ? 0 : Convert.ToInt32(EditValue); } set { EditValue = value; } }
         public void Increment(int value) { Position += value; }
-        public void PerformStep() { Position += Properties.Step; }
 
         protected override void ShowValue()
         {

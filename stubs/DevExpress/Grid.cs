@@ -89,11 +89,9 @@ namespace DevExpress.XtraGrid
         public ViewCollection ViewCollection => Views;
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public UserLookAndFeel LookAndFeel => lookAndFeel ?? (lookAndFeel = new UserLookAndFeel(this));
-        public bool ShowOnlyPredefinedDetails { get; set; }
 
         public BaseView MainView
         {
@@ -154,8 +152,6 @@ namespace DevExpress.XtraGrid
         public void ExportToXls(string path) => TableExport.Write(Table(), "xls", path);
         public void ExportToHtml(string path) => TableExport.Write(Table(), "html", path);
         public void ExportToText(string path) => TableExport.Write(Table(), "txt", path);
-        public void ExportToXml(string path) => TableExport.Write(Table(), "xml", path);
-        public void ExportToCsv(string path) => TableExport.Write(Table(), "csv", path);
         public void ShowPrintPreview() => TablePrint.Preview(Table(), Text);
         public void Print() => TablePrint.Print(Table(), Text, null);
     }
@@ -194,7 +190,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; } = "";
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; OnChanged(); } }
         public string Caption { get { return caption ?? fieldName; } set { caption = value; OnChanged(); } }
-        public string CustomizationCaption { get; set; }
         public bool Visible
         {
             get { return visible; }
@@ -213,9 +208,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
         public object Tag { get; set; }
         public ColumnView View { get; internal set; }
         internal void OnChanged() => View?.ColumnsChanged();
@@ -229,7 +222,6 @@ namespace DevExpress.XtraGrid.Columns
         protected override void InsertItem(int index, GridColumn item) { item.View = View; base.InsertItem(index, item); }
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(c); return c; }
         public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
@@ -509,9 +501,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void ApplyOptions() { }
 
         public int RowCount => grid?.Rows.Count ?? 0;
-        public int DataRowCount => RowCount;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
 
         public int FocusedRowHandle
         {
@@ -529,9 +519,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? grid.Rows[rowHandle].DataBoundItem : null;
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
-        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
@@ -543,7 +531,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public object FocusedValue => FocusedColumn == null ? null : GetFocusedRowCellValue(FocusedColumn);
 
         public string GetRowCellDisplayText(int rowHandle, string fieldName)
         {
@@ -580,11 +567,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return list?.IndexOf(row) ?? rowHandle;
         }
         public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            for (int h = 0; h < RowCount; h++) if (GetDataSourceRowIndex(h) == dataSourceIndex) return h;
-            return GridControl.InvalidRowHandle;
-        }
 
         public int SelectedRowsCount => GetSelectedRows().Length;
         public int[] GetSelectedRows()
@@ -597,9 +579,6 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.Sort();
             return rows.ToArray();
         }
-        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = false; }
         public void ClearSelection() { grid?.ClearSelection(); }
         public void SelectAll() { grid?.SelectAll(); }
 
@@ -611,7 +590,6 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (row != null) { IList list = ListData.GetList(dataSource, dataMember); if (list != null && !list.IsReadOnly && !list.IsFixedSize) list.Remove(row); }
             RefreshData();
         }
-        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
 
         public void AddNewRow()
         {
@@ -624,9 +602,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public bool PostEditor() { return grid == null || !grid.IsCurrentCellInEditMode || grid.EndEdit(); }
-        public void CloseEditor() { PostEditor(); }
-        public void HideEditor() { grid?.CancelEdit(); grid?.EndEdit(); }
-        public void ShowEditor() { grid?.BeginEdit(true); }
         public bool UpdateCurrentRow()
         {
             PostEditor();
@@ -643,22 +618,9 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.Refresh();
             if (IsValidRowHandle(h)) FocusedRowHandle = h;
         }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) grid.InvalidateRow(rowHandle); }
-        public void LayoutChanged() { grid?.Invalidate(); }
         public void BeginUpdate() { }
         public void EndUpdate() { RefreshData(); }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { RefreshData(); }
-        public void BeginSort() { }
-        public void EndSort() { }
         public void Focus() { grid?.Focus(); }
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
-        public void MoveNext() { FocusedRowHandle = FocusedRowHandle + 1; }
-        public void MovePrev() { FocusedRowHandle = FocusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = FocusedRowHandle + delta; }
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
-        public void ClearSorting() { foreach (GridColumn c in Columns) c.SortOrder = ColumnSortOrder.None; }
 
         public virtual void BestFitColumns() { grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
     }
@@ -689,9 +651,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowFooter { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public bool ShowDetailButtons { get; set; } = true;
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
     }
@@ -701,11 +660,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool editable = true, readOnly;
         public bool Editable { get { return editable; } set { Set(ref editable, value); } }
         public bool ReadOnly { get { return readOnly; } set { Set(ref readOnly, value); } }
-        public bool AllowIncrementalSearch { get; set; }
-        public bool AutoPopulateColumns { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
     }
 
     public class GridOptionsSelection : ViewOptions
@@ -726,15 +680,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowSort { get { return allowSort; } set { Set(ref allowSort, value); } }
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
     }
 
     public class GridOptionsFind { public bool AlwaysVisible { get; set; } public bool AllowFindPanel { get; set; } = true; }
     public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; }
     public class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } public bool EnterMoveNextColumn { get; set; } public bool AutoMoveRowFocus { get; set; } = true; }
-    public class GridOptionsPrint { public bool PrintHeader { get; set; } = true; public bool AutoWidth { get; set; } = true; }
 
     public class GridViewAppearances
     {
@@ -743,12 +693,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
     }
 
     public class IndicatorObjectInfoArgs
@@ -825,14 +772,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
-        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int RowHeight { get { return rowHeight; } set { rowHeight = value; if (grid != null) ApplyOptions(); } }
         public int ColumnPanelRowHeight { get { return columnPanelRowHeight; } set { columnPanelRowHeight = value; if (grid != null) ApplyOptions(); } }
-        public int IndicatorWidth { get; set; } = -1;
-        public string GroupPanelText { get; set; } = "";
-        public int TopRowIndex { get { return grid?.FirstDisplayedScrollingRowIndex ?? 0; } set { if (IsValidRowHandle(value)) grid.FirstDisplayedScrollingRowIndex = value; } }
 
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
@@ -943,10 +886,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ShowFindPanel() { }
-        public void HideFindPanel() { }
     }
 }
 
@@ -963,7 +902,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow => RowHandle >= 0 && (HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row);
         public bool InRowCell => HitTest == GridHitTest.RowCell;
         public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
         public bool IsValid => HitTest != GridHitTest.None;
     }
 }

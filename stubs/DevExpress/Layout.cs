@@ -66,7 +66,6 @@ namespace DevExpress.XtraLayout
         public Size MinSize { get; set; }
         public Size MaxSize { get; set; }
         public Utils.Padding Padding { get; set; }
-        public Utils.Padding Spacing { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public bool AllowHotTrack { get; set; } = true;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();

@@ -82,7 +82,6 @@ namespace DevExpress.XtraNavBar
         public NavLinkCollection ItemLinks { get; }
         public bool Expanded { get { return expanded; } set { expanded = value; NavBar?.Rebuild(); } }
         public bool Visible { get { return visible; } set { visible = value; NavBar?.Rebuild(); } }
-        public NavBarGroupStyle GroupStyle { get; set; }
 
         /// <summary>Makes a new item in the nav bar and links it into this group.</summary>
         public NavBarItemLink AddItem()
@@ -92,8 +91,6 @@ namespace DevExpress.XtraNavBar
             return ItemLinks.Add(item);
         }
     }
-
-    public enum NavBarGroupStyle { Default, SmallIconsText, LargeIconsText, SmallIconsList, LargeIconsList, ControlContainer }
 
     public class NavGroupCollection : Collection<NavBarGroup>
     {

@@ -32,10 +32,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool ShowPlaceHolders { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool BeepOnError { get; set; }
         public bool AutoComplete { get; set; }
     }
 }
@@ -206,11 +202,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             get { foreach (var c in this) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c; return null; }
         }
-        public LookUpColumnInfo VisibleColumn(int index)
-        {
-            foreach (var c in this) if (c.Visible && index-- == 0) return c;
-            return null;
-        }
     }
 
     public class ButtonPressedEventArgs : EventArgs
@@ -338,7 +329,6 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; } = "";
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public HorzAlignment HAlignment { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
 
         public override string GetDisplayText(object editValue)
         {
@@ -381,10 +371,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public KeyShortcut CloseUpKey { get; set; } = new KeyShortcut(Keys.F4);
         public bool PopupSizeable { get; set; }
-        public bool ShowPopupShadow { get; set; }
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public Size PopupFormMinSize { get; set; }
-        public Size PopupFormSize { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Popup;
@@ -401,7 +389,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get { return dropDownRows; } set { dropDownRows = value; OnChanged(); } }
-        public bool Sorted { get; set; }
         public bool AutoComplete { get; set; } = true;
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object s) => SelectedIndexChanged?.Invoke(s, EventArgs.Empty);
@@ -442,12 +429,9 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
         public BestFitMode BestFitMode { get; set; }
         public SearchMode SearchMode { get; set; }
-        public bool AutoSearchColumnIndex { get; set; }
-        public bool HeaderClickMode { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public event ProcessNewValueEventHandler ProcessNewValue;
@@ -471,11 +455,6 @@ namespace DevExpress.XtraEditors.Repository
             if (rows == null) return null;
             foreach (object r in rows) if (ValueCompare.Same(ValueOf(r), keyValue)) return r;
             return null;
-        }
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            IList rows = Rows;
-            return rows != null && rowIndex >= 0 && rowIndex < rows.Count ? ListData.GetValue(rows[rowIndex], fieldName) : null;
         }
         public object GetKeyValueByDisplayText(string displayText)
         {
@@ -528,11 +507,9 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
         public bool ShowToday { get; set; } = true;
-        public bool ShowClear { get; set; } = true;
         public DateTime MinValue { get { return minValue; } set { minValue = value; OnChanged(); } }
         public DateTime MaxValue { get { return maxValue; } set { maxValue = value; OnChanged(); } }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
-        public DefaultBoolean VistaEditTime { get; set; }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -559,7 +536,6 @@ namespace DevExpress.XtraEditors.Repository
         public StyleIndeterminate NullStyle { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public int RadioGroupIndex { get; set; } = -1;
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -591,21 +567,16 @@ namespace DevExpress.XtraEditors.Repository
         public int Minimum { get { return minimum; } set { minimum = value; OnChanged(); } }
         public int Maximum { get { return maximum; } set { maximum = value; OnChanged(); } }
         public int Step { get; set; } = 10;
-        public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
     }
 
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public bool StoreColorAsInteger { get; set; }
-        public bool ShowSystemColors { get; set; } = true;
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool ShowPopupCloseButton { get; set; } = true;
-        public event EventHandler QueryResultValue;
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit

@@ -91,7 +91,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNodes Nodes { get; }
         public object Tag { get; set; }
         public int Id { get; internal set; }
-        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
         public bool HasChildren => Nodes.Count > 0;
         public bool Expanded { get { return view.IsExpanded; } set { if (value) view.Expand(); else view.Collapse(); } }
         public bool Checked { get { return view.Checked; } set { view.Checked = value; } }
@@ -126,8 +125,6 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNodes(TreeList tree, TreeListNode parent) { this.tree = tree; this.parent = parent; }
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
-        public TreeListNode FirstNode => list.FirstOrDefault();
-        public TreeListNode LastNode => list.LastOrDefault();
         internal TreeNodeCollection Views => parent == null ? tree.View.Nodes : parent.view.Nodes;
         internal void Add(TreeListNode node) { list.Add(node); Views.Add(node.view); }
         public void Remove(TreeListNode node) { if (list.Remove(node)) node.view.Remove(); }
@@ -214,7 +211,6 @@ namespace DevExpress.XtraTreeList
         public int ColumnPanelRowHeight { get; set; }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; } = 0;
         public event NodeEventHandler AfterFocusNode;
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event CellValueChangedEventHandler CellValueChanged;
@@ -247,7 +243,6 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode FindNodeByID(int id) => All(Nodes).FirstOrDefault(n => n.Id == id);
         public TreeListNode FindNodeByFieldValue(string fieldName, object value) => All(Nodes).FirstOrDefault(n => ValueCompare.Same(n.GetValue(fieldName), value));
-        public TreeListNode FindNodeByKeyID(object key) => FindNodeByFieldValue(KeyFieldName, key);
         static IEnumerable<TreeListNode> All(TreeListNodes nodes)
         {
             foreach (TreeListNode n in nodes)
@@ -257,7 +252,6 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        public object GetDataRecordByNode(TreeListNode node) => node?.Row;
 
         internal void ShowNode(TreeListNode node)
         {
@@ -324,7 +318,6 @@ namespace DevExpress.XtraTreeList
         public void BeginInit() { updating++; }
         public void EndInit() { if (--updating <= 0) { updating = 0; Refill(); } }
         public void ExpandAll() { View.ExpandAll(); }
-        public void CollapseAll() { View.CollapseAll(); }
         public void RefreshDataSource() { Refill(); }
     }
 }

@@ -322,17 +322,13 @@ namespace DevExpress.LookAndFeel
         UserLookAndFeel Active => useDefault && parent != null ? parent.Active : this;
 
         public string SkinName { get { return Active.skinName; } set { skinName = value ?? ""; UseDefaultLookAndFeel = false; OnStyleChanged(); } }
-        public string ActiveSkinName => SkinName;
         public LookAndFeelStyle Style { get { return Active.style; } set { style = value; UseDefaultLookAndFeel = false; OnStyleChanged(); } }
         public bool UseDefaultLookAndFeel { get { return useDefault; } set { useDefault = value; } }
-        public bool UseWindowsXPTheme { get; set; }
         public bool TouchUI { get; set; }
         public Color SkinMaskColor { get; set; }
         public Color SkinMaskColor2 { get; set; }
         public void SetSkinStyle(string skin) { SkinName = skin; Style = LookAndFeelStyle.Skin; }
         public void SetUltraFlatStyle() { Style = LookAndFeelStyle.UltraFlat; }
-        public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
-        public void SetStyle3D() { Style = LookAndFeelStyle.Style3D; }
         void OnStyleChanged() { StyleChanged?.Invoke(this, EventArgs.Empty); }
     }
 

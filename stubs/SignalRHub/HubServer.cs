@@ -1,7 +1,7 @@
 // Stand-in for the "ClearpassSignalRServer" web app (a SignalR 2 server, in no part of the suite)
 // that 014 ClearpassServer connects to. It speaks the SignalR 2 hub protocol over HTTP far enough
-// for the .NET client: negotiate, connect (serverSentEvents or longPolling), start, send (hub
-// method calls), poll, ping and abort, and it serves the registration API the service calls:
+// for the .NET client: negotiate, connect and reconnect (serverSentEvents), start and abort, and it
+// serves the registration API the service calls:
 // POST api/Client/RegisterClearpassClient {facilityId, connectionId} and
 // POST api/Client/RemoveRegisteredClearpassClient {connectionId}.
 // Push(facilityId, command) (or POST push?facilityId=N with the command JSON as body) invokes
@@ -45,12 +45,6 @@ namespace SignalRHub
         {
             listener.Start();
             new Thread(Loop) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            listener.Close();
-            foreach (Connection c in connections.Values) c.Outgoing.CompleteAdding();
         }
 
         /// <summary>
@@ -143,34 +137,11 @@ namespace SignalRHub
             {
                 Connection c = Find(ctx);
                 if (c == null) { Answer(ctx, 400, "text/plain", "unknown connection"); return; }
-                if (q["transport"] == "serverSentEvents") ServerSentEvents(ctx, c);
-                else Answer(ctx, 200, "application/json", Frame(c, path.EndsWith("/connect"), new List<string>()));
-            }
-            else if (path.EndsWith("/poll"))
-            {
-                Connection c = Find(ctx);
-                if (c == null) { Answer(ctx, 400, "text/plain", "unknown connection"); return; }
-                var messages = new List<string>();
-                string m;
-                if (c.Outgoing.TryTake(out m, 20000)) { messages.Add(m); while (c.Outgoing.TryTake(out m)) messages.Add(m); }
-                Answer(ctx, 200, "application/json", Frame(c, false, messages));
+                ServerSentEvents(ctx, c);
             }
             else if (path.EndsWith("/start"))
             {
                 Answer(ctx, 200, "application/json", "{\"Response\":\"started\"}");
-            }
-            else if (path.EndsWith("/send"))
-            {
-                // A hub method call: data={"H":hub,"M":method,"A":[...],"I":id}; it has no server
-                // methods of its own, so the call completes with no result.
-                string data = Body(ctx);
-                string form = data.StartsWith("data=") ? Uri.UnescapeDataString(data.Substring(5).Replace('+', ' ')) : data;
-                JObject call = JObject.Parse(form);
-                Answer(ctx, 200, "application/json", JsonConvert.SerializeObject(new { I = (string)call["I"] }));
-            }
-            else if (path.EndsWith("/ping"))
-            {
-                Answer(ctx, 200, "application/json", "{\"Response\":\"pong\"}");
             }
             else if (path.EndsWith("/abort"))
             {

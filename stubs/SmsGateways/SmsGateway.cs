@@ -2,7 +2,7 @@
 //   /eagle/index.php/http_api/send_sms and /add_host_visitor  (EagleSMS, GET, login/pass/to/message)
 //   /hqsms/sms.do                                             (HQSMS, GET, username/md5 password/from/to/message)
 //   /linkmobility/oauth/token and /linkmobility/sms/send      (LINK Mobility REST, JSON)
-// It keeps every message it accepts (Messages, and GET /messages as JSON).
+// It keeps every message it accepts (Messages).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -54,11 +54,6 @@ namespace SmsGateways
             new Thread(Loop) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Close();
-        }
-
         private void Loop()
         {
             while (listener.IsListening)
@@ -80,11 +75,7 @@ namespace SmsGateways
         {
             string path = ctx.Request.Url.AbsolutePath.TrimEnd('/');
             var q = ctx.Request.QueryString;
-            if (path.EndsWith("/messages"))
-            {
-                Answer(ctx, 200, "application/json", JsonConvert.SerializeObject(Messages));
-            }
-            else if (path.EndsWith("/index.php/http_api/send_sms") || path.EndsWith("/index.php/http_api/add_host_visitor"))
+            if (path.EndsWith("/index.php/http_api/send_sms") || path.EndsWith("/index.php/http_api/add_host_visitor"))
             {
                 if (string.IsNullOrEmpty(q["login"]) || string.IsNullOrEmpty(q["to"]))
                 {
@@ -198,7 +189,7 @@ namespace SmsGateways
             string port = args.Length > 0 ? args[0] : "8088";
             var gateway = new SmsGateway("http://127.0.0.1:" + port + "/");
             gateway.Start();
-            Console.WriteLine("SMS gateway stand-in on http://127.0.0.1:" + port + "/ (eagle/, hqsms/, linkmobility/, messages)");
+            Console.WriteLine("SMS gateway stand-in on http://127.0.0.1:" + port + "/ (eagle/, hqsms/, linkmobility/)");
             Thread.Sleep(Timeout.Infinite);
         }
     }

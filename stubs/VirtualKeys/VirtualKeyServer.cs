@@ -1,10 +1,8 @@
 // Stand-in for the virtual-key API (appSetting VIRTUAL_KEY_API_URL of 012, 008):
 //   GET api/VirtualKeys/GetVirtualKey?customerKey=&customerid=&keyLength=&keyType=
 //       → 200 with a new key as a JSON string: keyLength characters (default 9), keyType 0 digits,
-//         otherwise digits and capital letters, never one it has issued and not deleted;
+//         otherwise digits and capital letters, never one it has issued;
 //         400 "Not authenticated" for another customer key/id.
-//   PUT|DELETE api/VirtualKeys/DeleteVirtualKey?customerKey=&customerId=&virtualKey=
-//       → 200 "Virtual key deleted"; 400 "No virtual key found" for a key it does not hold.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -29,7 +27,7 @@ namespace VirtualKeysStandIn
             this.customerId = customerId;
         }
 
-        /// <summary>The keys issued and not deleted.</summary>
+        /// <summary>The keys issued.</summary>
         public List<string> Keys
         {
             get { lock (keys) return new List<string>(keys); }
@@ -39,11 +37,6 @@ namespace VirtualKeysStandIn
         {
             listener.Start();
             new Thread(Loop) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            listener.Close();
         }
 
         private void Loop()
@@ -85,12 +78,6 @@ namespace VirtualKeysStandIn
                     } while (!keys.Add(key));
                 }
                 Answer(ctx, 200, key);
-            }
-            else if (path.EndsWith("/api/virtualkeys/deletevirtualkey"))
-            {
-                bool removed;
-                lock (keys) removed = keys.Remove(q["virtualKey"] ?? "");
-                Answer(ctx, removed ? 200 : 400, removed ? "Virtual key deleted" : "No virtual key found");
             }
             else
             {
