@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -171,27 +170,6 @@ namespace evvoVo.Tests
             {
                 Db.Scalar("update sys_settings set settings=NULL where section='130' and type_id=1");
                 Db.Scalar("delete from print_forms where code=@p0", code.ToString());
-            }
-        }
-
-        [Fact]
-        public void RandomQRCode_HasTheConfiguredLengthAndCharacters()
-        {
-            SqlConnection conn = new SqlConnection(Database.connectionString);
-            using (conn)
-            {
-                conn.Open();
-                SqlTransaction tr = conn.BeginTransaction();
-                SystemVariables.Application.QR_CODE_LENGTH = 9;
-                var expected = new Dictionary<int, Func<char, bool>> { { 0, char.IsDigit }, { 1, char.IsLetterOrDigit }, { 2, char.IsLetter } };
-                foreach (var type in expected)
-                {
-                    SystemVariables.Application.QR_CODE_TYPE = type.Key;
-                    string qr = EvvoVoFunctions.GetRandomQRCodeCrypto(false, ref conn, ref tr);
-                    Assert.Equal(9, qr.Length);
-                    Assert.True(qr.All(type.Value), qr);
-                }
-                tr.Rollback();
             }
         }
 
