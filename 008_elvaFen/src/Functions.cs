@@ -13,6 +13,7 @@ using System.Web;
 using System.Web.Script.Serialization;
 using elvaFen.Models;
 using elvaFen.Variables;
+using IxbeRex.Services;
 
 namespace elvaFen
 {
@@ -347,7 +348,7 @@ namespace elvaFen
             }
         }
 
-        private static DataTable GetTable(string sql, params object[] pairs)
+        internal static DataTable GetTable(string sql, params object[] pairs)
         {
             DataTable dt = new DataTable();
             using (SqlConnection conn = new SqlConnection(ConnectionString))
