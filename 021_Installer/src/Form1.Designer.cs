@@ -44,7 +44,7 @@ namespace Installer
             this.btnEvvoVoApi = new System.Windows.Forms.Button();
             this.btnUnisonVisitServer = new System.Windows.Forms.Button();
             this.btnUnisonVisitHostSync = new System.Windows.Forms.Button();
-            this.serviceController1 = new System.ServiceProcess.ServiceController();
+            this.serviceController1 = new System.ServiceProcess.ServiceController("jaltaTia.exe");
             this.btnEmailRemover = new System.Windows.Forms.Button();
             this.btnServicesManager = new System.Windows.Forms.Button();
             this.btnSmsAnswers = new System.Windows.Forms.Button();
@@ -257,10 +257,6 @@ namespace Installer
             this.btnUnisonVisitHostSync.Text = "UnisonVisit Sync";
             this.btnUnisonVisitHostSync.UseVisualStyleBackColor = true;
             this.btnUnisonVisitHostSync.Click += new System.EventHandler(this.btnUnisonVisitHostSync_Click);
-            // 
-            // serviceController1
-            // 
-            this.serviceController1.ServiceName = "jaltaTia.exe";
             // 
             // btnEmailRemover
             // 
