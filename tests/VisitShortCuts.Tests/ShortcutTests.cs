@@ -19,7 +19,7 @@ namespace VisitShortCuts.Tests
             main.Invoke(null, new object[] { new[] { "-path", "/opt/evvovo", "-file", "evvoVo.exe", "-sc", "Reception", "rec1", "pw1" } });
 
             var lines = File.ReadAllLines(Path.Combine(desktop, "Reception.lnk"));
-            Assert.Contains("TargetPath=/opt/evvovo\\evvoVo.exe", lines);
+            Assert.Contains("TargetPath=/opt/evvovo/evvoVo.exe", lines);
             Assert.Contains("Arguments=-USER rec1 -PASS pw1 -SCIK 1", lines);
         }
     }
