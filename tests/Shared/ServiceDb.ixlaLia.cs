@@ -1,4 +1,4 @@
-// Shared by the tests of the parts built on 009's helper family (prilaRio, EmailRemover), with ServiceDb.cs.
+// Shared by the tests of the parts built on 009's helper family (prilaRio, EmailRemover, CytaNo), with ServiceDb.cs.
 using System.Data.SqlClient;
 
 namespace ServiceTests
