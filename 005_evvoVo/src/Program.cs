@@ -71,7 +71,7 @@ namespace evvoVo
             if (Users.CurrentUser.UserType == (int)Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER || Users.CurrentUser.UserType == (int)Variables.UserTypes.TOUTCHSCREEN)
             {
                 Variables.LoadTerminal();
-                Application.Run(Users.CurrentUser.UserType == (int)Variables.UserTypes.TOUTCHSCREEN ? (Form)new frmTouchScreen32() : new frmVisitorScreen());
+                Application.Run(Users.CurrentUser.UserType == (int)Variables.UserTypes.TOUTCHSCREEN ? (Form)new frmTouchScreen32() : new frmVisitorScreen { CURRENT_FACILITY = SystemVariables.Terminal.LOCATION });
                 return;
             }
 

@@ -67,10 +67,10 @@ namespace evvoVo
                     "visitor_name,visitor_company,visitor_host,visitor_host_id,mobile,email,carplate,location,gdpr_id,nda_id," +
                     "xfield1,xfield2,xfield3,xfield4,xfield5,xfield6,xfield7,xfield8,xfield9,xfield10," +
                     "cfield1,cfield2,cfield3,cfield4,cfield5,cfield6,cfield7,cfield8,cfield9,cfield10,cfield11,cfield12,cfield13,cfield14,cfield15) " +
-                    "output inserted.id values (newid(),getdate(),getdate(),getdate(),case when @status=1 then getdate() end,dateadd(minute,@minutes,getdate()),@source_type,@userid,@facility,@status,@prebook," +
+                    "values (newid(),getdate(),getdate(),getdate(),case when @status=1 then getdate() end,dateadd(minute,@minutes,getdate()),@source_type,@userid,@facility,@status,@prebook," +
                     "@visitor_name,@visitor_company,@visitor_host,@visitor_host_id,@mobile,@email,@carplate,@location,@gdpr_id,@nda_id," +
                     "@x1,@x2,@x3,@x4,@x5,@x6,@x7,@x8,@x9,@x10," +
-                    "@c1,@c2,@c3,@c4,@c5,@c6,@c7,@c8,@c9,@c10,@c11,@c12,@c13,@c14,@c15)", conn, trans);
+                    "@c1,@c2,@c3,@c4,@c5,@c6,@c7,@c8,@c9,@c10,@c11,@c12,@c13,@c14,@c15); select scope_identity()", conn, trans);
                 cmd.Parameters.AddWithValue("@minutes", Math.Max(locationvariables.DEFAULT_CHECKOUT_MINUTES, 0));
                 cmd.Parameters.AddWithValue("@source_type", 5);
                 cmd.Parameters.AddWithValue("@userid", Users.CurrentUser.UserId);

@@ -120,7 +120,7 @@ namespace evvoVo
         #endregion
 
         bool CLOSE_AFTER_SIGN_IN = false;
-        int CURRENT_FACILITY = 0;
+        internal int CURRENT_FACILITY = 0;
         private string MESSAGE_GO_TO_RECEPTION = "";
         DataTable dtLanguages = new dataTable();
         TerminalInstance tt = new TerminalInstance();

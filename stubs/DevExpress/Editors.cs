@@ -938,8 +938,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValue()
         {
-            lastChecked = Checked;
-            box.Checked = lastChecked;
+            box.Checked = Checked;
             box.Text = Properties.Caption;
         }
 

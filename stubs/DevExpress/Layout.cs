@@ -70,7 +70,12 @@ namespace DevExpress.XtraLayout
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public bool AllowHotTrack { get; set; } = true;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Owner?.Arrange(); } }
+        /// <summary>The layout manages its controls' visibility: showing an item shows its control, even one hidden in code.</summary>
+        public LayoutVisibility Visibility
+        {
+            get { return visibility; }
+            set { visibility = value; if (!IsHidden && this is LayoutControlItem li && li.Control != null) li.Control.Visible = true; Owner?.Arrange(); }
+        }
         public bool IsHidden => visibility == LayoutVisibility.Never;
         internal virtual LayoutControl Owner => ParentGroup?.Owner;
         public virtual void BeginInit() { }

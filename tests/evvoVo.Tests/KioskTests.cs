@@ -1,0 +1,339 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using QUALATRA.Core;
+using QUALATRA.Core.Tests;
+using QUALATRA.Tests;
+using Xunit;
+
+namespace evvoVo.Tests
+{
+    /// <summary>
+    /// The kiosks end to end (issue 26): the admin makes the terminal in frmTerminal (from the
+    /// settings' terminal lists) and its kiosk user in frmUserEdit, then the kiosk user's start runs
+    /// the kiosk screen, where a visitor registers.
+    /// </summary>
+    public class KioskTests : IDisposable
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private readonly string name = "h26" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public KioskTests()
+        {
+            Db.Connect();
+            QUALATRA.metrixHotel.Vars.Variables.loadApplicationVariables();
+            QUALATRA.metrixHotel.Vars.Variables.LoadApplicationData();
+            using (new Dialogs())
+            {
+                QUALATRA.Utilities.License.CheckLicense(QUALATRA.metrixHotel.Vars.License.ProductCode);
+                Assert.Equal(DialogResult.OK, UserLogin.AutoLogin("admin", "admin"));
+            }
+            QUALATRA.metrixHotel.Vars.Variables.defaults_Load(Users.CurrentUser.HomeLocation);
+        }
+
+        public void Dispose()
+        {
+            Db.Scalar("delete from visitors_additional_info where visit_id in (select id from visitors where visitor_name like @p0)", name + "%");
+            Db.Scalar("delete from visitors where visitor_name like @p0", name + "%");
+            Db.Scalar("delete from users where username=@p0", name);
+            Db.Scalar("delete from terminal_facilitiy_settings where terminal_id in (select id from terminals where description=@p0)", name);
+            Db.Scalar("delete from terminals where description=@p0", name);
+            Db.Scalar("delete from locations_terminals_settings where description=@p0", name);
+            Db.Scalar("delete from nda where description=@p0", name);
+            QUALATRA.Core.Controls.ParentMdiForm = null;
+        }
+
+        [Fact]
+        public void SelfRegistrationKiosk_VisitorAcceptsTheNda_VisitIsSavedUnderTheTerminalsFacility()
+        {
+            int nda, terminal;
+            using (Form main = Main())
+            {
+                ManagementForm ndas = FromSettings<ManagementForm>(main, "ucFileSettingsGeneral", "frmNdaManagement");
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(ndas, "gridControl").DataSource;
+                DataRow row = rows.NewRow();
+                row["description"] = name;
+                row["text"] = "Confidential: " + name;
+                rows.Rows.Add(row);
+                Click(ndas, "btnSave");
+                nda = Convert.ToInt32(Db.Scalar("select id from nda where description=@p0", name));
+
+                terminal = Terminal(main, "frmTerminalManagement", f =>
+                {
+                    Field<CheckEdit>(f, "chkShowNda").Checked = true;
+                    Field<LookUpEdit>(f, "lueNda").EditValue = nda;
+                });
+                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER, terminal);
+            }
+
+            List<string> seen = RunKiosk<frmVisitorScreen>(kiosk =>
+            {
+                Field<TextEdit>(kiosk, "txtVisitorNameNew").Text = name + " Visitor";
+                Field<TextEdit>(kiosk, "txtVisitorCompanyNew").Text = "Acme";
+                LookUpEdit hosts = Field<LookUpEdit>(kiosk, "lueHostsNew");
+                hosts.EditValue = ((DataTable)hosts.Properties.DataSource).Rows[0]["id"];
+                SimpleButton checkIn = Field<SimpleButton>(kiosk, "btnVisitorCheckIn");
+                Assert.True(checkIn.Enabled);
+                WhenShown<frmShowNDA>(f => Field<SimpleButton>(f, "btnNdaYesIAgree").PerformClick());
+                checkIn.PerformClick();
+            });
+
+            Assert.Empty(seen);
+            DataTable visit = Visits();
+            Assert.Single(visit.Rows);
+            Assert.Equal(Convert.ToInt32(Db.Scalar("select facility from terminals where id=@p0", terminal)), Convert.ToInt32(visit.Rows[0]["facility"]));
+            Assert.Equal(nda, Convert.ToInt32(visit.Rows[0]["nda_id"]));
+        }
+
+        [Fact]
+        public void SelfRegistrationKiosk_WithoutAName_KeepsCheckInDisabled()
+        {
+            int terminal;
+            using (Form main = Main())
+            {
+                terminal = Terminal(main, "frmTerminalManagement", f => { });
+                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER, terminal);
+            }
+
+            bool enabled = true;
+            RunKiosk<frmVisitorScreen>(kiosk =>
+            {
+                Field<TextEdit>(kiosk, "txtVisitorCompanyNew").Text = "Acme";
+                LookUpEdit hosts = Field<LookUpEdit>(kiosk, "lueHostsNew");
+                hosts.EditValue = ((DataTable)hosts.Properties.DataSource).Rows[0]["id"];
+                enabled = Field<SimpleButton>(kiosk, "btnVisitorCheckIn").Enabled;
+            });
+
+            Assert.False(enabled);
+        }
+
+        [Fact]
+        public void TouchScreenKiosk_OffersTheTerminalsFacility_AndShowsGuestWifiWhenItsSettingSaysSo()
+        {
+            // The facility's kiosk setting, as frmLocation's terminal settings dialog saves it.
+            using (frmFacilityTerminalSetting setting = new frmFacilityTerminalSetting(1, 0))
+            using (new Dialogs())
+            {
+                setting.Show();
+                Field<TextEdit>(setting, "txtName").Text = name;
+                Field<CheckBox>(setting, "checkShowWifiCodeCheckbox").Checked = true;
+                Field<SimpleButton>(setting, "btnOK").PerformClick();
+            }
+            int settingId = Convert.ToInt32(Db.Scalar("select id from locations_terminals_settings where description=@p0", name));
+
+            int terminal;
+            using (Form main = Main())
+            {
+                terminal = Terminal(main, "frmTerminalTouchScreenManagement", f =>
+                {
+                    Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1");
+                    Field<CheckedComboBoxEdit>(f, "chkFacilitySettings").SetEditValue(settingId.ToString());
+                });
+                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
+            }
+
+            object[] offered = null;
+            bool wifi = false;
+            WhenShown<frmSelectFacility>(f =>
+            {
+                offered = ((DataTable)Field<LookUpEdit>(f, "lueFacility").Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["facility"]).ToArray();
+                f.DialogResult = DialogResult.OK;
+            });
+            List<string> seen = RunKiosk<frmTouchScreen32>(kiosk => wifi = Field<CheckEdit>(kiosk, "checkWifi").Visible);
+
+            Assert.Empty(seen);
+            Assert.Equal(new object[] { 1 }, offered);
+            Assert.True(wifi);
+        }
+
+        [Fact]
+        public void TerminalEditor_WithoutAName_RefusesWithTheMandatoryFieldMessage()
+        {
+            List<string> messages = new List<string>();
+            bool open = false;
+            using (Form main = Main())
+            {
+                ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsGeneral", "frmTerminalManagement");
+                WhenShown<frmTerminal>(f =>
+                {
+                    using (Dialogs dialogs = new Dialogs())
+                    {
+                        Field<SimpleButton>(f, "btnOK").PerformClick();
+                        messages = dialogs.Seen;
+                    }
+                    open = f.Visible && f.DialogResult == DialogResult.None;
+                });
+                Click(list, "btnNew");
+            }
+            string expected = string.Format("{0} [{1}] {2}!", Resources.GetString("msgField"), Resources.GetString("msgName"), Resources.GetString("msgIsMandatory"));
+            Assert.True(open);
+            Assert.Contains(messages, m => m.Contains(expected));
+        }
+
+        /// <summary>A new terminal from the settings' terminal list: its name, the admin's facility, and what set adds.</summary>
+        private int Terminal(Form main, string link, Action<frmTerminal> set)
+        {
+            Form list = FromSettings<Form>(main, "ucFileSettingsGeneral", link);
+            WhenShown<frmTerminal>(f =>
+            {
+                Field<TextEdit>(f, "txtDescription").Text = name;
+                set(f);
+                Field<SimpleButton>(f, "btnOK").PerformClick();
+            });
+            if (list is ManagementForm) Click(list, "btnNew");
+            else Call(list, "btnNewTerminal_ItemClick", null, null);
+            return Convert.ToInt32(Db.Scalar("select id from terminals where description=@p0", name));
+        }
+
+        /// <summary>The kiosk user of terminal, made in the users list (password "secret").</summary>
+        private void KioskUser(Form main, QUALATRA.metrixHotel.Vars.Variables.UserTypes type, int terminal)
+        {
+            ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsRights", "frmUsersManagement");
+            WhenShown<frmUserEdit>(f =>
+            {
+                Field<TextEdit>(f, "txtUsername").Text = name;
+                Field<TextEdit>(f, "txtName").Text = name;
+                Field<TextEdit>(f, "txtPassword").Text = "secret";
+                Field<TextEdit>(f, "txtConfirmPassword").Text = "secret";
+                Field<ComboBoxEdit>(f, "cbUserType").SelectedIndex = (int)type;
+                Field<LookUpEdit>(f, "lueLocation").EditValue = 1;
+                Field<LookUpEdit>(f, "lueTerminals").EditValue = terminal;
+                Call(f, "btnSave_ItemClick", null, null);
+                f.Close();
+            });
+            Click(list, "btnNew");
+            Assert.Equal(terminal, Convert.ToInt32(Db.Scalar("select terminal_id from users where username=@p0", name)));
+        }
+
+        /// <summary>
+        /// Starts the program as the kiosk user (its -USER/-PASS start), runs act on the kiosk screen
+        /// once it shows and closes it after the messages act brought have gone; returns the other
+        /// dialogs seen and the exceptions thrown on the message loop.
+        /// </summary>
+        private List<string> RunKiosk<T>(Action<T> act) where T : Form
+        {
+            List<string> seen = new List<string>();
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            System.Threading.ThreadExceptionEventHandler thrown = (s, e) => seen.Add(e.Exception.ToString());
+            Application.ThreadException += thrown;
+            int ticks = 0, done = -1;
+            Timer driver = new Timer { Interval = 300 };
+            driver.Tick += delegate
+            {
+                if (++ticks > 100) Application.ExitThread();
+                T kiosk = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (kiosk == null) return;
+                if (done < 0)
+                {
+                    done = ticks;
+                    act(kiosk);
+                }
+                else if (ticks > done + 20) kiosk.Close();   // the closing message (4 s) has gone
+            };
+            driver.Start();
+            try
+            {
+                MethodInfo start = typeof(MainForm).Assembly.GetType("evvoVo.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+                start.Invoke(null, new object[] { new[] { "-USER", name, "-PASS", "secret" } });
+            }
+            finally
+            {
+                driver.Stop();
+                Application.ThreadException -= thrown;
+            }
+            Assert.True(done >= 0, typeof(T).Name + " did not show");
+            return seen;
+        }
+
+        private DataTable Visits()
+        {
+            DataTable dt = new DataTable();
+            using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("select * from visitors where visitor_name like @p0", QUALATRA.Data.Database.dConnection, QUALATRA.Data.Database.dTransaction))
+            {
+                cmd.Parameters.AddWithValue("p0", name + "%");
+                new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(dt);
+            }
+            return dt;
+        }
+
+        private static Form Main()
+        {
+            Form main = new Form { IsMdiContainer = true };
+            QUALATRA.Core.Controls.ParentMdiForm = main;
+            main.Show();
+            return main;
+        }
+
+        /// <summary>Tools > System settings, the panel's navigation item, then the panel's link.</summary>
+        private static T FromSettings<T>(Form main, string panel, string link) where T : Form
+        {
+            QUALATRA.Core.Controls.ShowForm("evvoVo+frmFileSettings");
+            frmFileSettings settings = main.MdiChildren.OfType<frmFileSettings>().Single();
+            Call(settings, "SetUC", "", panel);
+            Control page = Field<Control>(settings, "tabPageSystemParametersCaption");
+            HyperLinkEdit hyperLink = All(page).OfType<HyperLinkEdit>().Single(h => (string)h.Tag == link);
+            hyperLink.ShowBrowser();
+            T opened = main.MdiChildren.OfType<T>().Single(f => f.Name == link);
+            settings.Close();
+            return opened;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in All(c)) yield return child;
+            }
+        }
+
+        private static void Click(object form, string item)
+        {
+            Field<BarItem>(form, item).PerformClick();
+        }
+
+        /// <summary>Runs act on the modal form once it shows (the messages it brings are closed), then closes it.</summary>
+        private static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                try
+                {
+                    using (new Dialogs())
+                    {
+                        act(form);
+                    }
+                }
+                finally
+                {
+                    if (!form.IsDisposed && form.Visible && form.DialogResult == DialogResult.None) form.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        private static T Field<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, Members);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        private static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, Members).Invoke(o, args);
+        }
+    }
+}
