@@ -22,6 +22,8 @@ namespace evvoVo.Tests
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly string name = "h26" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly List<string> messages = new List<string>();
+        private readonly HashSet<Type> watched = new HashSet<Type>();
 
         public KioskTests()
         {
@@ -54,7 +56,7 @@ namespace evvoVo.Tests
             int nda, terminal;
             using (Form main = Main())
             {
-                ManagementForm ndas = FromSettings<ManagementForm>(main, "ucFileSettingsGeneral", "frmNdaManagement");
+                ManagementForm ndas = FromSettings<ManagementForm>(main, "ucFileSettingsCompany", "frmNdaManagement");
                 DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(ndas, "gridControl").DataSource;
                 DataRow row = rows.NewRow();
                 row["description"] = name;
@@ -77,6 +79,7 @@ namespace evvoVo.Tests
                 Field<TextEdit>(kiosk, "txtVisitorCompanyNew").Text = "Acme";
                 LookUpEdit hosts = Field<LookUpEdit>(kiosk, "lueHostsNew");
                 hosts.EditValue = ((DataTable)hosts.Properties.DataSource).Rows[0]["id"];
+                Field<CheckEdit>(kiosk, "checkGDPR").Checked = true;
                 SimpleButton checkIn = Field<SimpleButton>(kiosk, "btnVisitorCheckIn");
                 Assert.True(checkIn.Enabled);
                 WhenShown<frmShowNDA>(f => Field<SimpleButton>(f, "btnNdaYesIAgree").PerformClick());
@@ -106,6 +109,7 @@ namespace evvoVo.Tests
                 Field<TextEdit>(kiosk, "txtVisitorCompanyNew").Text = "Acme";
                 LookUpEdit hosts = Field<LookUpEdit>(kiosk, "lueHostsNew");
                 hosts.EditValue = ((DataTable)hosts.Properties.DataSource).Rows[0]["id"];
+                Field<CheckEdit>(kiosk, "checkGDPR").Checked = true;
                 enabled = Field<SimpleButton>(kiosk, "btnVisitorCheckIn").Enabled;
             });
 
@@ -154,18 +158,13 @@ namespace evvoVo.Tests
         [Fact]
         public void TerminalEditor_WithoutAName_RefusesWithTheMandatoryFieldMessage()
         {
-            List<string> messages = new List<string>();
             bool open = false;
             using (Form main = Main())
             {
-                ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsGeneral", "frmTerminalManagement");
+                ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsCompany", "frmTerminalManagement");
                 WhenShown<frmTerminal>(f =>
                 {
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        Field<SimpleButton>(f, "btnOK").PerformClick();
-                        messages = dialogs.Seen;
-                    }
+                    Field<SimpleButton>(f, "btnOK").PerformClick();
                     open = f.Visible && f.DialogResult == DialogResult.None;
                 });
                 Click(list, "btnNew");
@@ -178,7 +177,7 @@ namespace evvoVo.Tests
         /// <summary>A new terminal from the settings' terminal list: its name, the admin's facility, and what set adds.</summary>
         private int Terminal(Form main, string link, Action<frmTerminal> set)
         {
-            Form list = FromSettings<Form>(main, "ucFileSettingsGeneral", link);
+            Form list = FromSettings<Form>(main, "ucFileSettingsCompany", link);
             WhenShown<frmTerminal>(f =>
             {
                 Field<TextEdit>(f, "txtDescription").Text = name;
@@ -203,6 +202,7 @@ namespace evvoVo.Tests
                 Field<ComboBoxEdit>(f, "cbUserType").SelectedIndex = (int)type;
                 Field<LookUpEdit>(f, "lueLocation").EditValue = 1;
                 Field<LookUpEdit>(f, "lueTerminals").EditValue = terminal;
+                Field<CheckBox>(f, "checkEnabled").Checked = true;
                 Call(f, "btnSave_ItemClick", null, null);
                 f.Close();
             });
@@ -226,6 +226,13 @@ namespace evvoVo.Tests
             driver.Tick += delegate
             {
                 if (++ticks > 100) Application.ExitThread();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !before.Contains(f) && !watched.Contains(f.GetType())).ToList())
+                {
+                    // The licence's expiry note is answered OK, as the program's user would; any other message is a fault.
+                    string text = f.Text + "|" + string.Join("|", f.GetType().GetFields(Members).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f)));
+                    if (!text.Contains("Licensen löpte ut")) seen.Add(f.GetType().Name + ": " + text);
+                    f.DialogResult = DialogResult.OK;
+                }
                 T kiosk = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (kiosk == null) return;
                 if (done < 0)
@@ -246,7 +253,7 @@ namespace evvoVo.Tests
                 driver.Stop();
                 Application.ThreadException -= thrown;
             }
-            Assert.True(done >= 0, typeof(T).Name + " did not show");
+            Assert.True(done >= 0, typeof(T).Name + " did not show; " + string.Join(" / ", seen));
             return seen;
         }
 
@@ -298,8 +305,9 @@ namespace evvoVo.Tests
         }
 
         /// <summary>Runs act on the modal form once it shows (the messages it brings are closed), then closes it.</summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
+        private void WhenShown<T>(Action<T> act) where T : Form
         {
+            watched.Add(typeof(T));
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -308,9 +316,10 @@ namespace evvoVo.Tests
                 timer.Stop();
                 try
                 {
-                    using (new Dialogs())
+                    using (Dialogs dialogs = new Dialogs())
                     {
                         act(form);
+                        messages.AddRange(dialogs.Seen);
                     }
                 }
                 finally
