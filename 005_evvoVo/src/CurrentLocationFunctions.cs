@@ -56,6 +56,14 @@ namespace evvoVo
 
             cur.ID = facility;
 
+            // UniFi guest Wi-Fi is kept in the facility's locations row (as defaults_Load reads it).
+            DataTable unifi = DialogForm.Query("select unifi_enable, unifi_delete_on_checkout from locations where id=@p0", facility);
+            if (unifi.Rows.Count > 0)
+            {
+                try { cur.WIFI_UNIFI_ENABLED = Convert.ToBoolean(unifi.Rows[0]["unifi_enable"]); } catch { cur.WIFI_UNIFI_ENABLED = false; }
+                try { cur.WIFI_UNIFI_DELETE_ON_CHECKOUT = Convert.ToBoolean(unifi.Rows[0]["unifi_delete_on_checkout"]); } catch { cur.WIFI_UNIFI_DELETE_ON_CHECKOUT = false; }
+            }
+
             // AccessTrack is kept in the facility's locations / locations_settings rows only.
             DataTable loc = Functions.GetDataTableV2(string.Format("select act_enabled from locations where id={0}", facility));
             if (loc != null && loc.Rows.Count > 0)
