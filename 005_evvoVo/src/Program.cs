@@ -21,6 +21,8 @@ namespace evvoVo
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The program's own temp folder: print forms and the signature are written there, and ClearTempFolder empties it.
+            VariablesCore.GlobalVariables.PathTemp = System.IO.Path.Combine(Application.StartupPath, "temp");
 
             SqlConnectionStringBuilder cs = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["evvoVo"].ConnectionString);
             VariablesCore.GlobalVariables.SqlServerAddressSecure = cs.DataSource.Secure();
@@ -65,6 +67,8 @@ namespace evvoVo
                 return;
 
             Variables.defaults_Load(Users.CurrentUser.HomeLocation);
+            // This machine's workstation (printers, scanner): the clients row its CLIENT_ID setting names; 0 is none.
+            Variables.LoadClient(Convert.ToInt32(ConfigurationManager.AppSettings["CLIENT_ID"]));
             Reports.SetupReports();
 
             // Kiosk users (Variables.UserTypes) run their terminal's kiosk screen instead of the main window.
