@@ -196,6 +196,9 @@ namespace evvoVo
             // The handler is attached once. CheckScanner closes and reopens this same SerialPort
             // instance, so the handler stays attached across reopens.
             mySerialPort.DataReceived += new SerialDataReceivedEventHandler(DataReceviedHandler);
+            // Mono's SerialPort never raises DataReceived: there a timer hands the waiting bytes to the same handler.
+            Timer scannerPoll = new Timer(components) { Interval = 100, Enabled = Type.GetType("Mono.Runtime") != null };
+            scannerPoll.Tick += delegate { if (mySerialPort.IsOpen && mySerialPort.BytesToRead > 0) DataReceviedHandler(mySerialPort, null); };
 
             
         }
