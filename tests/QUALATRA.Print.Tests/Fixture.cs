@@ -11,26 +11,18 @@ using QUALATRA.Data;
 namespace QUALATRA.Print.Tests
 {
     /// <summary>
-    /// Points the desktop connection at the SQL Server stand-in (stubs/SqlServer/start.sh), puts
-    /// the temp and print folders in a fresh directory, and places 004's print.bat where
-    /// PrintClass runs it (the folder of the running program). print.bat prints to the file
-    /// print/LPT1.prn beside itself when no CUPS queue has the printer's name.
+    /// Runs the start of evvoVo, the program that prints (its connection to the SQL Server stand-in
+    /// of stubs/SqlServer/start.sh, its temp folder; the print folder is PrintClass's own), and places
+    /// 004's print.bat where PrintClass runs it (the folder of the running program). print.bat prints
+    /// to the file print/LPT1.prn beside itself when no CUPS queue has the printer's name.
     /// </summary>
     public static class Fixture
     {
-        public static readonly string Dir = Path.Combine(Path.GetTempPath(), "print-tests-" + Guid.NewGuid().ToString("N"));
         public static string Spool => Path.Combine(Application.StartupPath, "print", "LPT1.prn");
 
         static Fixture()
         {
-            SystemVariables.ApplicationVariables.RUN_WITHOUT_ENCRYPTION = false;
-            VariablesCore.GlobalVariables.SqlServerAddressSecure = "127.0.0.1,1433".Secure();
-            VariablesCore.GlobalVariables.SqlDatabaseNameSecure = "visitdb".Secure();
-            VariablesCore.GlobalVariables.SqlServerUsernameSecure = "sa".Secure();
-            VariablesCore.GlobalVariables.SqlServerPasswordSecure = "Evvovo-Test-1".Secure();
-            Directory.CreateDirectory(Dir);
-            VariablesCore.GlobalVariables.PathTemp = Dir;
-            PrintClass.printPath = Dir + "/";
+            evvoVo.Tests.ProgramStart.Run("admin", "admin", main => { });
             string script = Path.Combine(Application.StartupPath, "print.bat");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print.bat"), script, true);
         }

@@ -143,10 +143,6 @@ namespace evvoVo.Tests
         public void SignInWithBadges_PrintsTheFacilitysBadgeFormWithTheVisitsValues()
         {
             string spool = Path.Combine(Application.StartupPath, "print", "LPT1.prn");
-            string dir = Path.Combine(Path.GetTempPath(), "evvovo-print-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            VariablesCore.GlobalVariables.PathTemp = dir;
-            PrintClass.printPath = dir + "/";
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print.bat"), Path.Combine(Application.StartupPath, "print.bat"), true);
             File.Delete(spool);
             int code = new System.Random().Next(100000, 900000);
