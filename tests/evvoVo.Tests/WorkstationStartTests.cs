@@ -76,7 +76,7 @@ namespace evvoVo.Tests
                     });
                     frmLocation.EditLocation(facility);
                     // What the print leaves to the finalizer (ParseASCII's designer form is never disposed) is finalized
-                    // while the program runs, as it would be in it: at the unload of the test's domain Mono's GC crashes on it.
+                    // while the program still runs; left to the unload of the test's domain, Mono's GC crashes on it.
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                 });
@@ -97,7 +97,8 @@ namespace evvoVo.Tests
             finally
             {
                 File.Delete(spool);
-                foreach (string f in Directory.GetFiles(temp).Except(tempBefore)) File.Delete(f);
+                if (Directory.Exists(temp))
+                    foreach (string f in Directory.GetFiles(temp).Except(tempBefore)) File.Delete(f);
             }
         }
 
