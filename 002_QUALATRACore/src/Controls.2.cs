@@ -31,13 +31,19 @@ namespace QUALATRA.Core
 
         /// <summary>
         /// Puts the texts of the resource table on the labels, buttons, group boxes and tab pages
-        /// under parent, looked up by control name; editors keep their values.
+        /// under parent, and on the bar items (menus, toolbar buttons) of its bar manager, looked up
+        /// by name; editors keep their values.
         /// </summary>
         internal static void SetLabels(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
                 SetLabels(c);
+
+                if (c is DevExpress.XtraBars.BarDockControl && (c as DevExpress.XtraBars.BarDockControl).Manager != null)
+                    foreach (DevExpress.XtraBars.BarItem item in (c as DevExpress.XtraBars.BarDockControl).Manager.Items)
+                        if (!string.IsNullOrEmpty(item.Name))
+                            item.Caption = Resources.localizeString(item.Caption, item.Name);
 
                 if (c.Name.Length == 0 || c is DevExpress.XtraEditors.BaseEdit || c is TextBoxBase || c is ListControl
                     || c is UpDownBase || c is DateTimePicker || c is UserControl)

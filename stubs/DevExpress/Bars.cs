@@ -362,6 +362,7 @@ namespace DevExpress.XtraBars
         {
             if (init > 0 || form == null) return;
             foreach (BarItem i in Items) if (i.Manager == null) i.Manager = this;
+            foreach (BarDockControl d in DockControls) d.Manager = this;
             foreach (Bar bar in Bars)
             {
                 bar.Manager = this;
