@@ -65,7 +65,6 @@ namespace evvoVo
                 return;
 
             Variables.defaults_Load(Users.CurrentUser.HomeLocation);
-            Reports.SetupReports();
 
             // Kiosk users (Variables.UserTypes) run their terminal's kiosk screen instead of the main window.
             if (Users.CurrentUser.UserType == (int)Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER || Users.CurrentUser.UserType == (int)Variables.UserTypes.TOUTCHSCREEN)
@@ -75,6 +74,8 @@ namespace evvoVo
                 return;
             }
 
+            // The report parameter lists are made of the user's locations; kiosk users have none.
+            Reports.SetupReports();
             MainForm main = new MainForm();
             QUALATRA.Core.Controls.ParentMdiForm = main;
             Application.Run(main);

@@ -239,6 +239,8 @@ namespace evvoVo
                 QUALATRA.Core.Controls.clearData(this);
                 // A new user has no failed logins (Save writes this box to users.failed_logins).
                 txtFailedLogins.EditValue = 0;
+                // A new user starts enabled, as EditUser ticks it (clearData unticks every check box).
+                checkEnabled.Checked = true;
                 cbUserType.SelectedIndex = CURRENT_TYPE;
                 txtUsername.Focus();
             }

@@ -141,6 +141,11 @@ namespace evvoVo.Tests
                         Call(f, "btnSave_ItemClick", null, null);
                         f.Close();
                     });
+                    WhenShown<frmChooseUserType>(c =>
+                    {
+                        Field<ComboBoxEdit>(c, "cbUserType").SelectedIndex = 0;
+                        Call(c, "btnOK_Click", null, null);
+                    });
                     Click(list, "btnNew");
                 }
                 Assert.Equal(Convert.ToInt32(group), Convert.ToInt32(Db.Scalar("select usergroup from users where username=@p0", name)));
