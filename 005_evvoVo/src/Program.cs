@@ -79,6 +79,7 @@ namespace evvoVo
                 return;
             }
 
+            // The report parameter lists are made of the user's locations; kiosk users have none.
             Reports.SetupReports();
             MainForm main = new MainForm();
             QUALATRA.Core.Controls.ParentMdiForm = main;
