@@ -120,7 +120,8 @@ namespace elvaFen.Tests
             // Notices queued for the services: the host's booking e-mail and each visitor's; a CampTrac row for the group.
             Assert.Equal(new[] { "1/41/0", "1/42/1", "1/42/1" }, Rows("select action, template, recipient from outbox where facility=@p0 order by template, recipient", location)
                 .Select(r => string.Join("/", r)));
-            Assert.Equal(string.Join(",", rows.Select(r => r[0])), Scalar("select ids from camptrac where facility=@p0 and action=7", location));
+            // The portal lists the group's visit ids in the order the database hands them back.
+            Assert.Equal(rows.Select(r => r[0].ToString()), ((string)Scalar("select ids from camptrac where facility=@p0 and action=7", location)).Split(',').OrderBy(id => int.Parse(id)));
             Assert.Equal(3, Convert.ToInt32(Scalar("select command from commands where user_id=@p0", host)));
         }
 
