@@ -193,16 +193,19 @@ namespace evvoVo.Tests
         private void KioskUser(Form main, QUALATRA.metrixHotel.Vars.Variables.UserTypes type, int terminal)
         {
             ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsRights", "frmUsersManagement");
+            WhenShown<frmChooseUserType>(c =>
+            {
+                Field<ComboBoxEdit>(c, "cbUserType").SelectedIndex = (int)type;
+                Call(c, "btnOK_Click", null, null);
+            });
             WhenShown<frmUserEdit>(f =>
             {
                 Field<TextEdit>(f, "txtUsername").Text = name;
                 Field<TextEdit>(f, "txtName").Text = name;
                 Field<TextEdit>(f, "txtPassword").Text = "secret";
                 Field<TextEdit>(f, "txtConfirmPassword").Text = "secret";
-                Field<ComboBoxEdit>(f, "cbUserType").SelectedIndex = (int)type;
                 Field<LookUpEdit>(f, "lueLocation").EditValue = 1;
                 Field<LookUpEdit>(f, "lueTerminals").EditValue = terminal;
-                Field<CheckBox>(f, "checkEnabled").Checked = true;
                 Call(f, "btnSave_ItemClick", null, null);
                 f.Close();
             });
