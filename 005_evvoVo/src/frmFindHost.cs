@@ -34,7 +34,7 @@ namespace evvoVo
 
         private void Search()
         {
-            grid.DataSource = Query("select e.id, e.fullname, c.fullname as company, e.phone, e.mobile, e.email from employees e left join customers c on c.id = e.customer_id where isnull(e.active,1)=1 and (e.fullname like @p0 or c.fullname like @p0 or e.phone like @p0 or e.mobile like @p0 or e.email like @p0) order by e.fullname", "%" + txtSearch.Text.Trim() + "%");
+            grid.DataSource = Query("select e.id, rtrim(isnull(e.name,'')) + ' '+rtrim(isnull(e.surname,'')) as fullname, c.fullname as company, e.phone, e.mobile, e.email from employees e left join customers c on c.id = e.customer_id where isnull(e.active,1)=1 and (rtrim(isnull(e.name,'')) + ' '+rtrim(isnull(e.surname,'')) like @p0 or c.fullname like @p0 or e.phone like @p0 or e.mobile like @p0 or e.email like @p0) order by fullname", "%" + txtSearch.Text.Trim() + "%");
         }
 
         protected override bool Save()
