@@ -24,7 +24,7 @@ namespace evvoVo
             lblMessage = AddField("", new DevExpress.XtraEditors.LabelControl(), 40);
             timerExit = new Timer { Interval = 1000 };
             timerExit.Tick += (s, e) => Tick();
-            btnCancel.Click += (s, e) => Application.Exit();
+            btnCancel.Click += (s, e) => ExitProgram();
             this.Shown += (s, e) => timerExit.Start();
             Tick();
         }
@@ -34,11 +34,21 @@ namespace evvoVo
             if (secondsLeft <= 0)
             {
                 timerExit.Stop();
-                Application.Exit();
+                ExitProgram();
                 return;
             }
             lblMessage.Text = string.Format(QUALATRA.Core.Resources.localizeString("Programmet stängs om {0} sekunder.", "msgInactivityExit"), secondsLeft);
             secondsLeft--;
+        }
+
+        /// <summary>
+        /// Closes every window (the main window closes its connection and scanner port) and ends the
+        /// program here, so the caller's code after ShowDialog never runs on the closed main window.
+        /// </summary>
+        private static void ExitProgram()
+        {
+            Application.Exit();
+            Environment.Exit(0);
         }
 
         protected override void Dispose(bool disposing)
