@@ -1,7 +1,7 @@
 namespace evvoVo
 {
     /// <summary>
-    /// Settings panel "Visit receivers": the companies with their hosts, and the host import.
+    /// Settings panel "Visit receivers": the companies with their hosts, the host import and the host sync from the access system.
     /// </summary>
     public class ucFileSettingsCustomers : LinksUserControl
     {
@@ -10,6 +10,7 @@ namespace evvoVo
             this.Name = "ucFileSettingsCustomers";
             AddLink("Företag", "frmCustomersManagement");
             AddLink("Importera besöksmottagare", "frmImportHosts");
+            AddLink("Synkronisera besöksmottagare", "frmPacomSync");
         }
     }
 }
