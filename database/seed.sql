@@ -43,3 +43,8 @@ VALUES (1, N'Host', N'User', N'Host User', 1, 1, 1, N'host', N'Zv8V3cMVGfTIYBdsy
 GO
 INSERT INTO employee_locations (employee, location) VALUES (1, 1)
 GO
+
+-- The report types. The Reports menu (004 frmReportViewer) lists each enabled type with the print_reports whose
+-- category begins with its code, and the report designer files a report under one; no screen writes them.
+INSERT INTO print_report_types (code, description, enabled) VALUES (N'VISITORS', N'Besökare', 1), (N'COMPANIES', N'Företag', 1)
+GO

@@ -14,7 +14,8 @@ namespace QUALATRA.Print
 {
     /// <summary>
     /// Lists the print_reports rows with their types (print_report_types) and edits one report:
-    /// its code, description, type, SQL text and parameters, stored as Report.Load reads them.
+    /// its code, description, type, SQL text and parameters, stored as Report.Load reads them, with
+    /// the column specs Report reads for each result column.
     /// </summary>
     public class frmReportDesigner : _PrototypeForm
     {
@@ -101,6 +102,25 @@ namespace QUALATRA.Print
             return s;
         }
 
+        /// <summary>
+        /// The row's column specs as Report.Load reads them, one for each of Report's column slots
+        /// (caption,current value,format,length,page footer,report footer,color, joined by '|'); a
+        /// slot with no stored spec gets Report's defaults, so every column of the result has one.
+        /// </summary>
+        private static string ColumnsString(DataRow dr)
+        {
+            Report report = new Report();
+            report.Load(dr);
+            string s = "";
+            for (int i = 0; i < report.Columns.Length; i++)
+            {
+                Report.Column c = report.Columns[i] ?? new Report.Column();
+                if (i > 0) s += "|";
+                s += c.Caption + "," + c.CurrentValue + "," + c.Format + "," + c.Length + "," + c.PageFooter + "," + c.ReportFooter + "," + c.Color;
+            }
+            return s;
+        }
+
         private void viewReports_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             DataRow dr = viewReports.GetDataRow(e.FocusedRowHandle);
@@ -132,6 +152,7 @@ namespace QUALATRA.Print
                 dr["enabled"] = chkEnabled.Checked ? 1 : 0;
                 dr["sqlstr"] = memoSql.Text;
                 dr["parameters"] = ParametersString();
+                dr["row_data"] = ColumnsString(dr);
                 if (dr.RowState == DataRowState.Detached)
                     dtReports.Rows.Add(dr);
                 dtReports.Save();
