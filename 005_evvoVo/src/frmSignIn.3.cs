@@ -374,6 +374,9 @@ namespace evvoVo
 
         private void Clear()
         {
+            // The expected check-out stays for the next visitor (clearing the visit date also
+            // empties the check-out date).
+            object checkOutDate = dateCheckOut.EditValue, checkOutTime = txtTimeCheckOut.EditValue;
             // Which controls are passed to clearData depends on the two "same" check boxes;
             // lueLocation is passed in every case.
             if (this.checkSameCompany.Checked && this.checkSameHost.Checked)
@@ -410,6 +413,8 @@ namespace evvoVo
                     });
             }
 
+            dateCheckOut.EditValue = checkOutDate;
+            txtTimeCheckOut.EditValue = checkOutTime;
             this.comboEmployees.SelectedIndex = -1;
             this.txtVisitorName.Focus();
         }
