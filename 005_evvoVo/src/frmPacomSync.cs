@@ -236,9 +236,13 @@ namespace evvoVo
             // column that Save copies.
             employeesDt = new dataTable("select * from employees where 1=0");
             dataTable employees = new dataTable(string.Format("select * from employees where customer_id={0}", Convert.ToInt64(lueCompanies.EditValue)));
+            // Under Mono a service call made with the window's synchronization context in place can wait for
+            // that context, which this waiting thread never runs, until the call times out: the calls go without it.
+            System.Threading.SynchronizationContext uiContext = System.Threading.SynchronizationContext.Current;
             try
             {
                 Wait.ShowWait(Resources.GetString("msgUnisonSyncInProgress").ToString());
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
                 if (accessClient.Ping())
                 {
                     UserInfo[] uInfo = accessClient.GetAllUsers(0, 100000);
@@ -339,6 +343,7 @@ namespace evvoVo
             catch { }
             finally
             {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(uiContext);
                 Wait.HideWait();
             }
             // Save is enabled only when at least one host was collected.
