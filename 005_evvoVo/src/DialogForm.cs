@@ -83,10 +83,11 @@ namespace evvoVo
             return control;
         }
 
-        /// <summary>A control filling the space above the buttons (grid, memo, picture).</summary>
+        /// <summary>A control filling the space between the fields and the buttons (grid, memo, picture).</summary>
         protected T AddFill<T>(T control) where T : Control
         {
             control.Dock = DockStyle.Fill;
+            this.Padding = new Padding(0, nextTop, 0, 0);
             this.Controls.Add(control);
             control.BringToFront();
             return control;

@@ -19,8 +19,8 @@ namespace evvoVo
         public frmFindHost()
         {
             this.Text = "Sök besöksmottagare";
-            this.ClientSize = new Size(640, 420);
             txtSearch = AddField("Sök", new TextEdit());
+            this.ClientSize = new Size(640, 420);
             grid = AddFill(new DevExpress.XtraGrid.GridControl());
             view = new DevExpress.XtraGrid.Views.Grid.GridView();
             grid.MainView = view;
