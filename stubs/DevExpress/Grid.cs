@@ -394,10 +394,13 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
         }
 
+        static readonly Image NoImage = new Bitmap(1, 1);
+
         protected virtual void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // A picture column shows no image for a null value (Mono's ImageConverter can't convert DBNull).
-            if (e.Value == DBNull.Value && grid.Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = null; e.FormattingApplied = true; return; }
+            // A picture column shows no image for a null value (Mono's ImageConverter can't convert DBNull, and Mono draws
+            // a broken-image mark for null).
+            if ((e.Value == null || e.Value == DBNull.Value) && grid.Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = NoImage; e.FormattingApplied = true; return; }
             var col = grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (col == null || e.RowIndex < 0 || CustomColumnDisplayText == null || e.Value is bool || e.Value is Image || e.Value is byte[]) return;
             var a = new CustomColumnDisplayTextEventArgs(GetDataSourceRowIndex(e.RowIndex), col, e.Value, col.DisplayFormat.Format(e.Value));
