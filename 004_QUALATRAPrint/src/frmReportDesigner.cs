@@ -226,6 +226,7 @@ namespace QUALATRA.Print
             // pnlEdit
             // 
             this.pnlEdit.Dock = DockStyle.Fill;
+            this.pnlEdit.Size = new Size(530, 590);
             this.lblCode.Name = "lblCode";
             this.lblCode.Text = "Code";
             this.lblCode.SetBounds(10, 12, 90, 20);
