@@ -20,7 +20,9 @@ namespace evvoVo
             this.TopMost = true;
             this.CancelButton = null;
             btnOK.Text = "Fortsätt";
+            btnOK.Name = "btnContinue";
             btnCancel.Text = "Avsluta";
+            btnCancel.Name = "btnExit";
             lblMessage = AddField("", new DevExpress.XtraEditors.LabelControl(), 40);
             timerExit = new Timer { Interval = 1000 };
             timerExit.Tick += (s, e) => Tick();
