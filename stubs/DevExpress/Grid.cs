@@ -494,11 +494,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 case RepositoryItemCheckEdit _: return new DataGridViewCheckBoxColumn();
                 case RepositoryItemPictureEdit _: return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
                 case RepositoryItemLookUpEdit lu:
-                    var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = lu.DisplayMember, ValueMember = lu.ValueMember };
+                    var cb = new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = lu.DisplayMember, ValueMember = lu.ValueMember };
                     if (lu.DataSource != null) cb.DataSource = lu.DataSource;
                     return cb;
                 case RepositoryItemImageComboBox ic:
-                    var icb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = "Description", ValueMember = "Value" };
+                    var icb = new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = "Description", ValueMember = "Value" };
                     icb.DataSource = ic.Items.ToList();
                     return icb;
                 case RepositoryItemComboBox co:
@@ -509,6 +509,20 @@ namespace DevExpress.XtraGrid.Views.Base
             if (t == typeof(bool)) return new DataGridViewCheckBoxColumn();
             if (t == typeof(byte[]) || (t != null && typeof(Image).IsAssignableFrom(t))) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             return new DataGridViewTextBoxColumn();
+        }
+
+        /// <summary>A lookup cell: Mono's combo cell keeps the chosen item's text as the value, so the item's ValueMember is taken.</summary>
+        class LookUpCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                var col = OwningColumn as DataGridViewComboBoxColumn;
+                if (col != null && col.ValueMember != "")
+                    foreach (object item in ListData.GetList(col.DataSource) ?? new object[0])
+                        if (Convert.ToString(ListData.GetValue(item, col.DisplayMember)) == Convert.ToString(formattedValue))
+                            return ListData.GetValue(item, col.ValueMember);
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
 
         protected virtual void ApplyOptions() { }
