@@ -386,8 +386,13 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
         }
 
+        static readonly Image NoImage = new Bitmap(1, 1);
+
         protected virtual void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            // A picture column shows no image for a null value (Mono's ImageConverter can't convert DBNull, and Mono draws
+            // a broken-image mark for null).
+            if ((e.Value == null || e.Value == DBNull.Value) && grid.Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = NoImage; e.FormattingApplied = true; return; }
             var col = grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (col == null || e.RowIndex < 0 || CustomColumnDisplayText == null || e.Value is bool || e.Value is Image || e.Value is byte[]) return;
             var a = new CustomColumnDisplayTextEventArgs(GetDataSourceRowIndex(e.RowIndex), col, e.Value, col.DisplayFormat.Format(e.Value));
@@ -481,11 +486,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 case RepositoryItemCheckEdit _: return new DataGridViewCheckBoxColumn();
                 case RepositoryItemPictureEdit _: return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
                 case RepositoryItemLookUpEdit lu:
-                    var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = lu.DisplayMember, ValueMember = lu.ValueMember };
+                    var cb = new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = lu.DisplayMember, ValueMember = lu.ValueMember };
                     if (lu.DataSource != null) cb.DataSource = lu.DataSource;
                     return cb;
                 case RepositoryItemImageComboBox ic:
-                    var icb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = "Description", ValueMember = "Value" };
+                    var icb = new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, DisplayMember = "Description", ValueMember = "Value" };
                     icb.DataSource = ic.Items.ToList();
                     return icb;
                 case RepositoryItemComboBox co:
@@ -496,6 +501,20 @@ namespace DevExpress.XtraGrid.Views.Base
             if (t == typeof(bool)) return new DataGridViewCheckBoxColumn();
             if (t == typeof(byte[]) || (t != null && typeof(Image).IsAssignableFrom(t))) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             return new DataGridViewTextBoxColumn();
+        }
+
+        /// <summary>A lookup cell: Mono's combo cell keeps the chosen item's text as the value, so the item's ValueMember is taken.</summary>
+        class LookUpCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                var col = OwningColumn as DataGridViewComboBoxColumn;
+                if (col != null && col.ValueMember != "")
+                    foreach (object item in ListData.GetList(col.DataSource) ?? new object[0])
+                        if (Convert.ToString(ListData.GetValue(item, col.DisplayMember)) == Convert.ToString(formattedValue))
+                            return ListData.GetValue(item, col.ValueMember);
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
 
         protected virtual void ApplyOptions() { }
