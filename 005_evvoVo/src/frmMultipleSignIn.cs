@@ -52,7 +52,7 @@ namespace evvoVo
             this.Text = PREBOOK ? "Förboka grupp" : "Checka in grupp";
             this.ClientSize = new Size(720, 460);
             btnOK.Text = PREBOOK ? "Spara" : "Checka in";
-            lueHost = AddField("Besöksmottagare", LookUp(Query("select id, fullname from employees where isnull(active,1)=1 order by fullname"), "fullname", "id"));
+            lueHost = AddField("Besöksmottagare", LookUp(Query("select id, rtrim(isnull(name,'')) + ' '+rtrim(isnull(surname,'')) as fullname from employees where isnull(active,1)=1 order by fullname"), "fullname", "id"));
             dateVisit = AddField("Datum", new DateEdit());
             dtVisitors = Query("select id, visitor_name, visitor_company, mobile, email, status, facility, visitor_host_id, date_visit from visitors where transactionid=@p0 and status<>6", TRANSACTION_ID.Length > 0 ? new Guid(TRANSACTION_ID) : Guid.Empty);
             var grid = AddFill(new DevExpress.XtraGrid.GridControl());
