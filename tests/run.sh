@@ -17,7 +17,16 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 passed=0; failed=0; status=0
 for dll in tests/bin/*.Tests/*.Tests.dll; do
   xml="tests/bin/$(basename "$dll" .dll).xml"
-  xvfb-run -a mono "$runner" "$dll" -noshadow -parallel none -xml "$xml" || status=1
+  rm -f "$xml"; ran=0
+  xvfb-run -a mono "$runner" "$dll" -noshadow -parallel none -xml "$xml" || ran=1
+  # Mono itself at times dies in its garbage collector (SIGSEGV) before the runner writes its results: that
+  # assembly runs once more, and counts as it ends then.
+  if [ ! -s "$xml" ]; then
+    echo "$(basename "$dll"): the runner wrote no results; running it once more"
+    ran=0
+    xvfb-run -a mono "$runner" "$dll" -noshadow -parallel none -xml "$xml" || ran=1
+  fi
+  [ "$ran" -eq 0 ] || status=1
   t=$(grep -o 'total="[0-9]*"' "$xml" | head -1 | tr -dc 0-9)
   f=$(grep -o 'failed="[0-9]*"' "$xml" | head -1 | tr -dc 0-9)
   e=$(grep -o 'errors="[0-9]*"' "$xml" | head -1 | tr -dc 0-9)
