@@ -36,6 +36,8 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; } = "";
         public bool EnterMoveNextControl { get; set; }
         public new bool Focused => base.Focused || (inner != null && inner.ContainsFocus);
+        /// <summary>Text is drawn as by GDI, which takes no alpha: a colour of alpha 0 (an unset colour setting) shows opaque.</summary>
+        public override Color ForeColor { get { return base.ForeColor; } set { base.ForeColor = value.IsEmpty ? value : Color.FromArgb(255, value); } }
 
         protected void Host(Control c)
         {
@@ -182,6 +184,7 @@ namespace DevExpress.XtraEditors
         {
             Host(CreateEditor());
             inner.TextChanged += (s, e) => { if (!updating) OnEditorTextChanged(); };
+            inner.MouseDown += (s, e) => { if (!inner.Focused) inner.Focus(); };   // Mono's TextBox in password mode takes no focus from a click
             Size = new Size(100, 20);
             OnPropertiesChanged();
         }

@@ -69,12 +69,7 @@ namespace DevExpress.XtraLayout
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public bool AllowHotTrack { get; set; } = true;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        /// <summary>The layout manages its controls' visibility: showing an item shows its control, even one hidden in code.</summary>
-        public LayoutVisibility Visibility
-        {
-            get { return visibility; }
-            set { visibility = value; if (!IsHidden && this is LayoutControlItem li && li.Control != null) li.Control.Visible = true; Owner?.Arrange(); }
-        }
+        public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Owner?.Arrange(); } }
         public bool IsHidden => visibility == LayoutVisibility.Never;
         internal virtual LayoutControl Owner => ParentGroup?.Owner;
         public virtual void BeginInit() { }
@@ -155,8 +150,8 @@ namespace DevExpress.XtraLayout
     public class OptionsView { public AutoSizeModes AutoSizeInLayoutControl { get; set; } }
     public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
 
-    /// <summary>Places the items of Root on itself.</summary>
-    public class LayoutControl : Control, ISupportInitialize, DevExpress.XtraEditors.IStyleController
+    /// <summary>Places the items of Root on itself; scrolls when they don't fit.</summary>
+    public class LayoutControl : ScrollableControl, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         LayoutControlGroup root;
         int updating;
@@ -165,6 +160,7 @@ namespace DevExpress.XtraLayout
         public LayoutControl()
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            AutoScroll = true;
             Root = new LayoutControlGroup { GroupBordersVisible = false, TextVisible = false };
             Size = new Size(200, 200);
         }
@@ -195,18 +191,19 @@ namespace DevExpress.XtraLayout
 
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (root != null && root.Stacked == false) Arrange(); }
 
-        /// <summary>Puts every shown item's control (and caption) at its place; drops the controls of removed items.</summary>
+        /// <summary>Puts every shown item's control (and caption) at its place; drops the controls of removed items.
+        /// The layout manages its controls' visibility: a shown item shows its control, even one hidden in code.</summary>
         internal void Arrange()
         {
             if (updating > 0 || root == null) return;
             SuspendLayout();
             var keep = new HashSet<Control>();
-            Place(root, 0, 0, keep);
+            Place(root, AutoScrollPosition.X, AutoScrollPosition.Y, keep);
             foreach (Control c in Controls.Cast<Control>().ToList())
             {
-                if (keep.Contains(c)) { if (hidden.Remove(c)) c.Visible = true; }
+                if (keep.Contains(c)) { hidden.Remove(c); c.Visible = true; }
                 else if (captions.Contains(c)) { Controls.Remove(c); captions.Remove(c); }
-                else if (c.Visible) { c.Visible = false; hidden.Add(c); }
+                else if (hidden.Add(c)) c.Visible = false;
             }
             ResumeLayout();
         }
@@ -216,13 +213,15 @@ namespace DevExpress.XtraLayout
             int inset = g.GroupBordersVisible && g.TextVisible && g != root ? Font.Height + 8 : 0;
             int stackY = y0 + inset, bottom = stackY;
             int width = g == root ? ClientSize.Width : Math.Max(g.Size.Width, 10);
+            int[] up = Closed(g);
+            int Up(int y) => up[Math.Max(0, Math.Min(y, up.Length - 1))];
             foreach (BaseLayoutItem item in g.Items)
             {
                 if (item.IsHidden) continue;
                 if (item is LayoutControlGroup sub)
                 {
                     if (sub.Size.Width <= 10) sub.Size = new Size(width, sub.Size.Height);
-                    int gx = x0 + (sub.Stacked ? 0 : sub.Location.X), gy = sub.Stacked ? stackY : y0 + inset + sub.Location.Y;
+                    int gx = x0 + (sub.Stacked ? 0 : sub.Location.X), gy = sub.Stacked ? stackY : y0 + inset + sub.Location.Y - Up(sub.Location.Y);
                     int end = Place(sub, gx, gy, keep);
                     if (sub.Stacked) { sub.Size = new Size(sub.Size.Width, end - gy); stackY = end; }
                     bottom = Math.Max(bottom, end);
@@ -231,7 +230,7 @@ namespace DevExpress.XtraLayout
                 Size size = item.Size;
                 if (size.Width <= 0) size.Width = width;
                 if (size.Height <= 0) size.Height = Math.Max(24, (item as LayoutControlItem)?.Control?.Height ?? 24);
-                var r = item.LocationSet ? new Rectangle(x0 + item.Location.X, y0 + inset + item.Location.Y, size.Width, size.Height) : new Rectangle(x0, stackY, size.Width, size.Height);
+                var r = item.LocationSet ? new Rectangle(x0 + item.Location.X, y0 + inset + item.Location.Y - Up(item.Location.Y), size.Width, size.Height) : new Rectangle(x0, stackY, size.Width, size.Height);
                 int textW = 0;
                 if (item.TextVisible && item.Text != "" && !(item is EmptySpaceItem))
                 {
@@ -243,7 +242,7 @@ namespace DevExpress.XtraLayout
                         l.AutoSize = false;
                         l.TextAlign = ContentAlignment.MiddleLeft;
                         if (item.AppearanceItemCaption.Font != null) l.Font = item.AppearanceItemCaption.Font;
-                        if (!item.AppearanceItemCaption.ForeColor.IsEmpty) l.ForeColor = item.AppearanceItemCaption.ForeColor;
+                        if (!item.AppearanceItemCaption.ForeColor.IsEmpty) l.ForeColor = Color.FromArgb(255, item.AppearanceItemCaption.ForeColor);   // drawn as by GDI, which takes no alpha
                         l.Bounds = item is SimpleLabelItem ? r : new Rectangle(r.X + 2, r.Y, textW, r.Height);
                         if (l.Parent != this) { Controls.Add(l); captions.Add(l); }
                         keep.Add(l);
@@ -261,6 +260,20 @@ namespace DevExpress.XtraLayout
                 stackY = Math.Max(stackY, r.Bottom);
             }
             return bottom;
+        }
+
+        /// <summary>For each height y of the group, how much of it above y only hidden placed items fill: those rows
+        /// close up, as the real layout gives a hidden item's space to the items after it.</summary>
+        static int[] Closed(LayoutControlGroup g)
+        {
+            var placed = g.Items.Where(i => i.LocationSet && i.Size.Height > 0).ToList();
+            int end = placed.Count == 0 ? 0 : Math.Max(0, placed.Max(i => i.Location.Y + i.Size.Height));
+            var fill = new int[end];
+            foreach (BaseLayoutItem i in placed)
+                for (int y = Math.Max(0, i.Location.Y); y < i.Location.Y + i.Size.Height; y++) fill[y] |= i.IsHidden ? 1 : 2;
+            var up = new int[end + 1];
+            for (int y = 0; y < end; y++) up[y + 1] = up[y] + (fill[y] == 1 ? 1 : 0);
+            return up;
         }
     }
 }
