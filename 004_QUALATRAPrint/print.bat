@@ -3,7 +3,8 @@
 # print.bat "<text file>" <printer name>. The name arrives unquoted, so its words are joined again.
 # A CUPS queue of that name gets the file as it is (raw, already in the form's codepage); any other
 # target (LPT1 and the like) is printed to a file, appended to print/<printer>.prn beside this script.
-file="$1"; shift
+# The file name comes as PrintClass builds it, with Windows separators.
+file="$(printf '%s' "$1" | tr '\\' /)"; shift
 printer="${*:-LPT1}"
 if command -v lpstat >/dev/null 2>&1 && lpstat -p "$printer" >/dev/null 2>&1; then
   exec lp -d "$printer" -o raw "$file"

@@ -258,8 +258,8 @@ namespace evvoVo
             {
                 // The panel is centred and then raised 180 px. With a 1080 client height and a 500
                 // panel this gives (1080 - 500) / 2 - 180 = 110. A panel taller than the client
-                // height minus 360 ends up with a negative Top.
-                layoutControl1.Top = (base.ClientSize.Height - layoutControl1.Height) / 2 - 180;
+                // height minus 360 stays under the registration text.
+                layoutControl1.Top = Math.Max(lblText.Bottom, (base.ClientSize.Height - layoutControl1.Height) / 2 - 180);
             }
         }
 

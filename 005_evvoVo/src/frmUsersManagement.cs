@@ -1,8 +1,8 @@
 namespace evvoVo
 {
     /// <summary>
-    /// List of the user accounts; opens frmUserEdit.EditUser for a new (reception user) or the
-    /// chosen account. Its delete is in the editor.
+    /// List of the user accounts; opens frmUserEdit.EditUser for a new user of the type chosen in
+    /// frmChooseUserType, or the chosen account. Its delete is in the editor.
     /// </summary>
     public class frmUsersManagement : ManagementForm
     {
@@ -24,7 +24,8 @@ namespace evvoVo
 
         protected override void OpenItem(int id)
         {
-            frmUserEdit.EditUser(id > 0 ? id.ToString() : "", (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CLIENT_USER);
+            int type = id > 0 ? (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CLIENT_USER : frmChooseUserType.GetUserType();
+            if (type >= 0) frmUserEdit.EditUser(id > 0 ? id.ToString() : "", type);
         }
     }
 }
