@@ -130,6 +130,11 @@ namespace evvoVo.Tests
                 using (Form main = Main())
                 {
                     ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsRights", "frmUsersManagement");
+                    WhenShown<frmChooseUserType>(f =>
+                    {
+                        Field<ComboBoxEdit>(f, "cbUserType").SelectedIndex = (int)QUALATRA.metrixHotel.Vars.Variables.UserTypes.CLIENT_USER;
+                        Field<SimpleButton>(f, "btnOK").PerformClick();
+                    });
                     WhenShown<frmUserEdit>(f =>
                     {
                         Field<TextEdit>(f, "txtUsername").Text = name;
