@@ -44,10 +44,9 @@ namespace evvoVo
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // Stored before the dialog ends so GetUserType can still read the field. Ended by its
-            // DialogResult: under Mono, disposing a modal form leaves its owner windows disabled.
+            // Stored before Dispose so GetUserType can still read the field after the dialog ends.
             SELECTED_USERTYPE = cbUserType.SelectedIndex;
-            DialogResult = DialogResult.OK;
+            Dispose();
         }
 
         /// <summary>
@@ -81,8 +80,8 @@ namespace evvoVo
             // A close that was already cancelled keeps the current selection.
             if (e.Cancel) return;
             // A close by the title-bar button or the system menu marks the choice as cancelled
-            // with -1 (under Mono OK's close has that reason too; its DialogResult tells it apart).
-            if (e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK) SELECTED_USERTYPE = -1;
+            // with -1.
+            if (e.CloseReason == CloseReason.UserClosing) SELECTED_USERTYPE = -1;
         }
 
         #region " Windows Form Designer generated code "

@@ -18,7 +18,7 @@ namespace evvoVo.Tests
     /// settings' terminal lists) and its kiosk user in frmUserEdit, then the kiosk user's start runs
     /// the kiosk screen, where a visitor registers.
     /// </summary>
-    public class KioskTests : IDisposable
+    public partial class KioskTests : IDisposable
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly string name = "h26" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -189,14 +189,14 @@ namespace evvoVo.Tests
             return Convert.ToInt32(Db.Scalar("select id from terminals where description=@p0", name));
         }
 
-        /// <summary>The kiosk user of terminal, made in the users list (password "secret").</summary>
+        /// <summary>The kiosk user of terminal, made in the users list as a user of the given type (password "secret").</summary>
         private void KioskUser(Form main, QUALATRA.metrixHotel.Vars.Variables.UserTypes type, int terminal)
         {
             ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsRights", "frmUsersManagement");
-            WhenShown<frmChooseUserType>(c =>
+            WhenShown<frmChooseUserType>(f =>
             {
-                Field<ComboBoxEdit>(c, "cbUserType").SelectedIndex = (int)type;
-                Call(c, "btnOK_Click", null, null);
+                Field<ComboBoxEdit>(f, "cbUserType").SelectedIndex = (int)type;
+                Field<SimpleButton>(f, "btnOK").PerformClick();
             });
             WhenShown<frmUserEdit>(f =>
             {
@@ -215,7 +215,7 @@ namespace evvoVo.Tests
 
         /// <summary>
         /// Starts the program as the kiosk user (its -USER/-PASS start), runs act on the kiosk screen
-        /// once it shows and closes it after the messages act brought have gone; returns the other
+        /// once it shows with no dialog over it and closes it after the messages act brought have gone; returns the other
         /// dialogs seen and the exceptions thrown on the message loop.
         /// </summary>
         private List<string> RunKiosk<T>(Action<T> act) where T : Form
@@ -240,6 +240,8 @@ namespace evvoVo.Tests
                 if (kiosk == null) return;
                 if (done < 0)
                 {
+                    // A dialog the kiosk opens as it starts (the touch screen's facility choice) is answered first.
+                    if (Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible && f != kiosk)) return;
                     done = ticks;
                     act(kiosk);
                 }
