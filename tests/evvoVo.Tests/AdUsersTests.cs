@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using QUALATRA.Core.Tests;
 using QUALATRA.Tests;
 using Xunit;
+using static evvoVo.Tests.Reach;
 
 namespace evvoVo.Tests
 {
@@ -52,11 +53,6 @@ namespace evvoVo.Tests
             timer.Start();
             frmLocation.EditLocation(1);
             return lines;
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Members).GetValue(o);
         }
 
         [Fact]

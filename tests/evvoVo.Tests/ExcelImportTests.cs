@@ -9,6 +9,7 @@ using QUALATRA.Core;
 using QUALATRA.Core.Tests;
 using QUALATRA.Tests;
 using Xunit;
+using static evvoVo.Tests.Reach;
 
 namespace evvoVo.Tests
 {
@@ -162,15 +163,6 @@ namespace evvoVo.Tests
             return main.MdiChildren.OfType<frmImportHosts>().Single();
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control child in All(c)) yield return child;
-            }
-        }
-
         private static Form Main()
         {
             Form main = new Form { IsMdiContainer = true };
@@ -191,19 +183,5 @@ namespace evvoVo.Tests
             }
         }
 
-        private static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Members);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        private static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Members).Invoke(o, args);
-        }
     }
 }

@@ -9,6 +9,7 @@ using QUALATRA.Core;
 using QUALATRA.Core.Tests;
 using QUALATRA.Tests;
 using Xunit;
+using static evvoVo.Tests.Reach;
 
 namespace evvoVo.Tests
 {
@@ -242,31 +243,6 @@ namespace evvoVo.Tests
         }
 
         /// <summary>What a menu item does with its Tag (MainForm.ItemClick).</summary>
-        private static void Menu(string tag)
-        {
-            QUALATRA.Core.Controls.ShowForm("evvoVo+" + tag);
-        }
-
-        /// <summary>Tools > System settings (its Tag), the panel's navigation item, then the panel's link.</summary>
-        private static T FromSettings<T>(Form main, string panel, string link) where T : Form
-        {
-            Menu("frmFileSettings");
-            frmFileSettings settings = main.MdiChildren.OfType<frmFileSettings>().Single();
-            Call(settings, "SetUC", "", panel);
-            Control page = Field<Control>(settings, "tabPageSystemParametersCaption");
-            HyperLinkEdit hyperLink = All(page).OfType<HyperLinkEdit>().Single(h => (string)h.Tag == link);
-            hyperLink.ShowBrowser();
-            return main.MdiChildren.OfType<T>().Single(f => f.Name == link);
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control child in All(c)) yield return child;
-            }
-        }
 
         /// <summary>Focuses the list's row of id and presses Open.</summary>
         private static void Open(ManagementForm list, int id)
@@ -306,19 +282,5 @@ namespace evvoVo.Tests
             timer.Start();
         }
 
-        private static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Members);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        private static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Members).Invoke(o, args);
-        }
     }
 }

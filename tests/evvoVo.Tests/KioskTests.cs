@@ -10,6 +10,7 @@ using QUALATRA.Core;
 using QUALATRA.Core.Tests;
 using QUALATRA.Tests;
 using Xunit;
+using static evvoVo.Tests.Reach;
 
 namespace evvoVo.Tests
 {
@@ -295,15 +296,6 @@ namespace evvoVo.Tests
             return opened;
         }
 
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control child in All(c)) yield return child;
-            }
-        }
-
         private static void Click(object form, string item)
         {
             Field<BarItem>(form, item).PerformClick();
@@ -335,19 +327,5 @@ namespace evvoVo.Tests
             timer.Start();
         }
 
-        private static T Field<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, Members);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
-        }
-
-        private static object Call(object o, string method, params object[] args)
-        {
-            return o.GetType().GetMethod(method, Members).Invoke(o, args);
-        }
     }
 }

@@ -12,6 +12,7 @@ using QUALATRA.Tests;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 using UserTypes = QUALATRA.metrixHotel.Vars.Variables.UserTypes;
+using static evvoVo.Tests.Reach;
 
 namespace evvoVo.Tests
 {
@@ -216,15 +217,6 @@ namespace evvoVo.Tests
             return main.MdiChildren.OfType<ManagementForm>().Single(f => f.Name == "frmUsersManagement");
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control child in All(c)) yield return child;
-            }
-        }
-
         private static BarItem Item(object form, string name)
         {
             return Field<BarItem>(form, name);
@@ -260,19 +252,5 @@ namespace evvoVo.Tests
             return timer;
         }
 
-        private static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Members);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        private static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Members).Invoke(o, args);
-        }
     }
 }

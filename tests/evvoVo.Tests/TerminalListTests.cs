@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using QUALATRA.Tests;
 using Xunit;
+using static evvoVo.Tests.Reach;
 
 namespace evvoVo.Tests
 {

@@ -14,6 +14,7 @@ using QUALATRA.Core;
 using QUALATRA.Core.Tests;
 using QUALATRA.Tests;
 using Xunit;
+using static evvoVo.Tests.Reach;
 
 namespace evvoVo.Tests
 {
@@ -278,19 +279,5 @@ namespace evvoVo.Tests
             timer.Start();
         }
 
-        private static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Members);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        private static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Members).Invoke(o, args);
-        }
     }
 }
