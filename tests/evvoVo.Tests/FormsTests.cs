@@ -23,17 +23,7 @@ namespace evvoVo.Tests
 
         public FormsTests()
         {
-            Db.Connect();
-            QUALATRA.metrixHotel.Vars.Variables.loadApplicationVariables();
-            QUALATRA.metrixHotel.Vars.Variables.LoadApplicationData();
-            // The licence check and login as the program starts (their messages are closed).
-            using (new Dialogs())
-            {
-                QUALATRA.Utilities.License.lic.ModulesList = Enum.GetValues(typeof(QUALATRA.metrixHotel.Vars.License.Modules));
-                QUALATRA.Utilities.License.CheckLicense(QUALATRA.metrixHotel.Vars.License.ProductCode);
-                Assert.Equal(DialogResult.OK, UserLogin.AutoLogin("admin", "admin"));
-            }
-            QUALATRA.metrixHotel.Vars.Variables.defaults_Load(Users.CurrentUser.HomeLocation);
+            LogInAsAdmin();
         }
 
         public void Dispose()
@@ -255,31 +245,6 @@ namespace evvoVo.Tests
         private static void Click(object form, string item)
         {
             Field<BarItem>(form, item).PerformClick();
-        }
-
-        /// <summary>Runs act on the modal editor once it shows.</summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                try
-                {
-                    // Messages the editor shows while it saves are closed.
-                    using (new Dialogs())
-                    {
-                        act(form);
-                    }
-                }
-                finally
-                {
-                    form.Close();
-                }
-            };
-            timer.Start();
         }
 
     }

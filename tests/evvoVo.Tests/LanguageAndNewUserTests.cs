@@ -25,15 +25,7 @@ namespace evvoVo.Tests
 
         public LanguageAndNewUserTests()
         {
-            Db.Connect();
-            QUALATRA.metrixHotel.Vars.Variables.loadApplicationVariables();
-            QUALATRA.metrixHotel.Vars.Variables.LoadApplicationData();
-            using (new Dialogs())
-            {
-                QUALATRA.Utilities.License.CheckLicense(QUALATRA.metrixHotel.Vars.License.ProductCode);
-                Assert.Equal(DialogResult.OK, UserLogin.AutoLogin("admin", "admin"));
-            }
-            QUALATRA.metrixHotel.Vars.Variables.defaults_Load(Users.CurrentUser.HomeLocation);
+            LogInAsAdmin();
         }
 
         [Fact]

@@ -6,6 +6,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using QUALATRA.Core;
+using QUALATRA.Core.Tests;
+using QUALATRA.Tests;
 
 namespace evvoVo.Tests
 {
@@ -57,6 +60,46 @@ namespace evvoVo.Tests
             HyperLinkEdit hyperLink = All(page).OfType<HyperLinkEdit>().Single(h => (string)h.Tag == link);
             hyperLink.ShowBrowser();
             return main.MdiChildren.OfType<T>().Single(f => f.Name == link);
+        }
+
+        /// <summary>The licence check and login as the program starts (their messages are closed), as admin.</summary>
+        internal static void LogInAsAdmin()
+        {
+            Db.Connect();
+            QUALATRA.metrixHotel.Vars.Variables.loadApplicationVariables();
+            QUALATRA.metrixHotel.Vars.Variables.LoadApplicationData();
+            using (new Dialogs())
+            {
+                QUALATRA.Utilities.License.lic.ModulesList = Enum.GetValues(typeof(QUALATRA.metrixHotel.Vars.License.Modules));
+                QUALATRA.Utilities.License.CheckLicense(QUALATRA.metrixHotel.Vars.License.ProductCode);
+                Xunit.Assert.Equal(DialogResult.OK, UserLogin.AutoLogin("admin", "admin"));
+            }
+            QUALATRA.metrixHotel.Vars.Variables.defaults_Load(Users.CurrentUser.HomeLocation);
+        }
+
+        /// <summary>Runs act on the modal editor once it shows.</summary>
+        internal static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                try
+                {
+                    // Messages the editor shows while it saves are closed.
+                    using (new Dialogs())
+                    {
+                        act(form);
+                    }
+                }
+                finally
+                {
+                    form.Close();
+                }
+            };
+            timer.Start();
         }
     }
 }
