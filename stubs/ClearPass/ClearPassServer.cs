@@ -106,6 +106,7 @@ namespace ClearPassStandIn
                     }
                     g.id = guests.Count + 1;
                     guests.Add(g);
+                    Console.WriteLine("Guest " + g.username + " role " + g.role_id + " from " + g.start_time + " to " + g.expire_time);
                 }
                 Answer(ctx, 201, g);
             }

@@ -68,6 +68,7 @@ namespace SmsGateways
         private SmsMessage Keep(SmsMessage m)
         {
             lock (messages) { messages.Add(m); }
+            Console.WriteLine("SMS via " + m.Provider + " to " + m.To + ": " + m.Text);
             return m;
         }
 
