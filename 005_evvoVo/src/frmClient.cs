@@ -98,6 +98,9 @@ namespace evvoVo
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+            // Mono's SerialPort never raises DataReceived: there a timer hands the waiting bytes to the same handler.
+            Timer scannerPoll = new Timer(components) { Interval = 100, Enabled = Type.GetType("Mono.Runtime") != null };
+            scannerPoll.Tick += delegate { if (mySerialPort.IsOpen && mySerialPort.BytesToRead > 0) DataReceviedHandler(mySerialPort, null); };
 
             string[] lstPorts = SerialPort.GetPortNames();
             comboComPorts.Properties.Items.AddRange(lstPorts);

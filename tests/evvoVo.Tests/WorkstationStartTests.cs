@@ -138,6 +138,75 @@ namespace evvoVo.Tests
             }
         }
 
+        [Fact]
+        public void ScannerTestInTheWorkstationEditor_ShowsTheCodes_UntilStopListening()
+        {
+            // Mono opens a pty as a serial port only with stubs/SerialPty preloaded: the test runs again in a runner that has it.
+            string preload = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libserialpty.so");
+            if (Environment.GetEnvironmentVariable("LD_PRELOAD") != preload)
+            {
+                ProcessStartInfo psi = new ProcessStartInfo("mono", $"\"{Environment.GetCommandLineArgs()[0]}\" \"{GetType().Assembly.Location}\" -noshadow -parallel none " +
+                    $"-method {GetType().FullName}.{nameof(ScannerTestInTheWorkstationEditor_ShowsTheCodes_UntilStopListening)}") { UseShellExecute = false, RedirectStandardOutput = true };
+                psi.EnvironmentVariables["LD_PRELOAD"] = preload;
+                using (Process child = Process.Start(psi))
+                {
+                    string output = child.StandardOutput.ReadToEnd();
+                    Assert.True(output.Contains("Total: 1, Errors: 0, Failed: 0"), output);
+                }
+                return;
+            }
+            Process socat = PtyPair(out string scanner, out string port);
+            try
+            {
+                Assert.Equal(DialogResult.OK, UserLogin.AutoLogin(user, "secret"));
+                string read = null, after = null;
+                Dialogs boxes = null;
+                // Tools > System settings > workstations, New: the scanner tab's port, Start listening, two codes scanned,
+                // Stop listening and one more.
+                System.Windows.Forms.Timer open = new System.Windows.Forms.Timer { Interval = 200 };
+                open.Tick += delegate
+                {
+                    frmClient f = Application.OpenForms.OfType<frmClient>().FirstOrDefault(x => x.Visible);
+                    if (f == null) return;
+                    open.Stop();
+                    void WaitForBoxes(int n) { for (int i = 0; i < 30 && boxes.Seen.Count < n; i++) { Application.DoEvents(); Thread.Sleep(50); } }
+                    try
+                    {
+                        using (boxes = new Dialogs())
+                        {
+                            Field<ComboBoxEdit>(f, "comboComPorts").EditValue = port;
+                            Field<ComboBoxEdit>(f, "comboStoppBite").EditValue = "One";
+                            Call(f, "btnStartListening_Click", null, EventArgs.Empty);
+                            Write(scanner, "\u0002CODE1\u0003");
+                            WaitForBoxes(1);
+                            Write(scanner, "CODE2\r\n");
+                            WaitForBoxes(2);
+                            read = Field<TextBox>(f, "tbData").Text;
+                            Call(f, "btnStopListening_Click", null, EventArgs.Empty);
+                            Write(scanner, "CODE3\r\n");
+                            WaitForBoxes(3);
+                            after = Field<TextBox>(f, "tbData").Text;
+                        }
+                    }
+                    finally
+                    {
+                        f.Close();
+                    }
+                };
+                open.Start();
+                frmClient.EditClient(0);
+                Assert.Equal("\u0002CODE1\u0003CODE2\r\n", read);
+                Assert.Equal(2, boxes.Seen.Count);
+                Assert.Contains("CODE1", boxes.Seen[0]);
+                Assert.Contains("CODE2", boxes.Seen[1]);
+                Assert.Equal(read, after);
+            }
+            finally
+            {
+                Stop(socat);
+            }
+        }
+
         /// <summary>A designer (DOT) form: a title, a line per visitor with name and company, and END.</summary>
         private static byte[] DesignerForm()
         {
