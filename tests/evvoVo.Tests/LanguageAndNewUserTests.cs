@@ -150,34 +150,7 @@ namespace evvoVo.Tests
         private static string StartAndReadMenu(string item)
         {
             string caption = null;
-            bool closing = false;
-            Timer driver = new Timer { Interval = 300 };
-            driver.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.Modal)
-                        f.DialogResult = closing ? DialogResult.Yes : DialogResult.OK;
-                    else if (f is MainForm m && m.Visible && !closing)
-                    {
-                        caption = Item(m, item).Caption;
-                        closing = true;
-                        m.BeginInvoke((Action)m.Close);
-                    }
-                }
-            };
-            driver.Start();
-            try
-            {
-                typeof(MainForm).Assembly.GetType("evvoVo.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
-                    .Invoke(null, new object[] { new[] { "-USER", "admin", "-PASS", "admin" } });
-            }
-            finally
-            {
-                driver.Stop();
-                // Closing the main window drops the shared connection (the program ends there).
-                QUALATRA.Data.Database.dConnection = new System.Data.SqlClient.SqlConnection();
-            }
+            ProgramStart.Run("admin", "admin", m => caption = Item(m, item).Caption);
             return caption;
         }
 
@@ -217,31 +190,6 @@ namespace evvoVo.Tests
         private static void Click(object form, string item)
         {
             Item(form, item).PerformClick();
-        }
-
-        /// <summary>Runs act on the modal form once it shows, then closes it (its title-bar button).</summary>
-        private static Timer WhenShown<T>(Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                try
-                {
-                    using (new Dialogs())
-                    {
-                        act(form);
-                    }
-                }
-                finally
-                {
-                    if (!form.IsDisposed) form.Close();
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
     }

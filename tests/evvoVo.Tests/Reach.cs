@@ -77,8 +77,8 @@ namespace evvoVo.Tests
             QUALATRA.metrixHotel.Vars.Variables.defaults_Load(Users.CurrentUser.HomeLocation);
         }
 
-        /// <summary>Runs act on the modal editor once it shows.</summary>
-        internal static void WhenShown<T>(Action<T> act) where T : Form
+        /// <summary>Runs act on the modal editor once it shows, then closes it; hands back the timer that waits for it.</summary>
+        internal static Timer WhenShown<T>(Action<T> act) where T : Form
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -96,10 +96,11 @@ namespace evvoVo.Tests
                 }
                 finally
                 {
-                    form.Close();
+                    if (!form.IsDisposed) form.Close();
                 }
             };
             timer.Start();
+            return timer;
         }
     }
 }

@@ -324,29 +324,5 @@ namespace evvoVo.Tests
             return n > 0 ? Encoding.ASCII.GetString(buffer, 0, (int)n) : "";
         }
 
-        /// <summary>Runs act on the modal form once it shows (closing the messages it shows meanwhile), then closes it.</summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                try
-                {
-                    using (new Dialogs())
-                    {
-                        act(form);
-                    }
-                }
-                finally
-                {
-                    form.Close();
-                }
-            };
-            timer.Start();
-        }
-
     }
 }
