@@ -379,7 +379,7 @@ namespace QUALATRA.Alerts
             if (newWebReservations > 0) BarAddItem(AlertType.WebReservations, newWebReservations, "", true);
             else BarRemoveItem(AlertType.WebReservations, -1);
             
-            if (aBar.Items.Count == 0) aForm.Visible = false;else aForm.Visible = true;
+            if (aBar != null) { if (aBar.Items.Count == 0 || !ShowAlertsBar) aForm.Visible = false;else aForm.Visible = true; }
             
             // Notes have no ID cutoff, so they are only added on the first check. Later ticks
             // would otherwise add them again.
