@@ -43,7 +43,7 @@ namespace QUALATRA.Core
 
         public static void ShowFormDialog(string FormName)
         {
-            ShowForm(FormName, false, true, null, true);            
+            ShowForm(FormName, false, true, (object[])null);            
         }
 
         public static void ShowForm(string FormName)
@@ -593,22 +593,22 @@ namespace QUALATRA.Core
                             dateCtrlTo.EditValue = today;
                             break;
                         case 2: // current week
-                            today = today.AddDays(1 - (int)today.DayOfWeek);
+                            today = today.AddDays(-(((int)today.DayOfWeek + 6) % 7));
                             dateCtrlFrom.EditValue = today;
                             dateCtrlTo.EditValue = today.AddDays(6);
                             break;
                         case 3: // last week
-                            today = today.AddDays(1 - (int)today.DayOfWeek - 7);
+                            today = today.AddDays(-(((int)today.DayOfWeek + 6) % 7) - 7);
                             dateCtrlFrom.EditValue = today;
                             dateCtrlTo.EditValue = today.AddDays(6);
                             break;
                         case 4: // current month
-                            today = DateTime.Parse("1/" + today.Month.ToString() + "/" + today.Year.ToString());
+                            today = new DateTime(today.Year, today.Month, 1);
                             dateCtrlFrom.EditValue = today;
                             dateCtrlTo.EditValue = today.AddMonths(1).AddDays(-1);
                             break;
                         case 5: // last month
-                            today = DateTime.Parse("1/" + today.Month.ToString() + "/" + today.Year.ToString()).AddMonths(-1);
+                            today = new DateTime(today.Year, today.Month, 1).AddMonths(-1);
                             dateCtrlFrom.EditValue = today;
                             today = today.AddMonths(1).AddDays(-1);
                             dateCtrlTo.EditValue = today;
@@ -621,13 +621,13 @@ namespace QUALATRA.Core
                         case 7: // from year start until last month
                             today = DateTime.Parse("1/1/" + today.Year.ToString());
                             dateCtrlFrom.EditValue = today;
-                            today = DateTime.Parse("1/" + DateTime.Now.Month.ToString() + "/" + DateTime.Now.Year.ToString()).AddDays(-1);
+                            today = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddDays(-1);
                             dateCtrlTo.EditValue = today;
                             break;
                         case 8: // from year start until today
                             today = DateTime.Parse("1/1/" + today.Year.ToString());
                             dateCtrlFrom.EditValue = today;
-                            dateCtrlTo.EditValue = today;
+                            dateCtrlTo.EditValue = DateTime.Now;
                             break;
                         case 9: //last year
                             today = DateTime.Parse("1/1/" + today.Year.ToString()).AddYears(-1);
