@@ -22,7 +22,7 @@ namespace QUALATRA.Core
             public static void PrintDocument(object filename, object Printer, object Copies, bool PrintPreview)
             {
                 object missing=System.Reflection.Missing.Value;
-                object use=(object)true;
+                object use=(object)false;
 
                 Microsoft.Office.Interop.Word.ApplicationClass app=new Microsoft.Office.Interop.Word.ApplicationClass();
 
@@ -30,6 +30,7 @@ namespace QUALATRA.Core
 
                 if(!System.IO.File.Exists((string)filename))
                 {
+                    app.Quit(ref missing,ref missing,ref missing);
                     return;
                 }
 
@@ -73,12 +74,15 @@ namespace QUALATRA.Core
                            app.ActivePrinter= Printer.ToString();
                         }
 
-                        // The first argument, true, prints in the background.
+                        // The first argument, false, waits for printing to finish before returning.
                         doc.PrintOutOld(ref use,ref missing,ref missing,ref missing,ref missing,ref missing,ref missing,ref Copies,ref missing,ref missing,ref missing,ref missing,ref missing,ref missing);
 					
                     }
 
-                    doc.Close(ref missing,ref missing,ref missing);
+                    if(!PrintPreview)
+                    {
+                        doc.Close(ref missing,ref missing,ref missing);
+                    }
                 }
                 catch(Exception e)
                 {
@@ -88,8 +92,11 @@ namespace QUALATRA.Core
                 {
                     try
                     {
-                        app.Quit(ref missing,ref missing,ref missing);
-                        doc.Close(ref missing,ref missing,ref missing);
+                        if(!PrintPreview || doc==null)
+                        {
+                            app.Quit(ref missing,ref missing,ref missing);
+                            doc.Close(ref missing,ref missing,ref missing);
+                        }
                     }
                     catch{}
 
@@ -113,6 +120,7 @@ namespace QUALATRA.Core
 
                 if(!System.IO.File.Exists(filename))
                 {
+                    app.Quit();
                     return;
                 }
 
@@ -156,6 +164,12 @@ namespace QUALATRA.Core
                     try
                     {
                         wb.Close(missing,missing,missing);
+                    }
+                    catch{}
+
+                    try
+                    {
+                        app.Quit();
                     }
                     catch{}
 

@@ -12,6 +12,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         public bool Visible;
         public Workbooks Workbooks = new Workbooks();
+
+        public void Quit() { }
     }
 
     public class Workbooks
