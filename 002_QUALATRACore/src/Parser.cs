@@ -80,16 +80,17 @@ namespace QUALATRA.Core
 				
 				while(strRest!="")
 				{
-					// The quote search runs over the whole remainder, so a quote later in the text
-					// takes precedence over earlier commas.
+					// A quoted item is taken only when its opening quote comes before the next
+					// comma.
 					int pos1=strRest.IndexOf("'");
+					int posComma=strRest.IndexOf(",");
 					int pos2=-1;
 					if(pos1>=0 && ( strRest.Length>pos1+1))
 					{
 						pos2=strRest.IndexOf("'",pos1+1);
 					}
 					
-					if(pos1>=0 && pos2>=0)
+					if(pos1>=0 && pos2>=0 && (posComma<0 || pos1<posComma))
 					{
 						currentPar=strRest.Substring(pos1+1,pos2-pos1-1);
 						Parse_OP.Add(currentPar);
@@ -332,7 +333,7 @@ namespace QUALATRA.Core
 				}
 				else
 				{
-                    Ret = rObject.ToString().Replace("'", "");
+                    Ret = rObject == null ? "" : rObject.ToString().Replace("'", "");
 				}
 			
                 try
