@@ -131,7 +131,7 @@ namespace QUALATRA.Core
 				if (MyGridHitInfo.HitTest == GridHitTest.Column)
 				{
 					ViewMenu MyContextMenu = new QUALATRA.Core.Controls.Grid.GridViewColumnButtonMenu(MyGridView);
-					MyContextMenu.Init(MyGridView.FocusedColumn);
+					MyContextMenu.Init(MyGridHitInfo.Column);
 					MyContextMenu.Show(MyGridHitInfo.HitPoint);
 				}
 			}
