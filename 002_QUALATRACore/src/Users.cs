@@ -96,8 +96,9 @@ namespace QUALATRA.Core
 
             try
             {
-                // Locations is never cleared here, so loading a profile twice appends the same ids
-                // again; "3,,5" stops at the empty entry after adding 3.
+                // Locations is cleared before loading, so a second load does not keep earlier ids;
+                // "3,,5" stops at the empty entry after adding 3.
+                Core.Users.CurrentUser.Locations.Clear();
                 foreach (string l in USER("locations").Split(','))
                 {
                     int lid = Convert.ToInt32(l);
