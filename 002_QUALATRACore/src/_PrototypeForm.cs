@@ -207,12 +207,12 @@ namespace QUALATRA.Core
             try
             {
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hi = view.CalcHitInfo(new Point(e.X, e.Y));
-                if (hi.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Column)
+                if (e.Button == MouseButtons.Right && hi.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Column)
                 {
-                    // The menu appears only on a column header hit. It is initialized with the
-                    // focused column.
+                    // The menu appears only on a right-click column header hit. It is initialized
+                    // with the clicked column.
                     ViewMenu m = new QUALATRA.Core.Controls.Grid.GridViewColumnButtonMenu(view);
-                    m.Init(view.FocusedColumn);
+                    m.Init(hi.Column);
                     m.Show(hi.HitPoint);
                 }
             }
