@@ -1049,7 +1049,7 @@ namespace QUALATRA.metrixHotel.Vars
 
                     try
                     {
-                        SystemVariables.Terminal.LOAN_KIOSK_PAGE_2_BTN_OK_FONT = GetFont(lct[68].ToString().Trim());
+                        SystemVariables.Terminal.LOAN_KIOSK_PAGE_3_BTN_OK_FONT = GetFont(lct[68].ToString().Trim());
                     }
                     catch { }
 
