@@ -229,13 +229,17 @@ namespace QUALATRA.metrixHotel.Vars
                     // example, "1" + (char)1 + "0" + (char)1 + "1" + (char)1 + "0" turns on extra
                     // fields 1 and 3.
                     string separator = ((char)1).ToString();
+                    SystemVariables.Location.SHOW_EXTRA_FIELD_1 = false;
+                    SystemVariables.Location.SHOW_EXTRA_FIELD_2 = false;
+                    SystemVariables.Location.SHOW_EXTRA_FIELD_3 = false;
+                    SystemVariables.Location.SHOW_EXTRA_FIELD_4 = false;
                     try
                     {
                         // If there are fewer than four entries, an IndexOutOfRange stops the
                         // checks at the first missing index. The flags already set are kept.
                         string[] xdata = xFields.Split(separator.ToCharArray());
-                        // A flag is only ever set to true here. A value other than "1" leaves the
-                        // flag as it was before this call.
+                        // All four flags were cleared above. A flag is set to true here only when
+                        // its value is "1".
                         if (xdata[0].Equals("1")) { SystemVariables.Location.SHOW_EXTRA_FIELD_1 = true; }
                         if (xdata[1].Equals("1")) { SystemVariables.Location.SHOW_EXTRA_FIELD_2 = true; }
                         if (xdata[2].Equals("1")) { SystemVariables.Location.SHOW_EXTRA_FIELD_3 = true; }
