@@ -227,30 +227,19 @@ namespace QUALATRA.metrixHotel.Vars
                 string hide_fields = tdr["fields"].ToString().Trim();
                 try{
                     string[] df = hide_fields.Split(separatore);
-                    // Each flag here is only ever set to true, never back to false. A flag that
-                    // was true before this call stays true even if this row has "0". A string with
+                    // Each flag is set true when its part is "1" and false otherwise. A string with
                     // fewer than ten parts stops at the first missing index, and the flags before
                     // it still apply.
-                    if (df[0].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_NAME = true;
-                    if (df[1].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_SURNAME = true;
-                    if (df[2].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_PERSONNR = true;
-                    if (df[3].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_EMPLOYEENR = true;
-                    if (df[4].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_PINCODE = true;
-                    if (df[5].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_TELEPHONE = true;
-                    if (df[6].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_EMAIL = true;
-                    if (df[7].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_CARDNR = true;
-                    if (df[8].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_IMAGE = true;
-                    if (df[9].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_HIDE_LOCATION = true;
+                    SystemVariables.PhotoStation.FIELDS_HIDE_NAME = df[0].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_SURNAME = df[1].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_PERSONNR = df[2].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_EMPLOYEENR = df[3].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_PINCODE = df[4].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_TELEPHONE = df[5].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_EMAIL = df[6].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_CARDNR = df[7].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_IMAGE = df[8].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_HIDE_LOCATION = df[9].Equals("1");
                 } catch {
                 }
               
@@ -262,28 +251,18 @@ namespace QUALATRA.metrixHotel.Vars
                 try
                 {
                     string[] df = mandatory_fields.Split(separatore);
-                    // Same rules as the hidden fields: flags are only raised, and a short string
+                    // Same rules as the hidden fields: each flag follows its part, and a short string
                     // applies only the parts before the gap.
-                    if (df[0].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_NAME = true;
-                    if (df[1].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_SURNAME = true;
-                    if (df[2].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_PERSONNR = true;
-                    if (df[3].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_EMPLOYEENR = true;
-                    if (df[4].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_PINCODE = true;
-                    if (df[5].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_TELEPHONE = true;
-                    if (df[6].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_EMAIL = true;
-                    if (df[7].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_CARDNR = true;
-                    if (df[8].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_IMAGE = true;
-                    if (df[9].Equals("1"))
-                        SystemVariables.PhotoStation.FIELDS_MANDATORY_LOCATION = true;
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_NAME = df[0].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_SURNAME = df[1].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_PERSONNR = df[2].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_EMPLOYEENR = df[3].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_PINCODE = df[4].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_TELEPHONE = df[5].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_EMAIL = df[6].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_CARDNR = df[7].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_IMAGE = df[8].Equals("1");
+                    SystemVariables.PhotoStation.FIELDS_MANDATORY_LOCATION = df[9].Equals("1");
                 }
                 catch { }
             }
