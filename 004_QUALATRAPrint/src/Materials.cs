@@ -14,6 +14,7 @@ namespace QUALATRA.Print
         {
             string FileName = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             FileName += @"\prnvars.xls";
+            bool extracted = false;
 
             // Any embedded resource whose name contains PRINTVARIABLES.XLS, in any case, is copied
             // to the path. If none matches or the copy fails, the file already at that path is
@@ -25,15 +26,16 @@ namespace QUALATRA.Print
                     try
                     {
                         // extract file to disk
-                        if (File.Exists(FileName))
+                        string TempName = FileName + ".tmp";
+                        if (File.Exists(TempName))
                         {
                             // FileMode.CreateNew throws if the file exists, so an earlier copy is
                             // removed first.
-                            File.Delete(FileName);
+                            File.Delete(TempName);
                         }
                         using (Stream file = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(item))
                         {
-                            using (Stream f = new FileStream(FileName, FileMode.CreateNew, FileAccess.Write, FileShare.Write))
+                            using (Stream f = new FileStream(TempName, FileMode.CreateNew, FileAccess.Write, FileShare.Write))
                             {
                                 var buffer = new byte[32 * 1024];
                                 int cc;
@@ -45,6 +47,10 @@ namespace QUALATRA.Print
                                 }
                             }
                         }
+                        // the file at the path is replaced only once the full copy is on disk
+                        File.Copy(TempName, FileName, true);
+                        extracted = true;
+                        File.Delete(TempName);
                     }
                     catch
                     {
@@ -86,9 +92,9 @@ namespace QUALATRA.Print
                 da = null;
                 try
                 {
-                    // The extracted copy is removed after every load, so a later load extracts it
-                    // again.
-                    File.Delete(FileName);
+                    // An extracted copy is removed after the load, so a later load extracts it
+                    // again; an installed file is kept.
+                    if (extracted) File.Delete(FileName);
                 }
                 catch { }
             }
