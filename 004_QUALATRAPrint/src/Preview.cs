@@ -33,7 +33,7 @@ namespace QUALATRA.Print
                 Wait.HideWait();
                 DevExpress.XtraReports.UI.ReportPrintTool prt_Prn = new DevExpress.XtraReports.UI.ReportPrintTool(rep);
                 prt_Prn.PreviewForm.PrintControl.IsMetric = true;
-                prt_Prn.PreviewForm.Show();
+                prt_Prn.PreviewForm.ShowDialog();
             }
             catch (Exception ex)
             {
