@@ -259,7 +259,7 @@ namespace QUALATRA.Print
 									string filenameForSave = QUALATRA.Core.Functions.Files.GetFilenameForSave("txt");
 									if (filenameForSave != "")
 									{
-										File.Copy(this.pForm.Filename, filenameForSave);
+										File.Copy(this.pForm.Filename, filenameForSave, true);
 										Process.Start(filenameForSave);
 									}
 								}
@@ -408,7 +408,7 @@ namespace QUALATRA.Print
 								string filenameForSave = QUALATRA.Core.Functions.Files.GetFilenameForSave("txt");
 								if (filenameForSave != "")
 								{
-									File.Copy(this.pForm.Filename, filenameForSave);
+									File.Copy(this.pForm.Filename, filenameForSave, true);
 									Process.Start(filenameForSave);
 								}
 							}
