@@ -318,6 +318,8 @@ namespace QUALATRA.Print
                 if (this.Columns.Length <= i + 1)
                     break;
                 Column c = this.Columns[i];
+                if (c == null)
+                    continue;
                 if (c.Caption.Trim() == "")
                     c.Caption = this.DataSource.Tables[0].Columns[i].ColumnName.Trim();
                 if (c.Caption.StartsWith("_"))
@@ -541,7 +543,7 @@ namespace QUALATRA.Print
                 for (int i = 0; i < fieldCount; i++) //cols
                 {
                     Column c = this.Columns[i];
-                    if (c.Visible)
+                    if (c != null && c.Visible)
                     {
                         string value = "";
                         decimal _val = 0.00M;
@@ -561,7 +563,10 @@ namespace QUALATRA.Print
                             _val = Math.Round(Convert.ToDecimal(value), 2);
                         }
                         catch { }
-                        PrintClass.SUM[i] = PrintClass.SUM[i] + _val;
+                        if (c.CurrentValue == "SUM")
+                            PrintClass.SUM[i] = _val;
+                        else
+                            PrintClass.SUM[i] = PrintClass.SUM[i] + _val;
                         if (c.CurrentValue == "SUM")
                         {
                             value = PrintClass.SUM[i].ToString();
