@@ -290,12 +290,12 @@ public class frmReportViewer : QUALATRA.Core._PrototypeForm
             if (x == null || x == DBNull.Value)
             {
                 //--- Sätt default värdet från db om den angivna parametern är null,
-                x = formControls[tmpControl].Values;
+                x = DefaultValueFor(tmpControl, formControls[tmpControl]);
             }
             else if (x.ToString() == "")
             {
                 //--- Sätt default värdet från db om den angivna param är blank "",
-                x = formControls[tmpControl].Values;
+                x = DefaultValueFor(tmpControl, formControls[tmpControl]);
             }
 
             //--- Empty är inte en bindbar parameter,
@@ -369,6 +369,18 @@ public class frmReportViewer : QUALATRA.Core._PrototypeForm
         
         Report.Executed = false;
         Report.Show();
+    }
+
+    private static string DefaultValueFor(Control control, Report.Parameter parameter)
+    {
+        if (!parameter.FromTo)
+            return parameter.Values;
+
+        var variables = parameter.VariableName.Split(';');
+        var defaults = (parameter.Values ?? "").Split(';');
+        var index = Array.IndexOf(variables, control.Name);
+
+        return index >= 0 && index < defaults.Length ? defaults[index] : "";
     }
 
     protected override void Dispose(bool disposing)
