@@ -119,8 +119,8 @@ namespace evvoVo
 		}
 
 		/// <summary>
-		/// btnOK has DialogResult OK, so the dialog closes after this handler whatever the save
-		/// did.
+		/// btnOK has DialogResult OK, so the dialog closes after this handler unless the save
+		/// fails.
 		/// </summary>
 		private void btnOK_Click(object sender, EventArgs e)
 		{
@@ -171,12 +171,15 @@ namespace evvoVo
 						}
 						catch (Exception)
 						{
+							throw;
 						}
 					}
 					return;
 				}
-				catch
+				catch (Exception ex)
 				{
+					this.DialogResult = DialogResult.None;
+					MessageBox.Show(ex.Message);
 					return;
 				}
 			}
@@ -208,11 +211,14 @@ namespace evvoVo
 					}
 					catch (Exception)
 					{
+						throw;
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				this.DialogResult = DialogResult.None;
+				MessageBox.Show(ex.Message);
 			}
 		}
 
