@@ -1928,7 +1928,7 @@ namespace evvoVo
                 try
                 {
                     // This is the status read before the update below, not checkOutStatusToSet.
-                    // The Pacom and CampTrac conditions test this earlier value.
+                    // The Pacom and CampTrac conditions test checkOutStatusToSet instead.
                     currentLocationStatus = Convert.ToInt32(dr["status"]);
                 }
                 catch
@@ -2004,7 +2004,7 @@ namespace evvoVo
 
                             if (currentLocation.PACOM_ENABLED)
                             {
-                                if (currentLocationStatus == 2 || currentLocationStatus == 7)
+                                if (checkOutStatusToSet == 2 || checkOutStatusToSet == 7)
                                 {
                                     UnisonVisitFunctions.RemovePacomValuesDBTR(currentId, currentLocationId, in del_con, in del_tran);
                                 }
@@ -2015,7 +2015,7 @@ namespace evvoVo
                                 KoneFunctions.DeletePersonDBTR(currentId, currentLocationId, 6, "", "", in del_con, in del_tran);
                             }
 
-                            if (currentLocation.CAMPTRAC_ENABLED && currentLocationStatus == 2 && acc_id > 0)
+                            if (currentLocation.CAMPTRAC_ENABLED && checkOutStatusToSet == 2 && acc_id > 0)
                             {
                                 CampTrac.RemoveAccountDBTR(acc_id, currentLocationId, in del_con, in del_tran);
                             }
