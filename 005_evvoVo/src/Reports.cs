@@ -93,7 +93,7 @@ namespace evvoVo
         static Control frmReportViewer_ControlByParameterType(string paramType)
         {
             BaseEdit ctl = null;
-            var dr = frmReportDesigner.ParameterTypes.Rows.Find(paramType);
+            var dr = frmReportDesigner.ParameterTypes.Rows.Find(paramType.Trim());
 
             // Default year and month come from the database server clock. If the query returns
             // null, the local clock is used instead.
@@ -210,7 +210,7 @@ namespace evvoVo
 
                         // Binds only when the type row carries a data source. Otherwise the lookup
                         // stays empty.
-                        if ((dr["datasource"] != null) && (dr["datasource"] != DBNull.Value))
+                        if ((dr != null) && (dr["datasource"] != null) && (dr["datasource"] != DBNull.Value))
                         {
                             (ctl as LookUpEdit).Properties.DataSource = dr["datasource"];
                             (ctl as LookUpEdit).Properties.ValueMember = dr["valuemember"].ToString();
