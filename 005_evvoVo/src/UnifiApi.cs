@@ -219,7 +219,7 @@ namespace evvoVo
                             string json = response.Content.ReadAsStringAsync().Result;
                             try
                             {
-                                credentials = Newtonsoft.Json.JsonConvert.DeserializeObject<UnifiIdsList>(json.ToString());
+                                credentials = Newtonsoft.Json.JsonConvert.DeserializeObject<UnifiIdsList>(json.ToString()) ?? new UnifiIdsList();
                             }
                             catch { }
                         } catch { }
@@ -236,7 +236,7 @@ namespace evvoVo
                             string result = response.Content.ReadAsStringAsync().Result;
                             try
                             {
-                                credentials = Newtonsoft.Json.JsonConvert.DeserializeObject<UnifiIdsList>(result.ToString());
+                                credentials = Newtonsoft.Json.JsonConvert.DeserializeObject<UnifiIdsList>(result.ToString()) ?? new UnifiIdsList();
                             }
                             catch { }
                         }
