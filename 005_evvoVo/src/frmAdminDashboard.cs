@@ -525,6 +525,8 @@ namespace evvoVo
 
     private void StartCounter()
     {
+      counterTimer.Stop();
+      counterTimer.Dispose();
       counterTimer = new Timer();
       counterTimer.Enabled = true;
       counterTimer.Interval = 5000;
@@ -656,6 +658,11 @@ namespace evvoVo
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+      {
+        counterTimer.Stop();
+        counterTimer.Dispose();
+      }
       if (disposing && components != null)
       {
         components.Dispose();
