@@ -38,6 +38,7 @@ namespace evvoVo
             cbUserType.Properties.Items.Add(PekSkarm);
             cbUserType.Properties.Items.Add(UtCheckInDevice);
             cbUserType.Properties.Items.Add(QueueAppSprinter);
+            cbUserType.SelectedIndex = 0;
 
 
         }
