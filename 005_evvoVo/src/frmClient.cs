@@ -812,22 +812,22 @@ namespace evvoVo
                mySerialPort.Close(); 
             }
 
-            mySerialPort.PortName = comboComPorts.EditValue.ToString().Trim();
-            mySerialPort.BaudRate = GetBaudRate();
-            mySerialPort.Parity = ScannerFunctions.getParity(comboParity.EditValue.ToString());
-            mySerialPort.StopBits = ScannerFunctions.getStopBits(comboStoppBite.EditValue.ToString());
-            mySerialPort.DataBits = GetDataBits();
-            mySerialPort.Handshake = ScannerFunctions.getHandshake(comboHandshake.EditValue.ToString());
-
-            // Removing the handler before adding it keeps exactly one subscription, however often
-            // Start is pressed. Removing a handler that is not attached does nothing.
-            mySerialPort.DataReceived -= new
-            SerialDataReceivedEventHandler(DataReceviedHandler);
-            mySerialPort.DataReceived += new
-            SerialDataReceivedEventHandler(DataReceviedHandler);
-
             try
             {
+                mySerialPort.PortName = comboComPorts.EditValue.ToString().Trim();
+                mySerialPort.BaudRate = GetBaudRate();
+                mySerialPort.Parity = ScannerFunctions.getParity(comboParity.EditValue.ToString());
+                mySerialPort.StopBits = ScannerFunctions.getStopBits(comboStoppBite.EditValue.ToString());
+                mySerialPort.DataBits = GetDataBits();
+                mySerialPort.Handshake = ScannerFunctions.getHandshake(comboHandshake.EditValue.ToString());
+
+                // Removing the handler before adding it keeps exactly one subscription, however often
+                // Start is pressed. Removing a handler that is not attached does nothing.
+                mySerialPort.DataReceived -= new
+                SerialDataReceivedEventHandler(DataReceviedHandler);
+                mySerialPort.DataReceived += new
+                SerialDataReceivedEventHandler(DataReceviedHandler);
+
                 mySerialPort.Open();
             }
             catch (Exception ex)
@@ -860,6 +860,8 @@ namespace evvoVo
                         SerialDataReceivedEventArgs e)
         {
             string indata = ((SerialPort)sender).ReadExisting();
+            this.BeginInvoke((MethodInvoker)delegate
+            {
             tbData.AppendText(indata);
             tbData.ScrollToCaret();
 
@@ -891,6 +893,7 @@ namespace evvoVo
                 MessageBox.Show(minkod2);
                 minkod = "";
             }
+            });
         }
 
         private void btnImportSettings_ItemClick(object sender, ItemClickEventArgs e)
@@ -908,6 +911,8 @@ namespace evvoVo
 		{
 			if( disposing )
 			{
+				mySerialPort.DataReceived -= new SerialDataReceivedEventHandler(DataReceviedHandler);
+				mySerialPort.Dispose();
 				if(components != null)
 				{
 					components.Dispose();
