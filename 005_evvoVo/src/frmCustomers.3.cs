@@ -210,7 +210,7 @@ namespace evvoVo
             }
 
             // Require Home location if Web is being activated!
-            if ((checkWebActive.Checked) && lueEmployeeHomeLocation.EditValue.ToString().Equals(""))
+            if ((checkWebActive.Checked) && Convert.ToString(lueEmployeeHomeLocation.EditValue).Equals(""))
             {
                 result = false;
                 extraErr += String.Format("\n{0}", Resources.GetString("msgHomeLocation").ToString());
@@ -442,10 +442,12 @@ namespace evvoVo
                 //  only if acturarial - back to new employee
                 if (currentEmployeeId == "")
                 {
-                    // The new row's id is read back as the highest id in employees and stored in
+                    // The new row's id is read back as the last identity created on this connection
+                    // (or the highest id in employees if there is none) and stored in
                     // currentEmployeeId, so the log row, the location rows and the caller all use
                     // the new host's id.
-                    object res = Functions.ExecuteScalar("select top 1 id from employees order by id desc");
+                    object res = Functions.ExecuteScalar("select @@IDENTITY");
+                    if (res == null || res == DBNull.Value) res = Functions.ExecuteScalar("select top 1 id from employees order by id desc");
                     if (res != null) currentEmployeeId = res.ToString();
 
                     rlog["description"] = "Created Host: " + currentEmployeeId;
