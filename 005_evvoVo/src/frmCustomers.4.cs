@@ -256,7 +256,7 @@ namespace evvoVo
         {
             if (this.CURRENT_ID > 0)
             {
-                if (this.lueKoneHomeFloors.EditValue.ToString().Trim().Length > 0)
+                if (Convert.ToString(this.lueKoneHomeFloors.EditValue).Trim().Length > 0)
                 {
                     try
                     {
@@ -343,7 +343,7 @@ namespace evvoVo
         {
             if (this.CURRENT_ID > 0)
             {
-                if (this.lueKoneAccessRights.EditValue.ToString().Trim().Length > 0)
+                if (Convert.ToString(this.lueKoneAccessRights.EditValue).Trim().Length > 0)
                 {
                     string kone = "";
                     string kone_ar_type = "";
