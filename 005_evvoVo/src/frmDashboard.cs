@@ -60,10 +60,10 @@ namespace evvoVo
             try
             {
                 // With dateformat dmy, SQL Server reads the quoted date literal as day-month-year,
-                // so the short-date string must come in that order. DATEDIFF(DAY, ...) = 0 means
+                // so the date string is written in that order. DATEDIFF(DAY, ...) = 0 means
                 // the same calendar day, whatever the time.
                 visitors = Convert.ToInt32(Functions.ExecuteScalar(string.Format(
-                    "set dateformat dmy; select count(id) from visitors where DATEDIFF(DAY,date_sign_in,'{0}')=0", currentDate.ToShortDateString())));
+                    "set dateformat dmy; select count(id) from visitors where DATEDIFF(DAY,date_sign_in,'{0}')=0", currentDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture))));
             }
             catch { }
 
@@ -83,7 +83,7 @@ namespace evvoVo
                 // This counts only prebooked visitors (prebook = 1) whose sign-in falls on today's
                 // server date.
                 counter = Convert.ToInt32(Functions.ExecuteScalar(string.Format(
-                    "set dateformat dmy;select count(id) from visitors where DATEDIFF(DAY,date_sign_in,'{0}')=0 and prebook=1", currentDate.ToShortDateString())));
+                    "set dateformat dmy;select count(id) from visitors where DATEDIFF(DAY,date_sign_in,'{0}')=0 and prebook=1", currentDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture))));
             }
             catch { }
 
@@ -103,7 +103,7 @@ namespace evvoVo
                 // DATEDIFF(MONTH, ...) = 0 counts sign-ins in the same calendar month and year as
                 // the server date. For example, 1 March and 31 March both count on 15 March.
                 counter = Convert.ToInt32(Functions.ExecuteScalar(string.Format(
-                    "set dateformat dmy;select count(id) from visitors where DATEDIFF(MONTH,date_sign_in,'{0}')=0", currentDate.ToShortDateString())));
+                    "set dateformat dmy;select count(id) from visitors where DATEDIFF(MONTH,date_sign_in,'{0}')=0", currentDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture))));
             }
             catch { }
 
@@ -340,7 +340,7 @@ namespace evvoVo
 
             // The grid lists visitors whose date_visit is today. The counters above select on
             // date_sign_in instead, so the two can differ.
-            string sql = string.Format("set dateformat dmy; select * from visitors where 1=1 and datediff(day,date_visit,'{0}')=0 ", currentDate.ToShortDateString());
+            string sql = string.Format("set dateformat dmy; select * from visitors where 1=1 and datediff(day,date_visit,'{0}')=0 ", currentDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 
             dtVisitors = new dataTable(sql);
             // Rows are keyed by the id column, which must exist and be unique in the result of the
