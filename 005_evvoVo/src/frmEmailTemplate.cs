@@ -93,7 +93,7 @@ namespace evvoVo
             evvoVo.frmEmailTemplate frm = new frmEmailTemplate();
 
             // CURRENT_ID identifies the template for the delete and for the log's ref_id. It stays
-            // 0 for a new template.
+            // 0 for a new template until it is saved.
             frm.CURRENT_ID = templateId;
 
             try
@@ -472,6 +472,11 @@ namespace evvoVo
                 // The template row and its log row are committed together. Any failure before this
                 // point rolls back both.
                 Database.dTransaction.Commit();
+
+                if (isNew)
+                {
+                    CURRENT_ID = refId;
+                }
 
             }
             catch (Exception ex)
