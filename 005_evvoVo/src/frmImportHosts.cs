@@ -237,6 +237,8 @@ namespace evvoVo
 
                     // A new table per read, so rows from an earlier read are dropped.
                     employeesDt = new dataTable("select * from employees where 1=0");
+                    btnSave.Enabled = false;
+                    gridControl1.DataSource = null;
 
                     // Holds web usernames of all employees in every company. It is used in the
                     // second pass to find rows whose username is already taken.
@@ -844,7 +846,7 @@ namespace evvoVo
                                 catch { }
 
                                 // Lets check what the user has filled down under the PASSWORD column
-                                if (row["password"].ToString().Trim().Length > 0)
+                                if (row.Table.Columns.Contains("password") && row["password"].ToString().Trim().Length > 0)
                                 {
                                     // Password exists, lets encrypt it.
                                     StringEncryption encryptor = new StringEncryption();
@@ -918,7 +920,11 @@ namespace evvoVo
 
 
                 if (!answer)
+                {
+                    btnSave.Enabled = false;
+                    gridControl1.DataSource = null;
                     return;
+                }
 
 
             }
@@ -1158,7 +1164,7 @@ namespace evvoVo
                     // Matches on the column named by selectedSync, and only among this company's
                     // employees. Single quotes are doubled for the filter syntax, so O'Brien
                     // becomes 'O''Brien'. When several rows match, only sel[0] is updated.
-                    DataRow[] sel = insertTable.Select(string.Format("{0}='{1}'", selectedSync, row[selectedSync].ToString().Replace("'", "''")));
+                    DataRow[] sel = row[selectedSync].ToString().Trim().Length == 0 ? new DataRow[0] : insertTable.Select(string.Format("{0}='{1}'", selectedSync, row[selectedSync].ToString().Replace("'", "''")));
                     if (sel.Length == 0)
                     {
                         // Wasn't found, lets add
