@@ -647,12 +647,24 @@ namespace evvoVo
                                     userItem.userPrincipalName = up.UserPrincipalName;
                                     DirectoryEntry de = up.GetUnderlyingObject() as DirectoryEntry;
 
-                                    // givenName and sn are read outside any inner try. A user
-                                    // without either one throws into the outer catch, which ends
-                                    // the direct-member listing for this group. The optional
-                                    // fields below only stay empty when missing.
-                                    userItem.firstName = de.Properties["givenName"].Value.ToString();
-                                    userItem.lastName = de.Properties["sn"].Value.ToString();
+                                    // Each field is read in its own try, so a missing value only
+                                    // stays empty and the user is still listed.
+                                    try
+                                    {
+                                        userItem.firstName = de.Properties["givenName"].Value.ToString();
+                                    }
+                                    catch
+                                    {
+
+                                    }
+                                    try
+                                    {
+                                        userItem.lastName = de.Properties["sn"].Value.ToString();
+                                    }
+                                    catch
+                                    {
+
+                                    }
                                     try
                                     {
                                         userItem.email = de.Properties["mail"].Value.ToString();
