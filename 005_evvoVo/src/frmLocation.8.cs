@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Threading.Tasks;
 using System.Data;
 using System.Windows.Forms;
 using QUALATRA.Core;
@@ -260,6 +261,14 @@ namespace evvoVo
         /// </summary>
         public async void GetAccessRights(string user, string password, string apiUrl)
         {
+            try
+            {
+                await LoadKoneAccessRightsAsync(user, password, apiUrl);
+            }
+            catch { }
+        }
+        private async Task LoadKoneAccessRightsAsync(string user, string password, string apiUrl)
+        {
             var accessRightEntities = await KoneRequests.GetAccessRightsKone(user, password, apiUrl);
             foreach (var accessRight in accessRightEntities.value)
             {
@@ -280,6 +289,14 @@ namespace evvoVo
         /// response's value list.
         /// </summary>
         public async void GetHomeFloors(string user, string password, string apiUrl)
+        {
+            try
+            {
+                await LoadKoneHomeFloorsAsync(user, password, apiUrl);
+            }
+            catch { }
+        }
+        private async Task LoadKoneHomeFloorsAsync(string user, string password, string apiUrl)
         {
             var homeFloorEntities = await KoneRequests.GetHomeFloorsKone(user, password, apiUrl);
             foreach (var homeFloor in homeFloorEntities.value)
@@ -406,7 +423,7 @@ namespace evvoVo
             tblKoneAccessRights.Columns.Add("kone_ar_type");
         }
 
-        private void btnGetKoneAccessRights_Click(object sender, EventArgs e)
+        private async void btnGetKoneAccessRights_Click(object sender, EventArgs e)
         {
             try
             {
@@ -435,9 +452,13 @@ namespace evvoVo
                     // data and logout calls that follow.
                     var user_login = "MyApiKey";
                     var apiUrl = txtKoneApiUrl.Text.Trim() + "Koneapi/api/v1.0/accessRights";
-                    // The lookup is bound to tblKoneAccessRights right after this call. Rows that
-                    // GetAccessRights adds to that same table then show up through the binding.
-                    GetAccessRights(user_login, tokenKone, apiUrl);
+                    // The lookup is bound to tblKoneAccessRights once the load has finished, and
+                    // the logout below follows the data request.
+                    try
+                    {
+                        await LoadKoneAccessRightsAsync(user_login, tokenKone, apiUrl);
+                    }
+                    catch { }
 
                     lueKoneAccessRights.Properties.DataSource = tblKoneAccessRights;
                     apiUrl = txtKoneApiUrl.Text.Trim() + "Koneapi/api/v1.0/logins/logoutMyself";
@@ -461,7 +482,7 @@ namespace evvoVo
             tblKoneHomeFloors.Columns.Add("side");
         }
 
-        private void btnGetKoneHomeFloors_Click(object sender, EventArgs e)
+        private async void btnGetKoneHomeFloors_Click(object sender, EventArgs e)
         {
             try
             {
@@ -482,8 +503,12 @@ namespace evvoVo
                     var user_login = "MyApiKey";
                     var apiUrl = txtKoneApiUrl.Text.Trim() + "Koneapi/api/v1.0/homeFloors";
                     // The lookup is bound to the same tblKoneHomeFloors instance that
-                    // GetHomeFloors fills.
-                    GetHomeFloors(user_login, tokenKone, apiUrl);
+                    // LoadKoneHomeFloorsAsync fills.
+                    try
+                    {
+                        await LoadKoneHomeFloorsAsync(user_login, tokenKone, apiUrl);
+                    }
+                    catch { }
 
                     lueKoneHomeFloors.Properties.DataSource = tblKoneHomeFloors;
                     apiUrl = txtKoneApiUrl.Text.Trim() + "Koneapi/api/v1.0/logins/logoutMyself";
