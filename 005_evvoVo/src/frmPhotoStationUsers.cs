@@ -517,9 +517,18 @@ namespace evvoVo
                         {
                             if (dt.Rows.Count > 0)
                             {
-                                dt.Rows[gridPhotoStation.GetFocusedDataSourceRowIndex()]["date_applyed"] = CurrentDateTimeFromServer;
-                                dt.Rows[gridPhotoStation.GetFocusedDataSourceRowIndex()]["status"] = 1;
-                                dt.Save();
+                                // The row is looked up by id, since the Unison branch may already
+                                // have reloaded dt and moved the focus.
+                                foreach (DataRow netIdRow in dt.Rows)
+                                {
+                                    if (netIdRow["id"].ToString() == id.ToString())
+                                    {
+                                        netIdRow["date_applyed"] = CurrentDateTimeFromServer;
+                                        netIdRow["status"] = 1;
+                                        dt.Save();
+                                        break;
+                                    }
+                                }
 
                                 LoadData();
                             }
@@ -539,7 +548,7 @@ namespace evvoVo
         {
             // The ids become a SQL IN list, for example "12","15" becomes "12,15". Callers pass
             // only non-empty lists.
-            string sids = string.Join(",", ids.ToArray());
+            System.Collections.ArrayList approvedIds = new System.Collections.ArrayList();
 
             for (int i = 0; i < ids.Count; i++)
             {
@@ -547,23 +556,29 @@ namespace evvoVo
                 bool Added = true;
                 try
                 {
-                    Secmaker.syncToNetID(Id);
+                    Added = Secmaker.syncToNetID(Id);
                 }
                 catch
                 {
                     Added = false;
                 }
+                if (Added)
+                    approvedIds.Add(ids[i]);
             }
 
-            // One statement marks every id passed in as approved, whatever each sync returned.
-            QUALATRA.Data.Functions.ExecuteNonQuery(string.Format("update photostationusers set status=1, date_applyed=getdate() where id in({0})", sids));
+            // One statement marks every id whose sync succeeded as approved.
+            if (approvedIds.Count > 0)
+            {
+                string sids = string.Join(",", approvedIds.ToArray());
+                QUALATRA.Data.Functions.ExecuteNonQuery(string.Format("update photostationusers set status=1, date_applyed=getdate() where id in({0})", sids));
+            }
 
             LoadData();
         }
 
         public void ApproveMany(System.Collections.ArrayList ids)
         {
-            string sids = string.Join(",", ids.ToArray());
+            System.Collections.ArrayList approvedIds = new System.Collections.ArrayList();
 
             for (int i = 0; i < ids.Count; i++)
             {
@@ -574,12 +589,17 @@ namespace evvoVo
                 try
                 {
                     UnisonVisitFunctions.CreatePacomUserAndCardFromPhotoStationUser(Id, FacilityId);
+                    approvedIds.Add(ids[i]);
                 }
                 catch { }
             }
 
-            // As in ApproveManyNetId, every id passed in is marked approved in one statement.
-            QUALATRA.Data.Functions.ExecuteNonQuery(string.Format("update photostationusers set status=1, date_applyed=getdate() where id in({0})", sids));
+            // As in ApproveManyNetId, every id that succeeded is marked approved in one statement.
+            if (approvedIds.Count > 0)
+            {
+                string sids = string.Join(",", approvedIds.ToArray());
+                QUALATRA.Data.Functions.ExecuteNonQuery(string.Format("update photostationusers set status=1, date_applyed=getdate() where id in({0})", sids));
+            }
             LoadData();
         }
 
