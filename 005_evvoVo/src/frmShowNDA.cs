@@ -233,7 +233,7 @@ namespace evvoVo
                 frm.WindowState = FormWindowState.Maximized;
                 frm.ShowDialog();
             }
-            mySTAThread.Abort();
+            Thread.CurrentThread.Abort();
         }
 
         private static void ShowFormUI2()
@@ -276,7 +276,7 @@ namespace evvoVo
                 frm.WindowState = FormWindowState.Maximized;
                 frm.ShowDialog();
             }
-            mySTAThread.Abort();
+            Thread.CurrentThread.Abort();
         }
 
         private void ShowFormUINew()
