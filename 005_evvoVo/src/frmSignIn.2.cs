@@ -565,9 +565,10 @@ namespace evvoVo
                 lueHosts.Enabled = true;
 
                 // Status 4 gets here after the shared branch for non-pre-bookings made lueHosts
-                // read-only. This line unlocks the host again so it can still be chosen while the
+                // read-only. These lines unlock the host again so it can still be chosen while the
                 // request waits for a decision.
                 lueHosts.Properties.ReadOnly = false;
+                comboEmployees.Properties.ReadOnly = false;
 
                 txtEmail.Enabled = false;
                 txtMobile.Enabled = false;
