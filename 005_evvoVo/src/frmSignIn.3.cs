@@ -415,7 +415,10 @@ namespace evvoVo
 
             dateCheckOut.EditValue = checkOutDate;
             txtTimeCheckOut.EditValue = checkOutTime;
-            this.comboEmployees.SelectedIndex = -1;
+            if (!this.checkSameHost.Checked)
+            {
+                this.comboEmployees.SelectedIndex = -1;
+            }
             this.txtVisitorName.Focus();
         }
 
