@@ -57,9 +57,12 @@ namespace evvoVo
                 objSign.ClearSignature();
             }
             else
+            {
                 MessageBox.Show("There is no sign, minimun required points are " + objSign.RequiredPoints.ToString());
+                return;
+            }
 
-            // Yes is returned whether or not a signature was saved. signPath changes only on a
+            // Yes is returned only after a signature was saved. signPath changes only on a
             // save.
             ret = DialogResult.Yes;
             Close();
@@ -72,11 +75,12 @@ namespace evvoVo
         }
 
         /// <summary>
-        /// path receives the static signPath. It is empty until the first save and keeps the last
-        /// saved path after that.
+        /// path receives the static signPath. It is empty unless a signature was saved during
+        /// this call.
         /// </summary>
         public static DialogResult ShowSignPad(ref string path, int penWidth, int penColor, int padBackGroundColor)
         {
+            signPath = "";
             using (var frm = new frmSignPad(penWidth, penColor, padBackGroundColor))
             {
                 frm.ShowDialog();
