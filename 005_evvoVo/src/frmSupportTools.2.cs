@@ -73,8 +73,8 @@ namespace evvoVo
                         }
                         dt.Rows.Add(nRow);
                     }
-                    // Additional e-mails are lowercased before the comparison below, but the
-                    // search text is not, so only a lowercase search term can match one of them.
+                    // Additional e-mails and the search text are both lowercased before the
+                    // comparison below, so a search term of any case can match one of them.
                     string hostAdditionalEmails = rw["additional_emails"].ToString().Trim().ToLower();
                     if (hostAdditionalEmails.Length > 0)
                     {
@@ -88,7 +88,7 @@ namespace evvoVo
                             string iEmail = s.ToString().Trim();
                             if (iEmail.Length > 0)
                             {
-                                if (email == iEmail)
+                                if (email.ToLower() == iEmail)
                                 {
                                     DataRow nRow = dt.NewRow();
                                     nRow["id"] = rw["id"];
