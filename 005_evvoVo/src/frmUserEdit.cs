@@ -19,6 +19,7 @@ namespace evvoVo
         private int CURRENT_TYPE;
         private dataTable dTable = new dataTable();
         private dataTable terminalTypesTbl = new dataTable();
+        private bool passwordNotLoaded = false;
         public frmUserEdit()
         {
             InitializeComponent();
@@ -218,6 +219,7 @@ namespace evvoVo
         {
             // clear datatable
             dTable = new dataTable();
+            passwordNotLoaded = false;
 
             // create sql-string
             int userIdValue;
@@ -260,7 +262,11 @@ namespace evvoVo
                     txtConfirmPassword.EditValue = decryptedPassword;
 
                 }
-                catch { }
+                catch
+                {
+                    passwordNotLoaded = true;
+                    Errors.ShowWarningMessage("The stored password could not be read. It is kept unless a new password is entered.");
+                }
 
                 try
                 {
@@ -571,9 +577,12 @@ namespace evvoVo
             {
                 dTable.Rows[0]["username"] = txtUsername.Text.Trim();
 
-                StringEncryption se = new StringEncryption();
-                string encryptedPassword = se.Encrypt(txtPassword.Text.Trim());
-                dTable.Rows[0]["password"] = encryptedPassword;
+                if (!passwordNotLoaded || txtPassword.Text.Trim().Length > 0)
+                {
+                    StringEncryption se = new StringEncryption();
+                    string encryptedPassword = se.Encrypt(txtPassword.Text.Trim());
+                    dTable.Rows[0]["password"] = encryptedPassword;
+                }
 
                 dTable.Rows[0]["fullname"] = txtName.Text.Trim();
                 dTable.Rows[0]["address"] = txtAddress.Text.Trim();
