@@ -125,6 +125,7 @@ namespace evvoVo
                 }
                 else
                 {
+                    treeList1.DataSource = dtUserRights;
                     LoadUserRights();
                 }
             }
