@@ -781,7 +781,7 @@ namespace evvoVo
             if (SystemVariables.Terminal.FIRST_LETTER_UPPERCASE)
             {
                 System.Globalization.TextInfo ti = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
-                txtVisitorNameNew.Text = ti.ToTitleCase(txtVisitorNameNew.Text.Trim());
+                txtVisitorNameNew.Text = ti.ToTitleCase(txtVisitorNameNew.Text);
             }
         }
 
@@ -795,7 +795,7 @@ namespace evvoVo
             {
                 ButtonEdit btn = sender as ButtonEdit;
                 System.Globalization.TextInfo ti = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
-                btn.Text = ti.ToTitleCase(btn.Text.Trim());
+                btn.Text = ti.ToTitleCase(btn.Text);
             }
         }
 
