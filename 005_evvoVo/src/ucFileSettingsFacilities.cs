@@ -42,6 +42,7 @@ namespace evvoVo
             // If the sender is not a HyperLinkEdit or has no Tag, the inner catch leaves tag empty
             // and nothing opens.
             DevExpress.XtraEditors.HyperLinkEdit lblLink = sender as DevExpress.XtraEditors.HyperLinkEdit;
+            e.Handled = true;
 
             try
             {
