@@ -430,6 +430,27 @@ namespace evvoVo
             {
                 QUALATRA.Core.Errors.ShowErrorMessage(ex);
             }
+
+            try
+            {
+                // Mobile credentials and terms go to the mobile table, as they are loaded.
+                // The table has no key, so it is written by statement. A missing table is
+                // ignored, as on load.
+                QUALATRA.Data.Functions.ExecuteNonQuery(
+                    "if exists (select 1 from mobile) update mobile set mobile_cust_key=@key, mobile_cust_id=@id, terms=@terms, terms_gdpr=@gdpr " +
+                    "else insert into mobile (mobile_cust_key, mobile_cust_id, terms, terms_gdpr) values (@key, @id, @terms, @gdpr)",
+                    new System.Data.SqlClient.SqlParameter[]
+                    {
+                        new System.Data.SqlClient.SqlParameter("@key", txtCustomerKey.Text.Trim()),
+                        new System.Data.SqlClient.SqlParameter("@id", txtCustomerId.Text.Trim()),
+                        new System.Data.SqlClient.SqlParameter("@terms", txtTerms.Text.Trim()),
+                        new System.Data.SqlClient.SqlParameter("@gdpr", txtTermsGdpr.Text.Trim())
+                    });
+            }
+            catch
+            {
+
+            }
         }
 
         /// <summary>
@@ -1658,11 +1679,11 @@ namespace evvoVo
 
         private void lueQRCodes_EditValueChanged(object sender, EventArgs e)
         {
-            // Row ids in QRCodeTbl are held as strings, so the stored id is compared with the
-            // string "2", which is the random-code entry. Length and type only apply to a random
+            // The value is compared as text with "2", the random-code entry, so a string or an
+            // integer id matches and an empty lookup does not. Length and type only apply to a random
             // code, so both editors are enabled only for that entry. This handler also runs when
             // LoadData assigns the stored value.
-            if (lueQRCodes.EditValue.Equals("2"))
+            if (Convert.ToString(lueQRCodes.EditValue) == "2")
             {
                 spinQRLength.Enabled = true;
                 comboQRType.Enabled = true;
