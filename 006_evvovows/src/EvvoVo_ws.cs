@@ -401,6 +401,8 @@ namespace evvovo_ws
                             catch (Exception exp)
                             {
                                 string error = exp.Message;
+                                visitorsLog += "VISITORS QUERY ERROR: [" + error + "]" + Environment.NewLine;
+                                return;
                             }
                         }
 
@@ -463,7 +465,14 @@ namespace evvovo_ws
                         //Update RCO files
                         foreach (int rcoFacility in rcoFacilities)
                         {
-                            Functions.UpdateRCOFile(rcoFacility);
+                            try
+                            {
+                                Functions.UpdateRCOFile(rcoFacility);
+                            }
+                            catch (Exception exp)
+                            {
+                                visitorsLog += "RCO ERROR: [" + exp.Message + "]" + Environment.NewLine;
+                            }
                         }
 
                         // The whole loop sits inside one try. The first row that throws stops the
