@@ -19,8 +19,8 @@ namespace evvovo_ws
             using (SqlConnection sqlConnection = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionString"].ConnectionString))
             {
                 sqlConnection.Open();
-                // Open sits outside the try, so a connection failure reaches the caller, while a
-                // failed insert is ignored and never reported.
+                // Open sits outside the try, so a connection failure reaches the caller, and a
+                // failed insert is passed on to the caller as well.
                 try
                 {
                     SqlCommand sqlComm = new SqlCommand(@"insert into rco 
@@ -32,7 +32,7 @@ namespace evvovo_ws
 
                     sqlComm.ExecuteNonQuery();
                 }
-                catch { }
+                catch { throw; }
             }
         }
 
@@ -60,7 +60,7 @@ namespace evvovo_ws
                     sqlComm.ExecuteScalar();
 
                 }
-                catch { }
+                catch { throw; }
             }
         }
 
@@ -87,7 +87,7 @@ namespace evvovo_ws
                     sqlComm.ExecuteScalar();
 
                 }
-                catch { }
+                catch { throw; }
             }
         }
     }
