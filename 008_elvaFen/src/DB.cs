@@ -7,8 +7,8 @@ using System.Web;
 namespace elvaFen
 {
     /// <summary>
-    /// Static helper sharing one connection and one transaction across all callers of the process,
-    /// so concurrent requests share the same SqlConnection state.
+    /// Static helper exposing one shared connection and one transaction; the query and log helpers
+    /// run on connections of their own.
     /// </summary>
     public class DB
     {
@@ -34,27 +34,33 @@ namespace elvaFen
         }
 
         /// <summary>
-        /// Runs on the shared static connection.
+        /// Runs on a connection of its own.
         /// </summary>
         public static object ExecuteScalar(string sql)
         {
-            return ExecuteScalar(myConn, sql);
+            using (SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["connectionString1"].ConnectionString))
+                return ExecuteScalar(conn, sql);
         }
 
         /// <summary>
-        /// Opens DB.myConn, not the passed connection, then closes it. Any error is swallowed and
+        /// Opens the passed connection if closed, then closes it again. Any error is swallowed and
         /// null is returned, so callers cannot tell a failure from a NULL result.
         /// </summary>
         public static object ExecuteScalar(SqlConnection connection, string sql)
         {
             object res = null;
+            bool opened = false;
 
-            SqlCommand myCmd = new SqlCommand(sql, connection, transaction);
+            SqlCommand myCmd = new SqlCommand(sql, connection, connection == myConn ? transaction : null);
                 
             try
             {
                 
-                DB.myConn.Open();
+                if (connection.State != ConnectionState.Open)
+                {
+                    connection.Open();
+                    opened = true;
+                }
 
                 res = myCmd.ExecuteScalar();
 
@@ -69,11 +75,11 @@ namespace elvaFen
             }
             finally
             {
-                if (myConn.State == ConnectionState.Open)
-                    myConn.Close();
-                // Disposes the static myCommand field, not myCmd; after the first call the field
-                // stays null.
-                if (myCommand != null)
+                if (opened && connection.State == ConnectionState.Open)
+                    connection.Close();
+                // On the shared connection, disposes the static myCommand field, not myCmd; after
+                // the first such call the field stays null.
+                if (connection == myConn && myCommand != null)
                 {
                     myCommand.Dispose();
                     myCommand = null;
@@ -84,21 +90,23 @@ namespace elvaFen
         }
 
         /// <summary>
-        /// Writes an error-log row stamped with server time. Requires an HTTP session holding
-        /// UserLoggedIn; otherwise ToString throws before the insert. Insert errors are swallowed.
+        /// Writes an error-log row stamped with server time. Uses the UserLoggedIn session value
+        /// when present, else an empty user id. Insert errors are swallowed.
         /// </summary>
         public static void saveErrorToLog(int level, string form, string message)
         {
             string sql = "INSERT INTO errorlog (datetime,clclevel,form,description,userid) VALUES (GETDATE(),@level,@form,@description,@userid)";
-            using (SqlCommand myCmd = new SqlCommand(sql, myConn, transaction))
+            using (SqlConnection logConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["connectionString1"].ConnectionString))
+            using (SqlCommand myCmd = new SqlCommand(sql, logConn))
             {
                 myCmd.Parameters.AddWithValue("@level", level);
                 myCmd.Parameters.AddWithValue("@form", form ?? "");
                 myCmd.Parameters.AddWithValue("@description", message ?? "");
-                myCmd.Parameters.AddWithValue("@userid", HttpContext.Current.Session["UserLoggedIn"].ToString().Trim());
+                object user = HttpContext.Current != null && HttpContext.Current.Session != null ? HttpContext.Current.Session["UserLoggedIn"] : null;
+                myCmd.Parameters.AddWithValue("@userid", user != null ? user.ToString().Trim() : "");
                 try
                 {
-                    myConn.Open();
+                    logConn.Open();
                     myCmd.ExecuteScalar();
                 }
                 catch (Exception ex)
@@ -107,8 +115,8 @@ namespace elvaFen
                 }
                 finally
                 {
-                    if (myConn.State == ConnectionState.Open)
-                        myConn.Close();
+                    if (logConn.State == ConnectionState.Open)
+                        logConn.Close();
                 }
             }
         }
