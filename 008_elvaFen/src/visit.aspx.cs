@@ -858,7 +858,7 @@ namespace elvaFen
                     {
                         if (Variables.LocationVariables.SMS_TO_HOST_ON_REBOOKING > 0)
                         {
-                            Functions.SmsMethods.sendSMS(vID, 0, Variables.LocationVariables.SMS_TO_HOST_ON_REBOOKING, LocationID);
+                            Functions.SmsMethods.sendSMS(visitid, 0, Variables.LocationVariables.SMS_TO_HOST_ON_REBOOKING, LocationID);
                         }
                     }
 
@@ -901,7 +901,7 @@ namespace elvaFen
                 {
                     if (Variables.LocationVariables.EMAIL_TO_HOST_ON_REBOOKING > 0)
                     {
-                        Functions.EmailMethods.sendEmail(vID, Variables.LocationVariables.EMAIL_TO_HOST_ON_REBOOKING, 0, LocationID);
+                        Functions.EmailMethods.sendEmail(visitid, Variables.LocationVariables.EMAIL_TO_HOST_ON_REBOOKING, 0, LocationID);
                     }
                 }
 
@@ -1699,7 +1699,7 @@ namespace elvaFen
                          DateTime dt = Convert.ToDateTime(pDate);
                          parseDateError = dt.Year.ToString() + "-" + dt.Month.ToString() + "-" + dt.Day.ToString() + " " + pPreTime;
 
-                         pPreTimeValue = DateTime.Parse((dt.Year + 45 + dt.Month + 45 + dt.Day + 32).ToString() + pPreTime);
+                         pPreTimeValue = DateTime.Parse(dt.Year + "-" + dt.Month + "-" + dt.Day + " " + pPreTime);
                     }
                      catch
                      {
@@ -1707,6 +1707,12 @@ namespace elvaFen
                          error = "Fel 2: " + parseDateError;
                      }
                 
+            }
+
+            if (error.Length > 0)
+            {
+                errorMsg = error;
+                return false;
             }
 
             if (!success2)
