@@ -134,8 +134,8 @@ namespace elvaFen
                             break;
                     }
                 }
-                this.txtDateFrom.Value = datefrom;
-                this.txtDateTo.Value = dateto;
+                if (String.IsNullOrEmpty(this.txtDateFrom.Value)) { this.txtDateFrom.Value = datefrom; }
+                if (String.IsNullOrEmpty(this.txtDateTo.Value)) { this.txtDateTo.Value = dateto; }
             }
             if (!String.IsNullOrEmpty(this.txtDateFrom.Value) && !String.IsNullOrEmpty(this.txtDateTo.Value))
             {
