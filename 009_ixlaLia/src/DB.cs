@@ -19,7 +19,7 @@ namespace ixlaLia
 
         #region - getDataSet -
         /// <summary>
-        /// Errors are swallowed, so a failed query returns an empty table rather than throwing.
+        /// Errors are passed on to the caller, so a failed query throws rather than returning an empty table.
         /// </summary>
         public static DataTable getDataTable(string sql)
         {
@@ -35,11 +35,12 @@ namespace ixlaLia
             catch (Exception ex)
             {
                 string description = ex.Message.ToString();
+                throw;
             }
             finally
             {
                 if (myConn.State == ConnectionState.Open) myConn.Close();
-                myCommand.Dispose();
+                if (myCommand != null) myCommand.Dispose();
                 myCommand = null;
                 da.Dispose();
                 da = null;
