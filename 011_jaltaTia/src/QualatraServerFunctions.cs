@@ -783,7 +783,7 @@ namespace jaltaTia
                 EagleSMS.EagleSMSCredentials eagleSmsApiCredentials = new EagleSMS.EagleSMSCredentials(l.SMS_URL, l.SMS_USERNAME, l.SMS_PASSWORD);
                 try
                 {
-                    EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials);
+                    r = EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials);
                 }
                 catch (Exception ex)
                 {
@@ -879,7 +879,7 @@ namespace jaltaTia
                 EagleSMS.EagleSMSCredentials eagleSmsApiCredentials = new EagleSMS.EagleSMSCredentials(l.SMS_URL, l.SMS_USERNAME, l.SMS_PASSWORD);
                 try
                 {
-                    EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials);
+                    r = EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials);
                 }
                 catch (Exception ex)
                 {
@@ -979,7 +979,11 @@ namespace jaltaTia
                     EagleSMS.EagleSMSCredentials eagleSmsApiCredentials = new EagleSMS.EagleSMSCredentials(l.SMS_URL, l.SMS_USERNAME, l.SMS_PASSWORD);
                     try
                     {
-                        EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials);
+                        if (!EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials))
+                        {
+                            message = message + string.Format(" | Error sending sms to visit:{0} - phone:{1}, ERROR:{2} END OF ERROR | ", dr["id"], mobile, "SMS not sent");
+                            r = false;
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -993,13 +997,15 @@ namespace jaltaTia
                     SmsResult result = LinkMobility.SendSMS(mobile, body, linkMobilityCredentials, 0, 0);
                     if (result.Sent)
                     {
-                        r = true;
-                        message = result.Result;
+                        if (r)
+                        {
+                            message = result.Result;
+                        }
                     }
                     else
                     {
                         r = result.Sent;
-                        message = result.Error;
+                        message = message + string.Format(" | Error sending sms to visit:{0} - phone:{1}, ERROR:{2} END OF ERROR | ", dr["id"], mobile, result.Error);
                     }
                 }
             }
@@ -1097,7 +1103,11 @@ namespace jaltaTia
                     EagleSMS.EagleSMSCredentials eagleSmsApiCredentials = new EagleSMS.EagleSMSCredentials(l.SMS_URL, l.SMS_USERNAME, l.SMS_PASSWORD);
                     try
                     {
-                        EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials);
+                        if (!EagleSMS.SendSMS(mobile, body, eagleSmsApiCredentials))
+                        {
+                            message = message + string.Format(" | Error sending sms to host:{0} - mobile:{1}, ERROR:{2} END OF ERROR | ", dr["visitor_host_id"], mobile, "SMS not sent");
+                            r = false;
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -1111,13 +1121,15 @@ namespace jaltaTia
                     SmsResult result = LinkMobility.SendSMS(mobile, body, linkMobilityCredentials, 0, 0);
                     if (result.Sent)
                     {
-                        r = true;
-                        message = result.Result;
+                        if (r)
+                        {
+                            message = result.Result;
+                        }
                     }
                     else
                     {
                         r = result.Sent;
-                        message = result.Error;
+                        message = message + string.Format(" | Error sending sms to host:{0} - mobile:{1}, ERROR:{2} END OF ERROR | ", dr["visitor_host_id"], mobile, result.Error);
                     }
                 }
             }
