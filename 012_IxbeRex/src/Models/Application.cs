@@ -47,6 +47,7 @@ namespace IxbeRex.Models
                 catch (Exception ex)
                 {
                     string message = ex.Message;
+                    throw;
                 }
                 finally
                 {
