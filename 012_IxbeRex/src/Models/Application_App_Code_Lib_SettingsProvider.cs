@@ -338,19 +338,23 @@ namespace IxbeRex.Models
                             try { this.SMS_TO_VISITOR_ON_VISITOR_CHECK_IN = Convert.ToInt32(rawSetting2["SMS_TO_VISITOR_ON_VISITOR_CHECK_IN"]); } catch { this.SMS_TO_VISITOR_ON_VISITOR_CHECK_IN = 0; }
                             try { this.SMS_TO_VISITOR_ON_VISITOR_CHECK_OUT = Convert.ToInt32(rawSetting2["SMS_TO_VISITOR_ON_VISITOR_CHECK_OUT"]); } catch { this.SMS_TO_VISITOR_ON_VISITOR_CHECK_OUT = 0; }
                             try { this.SMS_TO_HOST_ON_PREBOOKING = Convert.ToInt32(rawSetting2["SMS_TO_HOST_ON_PREBOOKING"]); } catch { this.SMS_TO_HOST_ON_PREBOOKING = 0; }
-                            // The DELETE_BOOKING and REBOOKING flags are not read from the XML,
+                            try { this.SMS_TO_HOST_ON_DELETE_BOOKING = Convert.ToInt32(rawSetting2["SMS_TO_HOST_ON_DELETE_BOOKING"]); } catch { this.SMS_TO_HOST_ON_DELETE_BOOKING = 0; }
+                            // The REBOOKING flags are not read from the XML,
                             // although LocationInitTable defines their columns. They stay at their
                             // default values.
                             try { this.SMS_TO_VISITOR_ON_PREBOOKING = Convert.ToInt32(rawSetting2["SMS_TO_VISITOR_ON_PREBOOKING"]); } catch { this.SMS_TO_VISITOR_ON_PREBOOKING = 0; }
+                            try { this.SMS_TO_VISITOR_ON_DELETE_BOOKING = Convert.ToInt32(rawSetting2["SMS_TO_VISITOR_ON_DELETE_BOOKING"]); } catch { this.SMS_TO_VISITOR_ON_DELETE_BOOKING = 0; }
 
 
                             try { this.EMAIL_TO_HOST_ON_PREBOOKING = Convert.ToInt32(rawSetting2["EMAIL_TO_HOST_ON_PREBOOKING"]); } catch { this.EMAIL_TO_HOST_ON_PREBOOKING = 0; }
+                            try { this.EMAIL_TO_HOST_ON_DELETE_BOOKING = Convert.ToInt32(rawSetting2["EMAIL_TO_HOST_ON_DELETE_BOOKING"]); } catch { this.EMAIL_TO_HOST_ON_DELETE_BOOKING = 0; }
                             try { this.EMAIL_TO_HOST_ON_REMINDER_BOOKING = Convert.ToInt32(rawSetting2["EMAIL_TO_HOST_ON_REMINDER_BOOKING"]); } catch { this.EMAIL_TO_HOST_ON_REMINDER_BOOKING = 0; }
                             try { this.EMAIL_TO_VISITOR_ON_VISITOR_CHECK_IN = Convert.ToInt32(rawSetting2["EMAIL_TO_VISITOR_ON_VISITOR_CHECK_IN"]); } catch { this.EMAIL_TO_VISITOR_ON_VISITOR_CHECK_IN = 0; }
                             try { this.EMAIL_TO_HOST_ON_VISITOR_CHECK_IN = Convert.ToInt32(rawSetting2["EMAIL_TO_HOST_ON_VISITOR_CHECK_IN"]); } catch { this.EMAIL_TO_HOST_ON_VISITOR_CHECK_IN = 0; }
                             try { this.EMAIL_TO_VISITOR_ON_VISITOR_CHECK_OUT = Convert.ToInt32(rawSetting2["EMAIL_TO_VISITOR_ON_VISITOR_CHECK_OUT"]); } catch { this.EMAIL_TO_VISITOR_ON_VISITOR_CHECK_OUT = 0; }
                             try { this.EMAIL_TO_HOST_ON_VISITOR_CHECK_OUT = Convert.ToInt32(rawSetting2["EMAIL_TO_HOST_ON_VISITOR_CHECK_OUT"]); } catch { this.EMAIL_TO_HOST_ON_VISITOR_CHECK_OUT = 0; }
                             try { this.EMAIL_TO_VISITOR_ON_PREBOOKING = Convert.ToInt32(rawSetting2["EMAIL_TO_VISITOR_ON_PREBOOKING"]); } catch { this.EMAIL_TO_VISITOR_ON_PREBOOKING = 0; }
+                            try { this.EMAIL_TO_VISITOR_ON_DELETE_BOOKING = Convert.ToInt32(rawSetting2["EMAIL_TO_VISITOR_ON_DELETE_BOOKING"]); } catch { this.EMAIL_TO_VISITOR_ON_DELETE_BOOKING = 0; }
                             try { this.EMAIL_TO_VISITOR_ON_REMINDER_BOOKING = Convert.ToInt32(rawSetting2["EMAIL_TO_VISITOR_ON_REMINDER_BOOKING"]); } catch { this.EMAIL_TO_VISITOR_ON_REMINDER_BOOKING = 0; }
                             try { this.PACOM_DEFAULT_PINCODE = rawSetting2["PACOM_DEFAULT_PINCODE"].ToString().Trim(); } catch { this.PACOM_DEFAULT_PINCODE = ""; }
                         }
