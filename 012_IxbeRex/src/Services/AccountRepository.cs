@@ -212,10 +212,10 @@ namespace IxbeRex.Services
             finally
             {
                 // myCommand is still set when this runs, because it is assigned before any
-                // statement executes. If conn.Open or BeginTransaction throws first, myCommand has
-                // already been set to null by an earlier call, and Dispose then throws.
+                // statement executes. If conn.Open or BeginTransaction throws first, or visit_id is
+                // not positive, myCommand may be null from an earlier call, and Dispose is skipped.
                 transaction = null;
-                myCommand.Dispose();
+                myCommand?.Dispose();
                 myCommand = null;
                 conn.Close();
             }
@@ -1001,7 +1001,7 @@ namespace IxbeRex.Services
             finally
             {
                 transaction = null;
-                myCommand.Dispose();
+                myCommand?.Dispose();
                 myCommand = null;
                 conn.Close();
             }
