@@ -583,7 +583,8 @@ namespace IxbeRex.Services
                 // transaction and command.
                 transaction = null;
 
-                myCommand.Dispose();
+                if (myCommand != null)
+                    myCommand.Dispose();
                 myCommand = null;
                 conn.Close();
             }
