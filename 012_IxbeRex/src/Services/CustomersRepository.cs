@@ -186,6 +186,7 @@ namespace IxbeRex.Services
             catch (Exception exp)
             {
                 string msg = exp.Message;
+                ret = 0;
                 try
                 {
                     transaction.Rollback();
