@@ -44,6 +44,7 @@ namespace IxbeRex.Services
 
             string sql = string.Format("select * from employees where customer_id = {0}", company);
             SqlCommand cmdTmp = new SqlCommand(sql, this.conn);
+            this.allDataTbl = new DataTable();
             this.da = new SqlDataAdapter(cmdTmp.CommandText, this.conn);
             this.da.Fill(this.allDataTbl);
             this.conn.Close();
