@@ -23,12 +23,11 @@ namespace IxbeRex.Services
             cmd.Parameters.Add("curraction", SqlDbType.Int).Value = action;
             cmd.Parameters.Add("currvisit", SqlDbType.Int).Value = id;
             cmd.Parameters.Add("currfacility", SqlDbType.Int).Value = facility;
-            // A null notes value assigned to Value is not converted to DBNull, so the command
-            // fails on execute with a missing-parameter error.
-            cmd.Parameters.Add("notes", SqlDbType.NVarChar).Value = notes;
+            // A null notes value is sent as DBNull.
+            cmd.Parameters.Add("notes", SqlDbType.NVarChar).Value = (object)notes ?? DBNull.Value;
             // params is sized at 100 characters, and a longer value is truncated to that size when
             // sent.
-            cmd.Parameters.Add("params", SqlDbType.NVarChar, 100).Value = parameters;
+            cmd.Parameters.Add("params", SqlDbType.NVarChar, 100).Value = (object)parameters ?? DBNull.Value;
 
             if (transactionid_id != null)
             {
