@@ -21,6 +21,7 @@ namespace MelvaLor
         /// </summary>
         public static SqlTransaction transaction = null;
         public static SqlCommand myCommand = new SqlCommand();
+        internal static readonly object connLock = new object();
 
         public static object UniqueIdentifierGet()
         {
@@ -37,6 +38,7 @@ namespace MelvaLor
             string myErrorMsg = "";
             SqlDataAdapter myDataAdapter = new SqlDataAdapter();
 
+            lock (connLock)
             try
             {
                 myConn.Open();
@@ -53,7 +55,8 @@ namespace MelvaLor
             {
                 if (myConn.State == ConnectionState.Open)
                     myConn.Close();
-                myCommand.Dispose();
+                if (myCommand != null)
+                    myCommand.Dispose();
                 myCommand = null;
                 myDataAdapter.Dispose();
                 myDataAdapter = null;
@@ -92,9 +95,10 @@ namespace MelvaLor
             object val = null;
             SqlCommand sqlCommand = new SqlCommand(sql, connection, transaction);
 
+            lock (connLock)
             try
             {
-                myConn.Open();
+                connection.Open();
                 val = sqlCommand.ExecuteScalar();
             }
             catch
@@ -104,8 +108,8 @@ namespace MelvaLor
             }
             finally
             {
-                if (myConn.State == ConnectionState.Open)
-                    myConn.Close();
+                if (connection.State == ConnectionState.Open)
+                    connection.Close();
                 if (myCommand != null)
                 {
                     myCommand.Dispose();
@@ -121,6 +125,7 @@ namespace MelvaLor
             SqlCommand sqlCommand = new SqlCommand(sql, myConn, transaction);
             sqlCommand.Parameters.AddRange(parameters);
 
+            lock (connLock)
             try
             {
                 myConn.Open();
@@ -130,6 +135,7 @@ namespace MelvaLor
             {
                 sqlCommand.Dispose();
                 sqlCommand = null;
+                throw;
             }
             finally
             {
