@@ -865,6 +865,8 @@ namespace MelvaLor
             {
             }
 
+            lock (DB.connLock)
+            {
             try
             {
                 try
@@ -987,6 +989,7 @@ namespace MelvaLor
             {
                 errorMsg = errorMsg + exceptionConnection.Message + "(E3) ";
                 ok = false;
+            }
             }
 
             return ok;
