@@ -173,6 +173,7 @@ namespace ClearpassServer
                 eventLog1.WriteEntry(logMessage1, EventLogEntryType.Error, 4);
                 Log(logMessage1);
                 Stop();
+                return;
             }
             // Init blocks OnStart until the hub connection and registration attempt have finished.
             Init();
@@ -201,6 +202,12 @@ namespace ClearpassServer
         private async Task LoadClearpassSignalRClient()
         {
             string _hubUrl = Variables.ClearpassSignalRUrl;
+            if (this.connection != null)
+            {
+                this.connection.Error -= Connection_Error;
+                this.connection.Stop();
+                this.connection.Dispose();
+            }
             this.connection = new HubConnection(_hubUrl);
             connection.Error += Connection_Error;
 
