@@ -31,6 +31,7 @@ namespace EmailRemover
         private int PROJECT_ID = 25;
         private String accountsLog = "";
         private List<LocationSettings> locations = new List<LocationSettings>();
+        private readonly object syncLock = new object();
 
         // ################################################################################
         // MAIN
@@ -128,26 +129,35 @@ namespace EmailRemover
 
         public void OnTimer(object sender, ElapsedEventArgs args)
         {
-            DateTime n = DateTime.Now;
-            String debug = string.Format("UPDATE --- EmailRemover ({1}) database start update at: {0}\n", n, version);
+            // A tick that arrives while the previous cycle is still running is skipped.
+            if (!System.Threading.Monitor.TryEnter(syncLock))
+                return;
+            try
+            {
+                DateTime n = DateTime.Now;
+                String debug = string.Format("UPDATE --- EmailRemover ({1}) database start update at: {0}\n", n, version);
 
-            debug += "Sync Google \n";
+                debug += "Sync Google \n";
 
-            LoadGCLocationsSettings();
-            Sync();
-            // Copy accountsLog before the next Sync, because Sync resets it.
-            debug += accountsLog;
+                LoadGCLocationsSettings();
+                Sync();
+                // Copy accountsLog before the next Sync, because Sync resets it.
+                debug += accountsLog;
 
-            debug += "Sync Outlook \n";
+                debug += "Sync Outlook \n";
 
-            LoadOutLookCalenderLocationsSettings();
-            Sync();
-            debug += accountsLog;
+                LoadOutLookCalenderLocationsSettings();
+                Sync();
+                debug += accountsLog;
 
-            n = DateTime.Now;
-            debug += string.Format("UPDATE --- EmailRemover database end update at: {0}\n", n);
-            eventLog1.WriteEntry(debug, EventLogEntryType.Information, 4);
-
+                n = DateTime.Now;
+                debug += string.Format("UPDATE --- EmailRemover database end update at: {0}\n", n);
+                eventLog1.WriteEntry(debug, EventLogEntryType.Information, 4);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(syncLock);
+            }
         }
 
         /// <summary>
@@ -480,10 +490,19 @@ namespace EmailRemover
             }
             catch (MsalUiRequiredException)
             {
-                ar = app.AcquireTokenByUsernamePassword(scopes,
-                    org.Username,
-                    org.Password)
-                    .ExecuteAsync().Result;
+                try
+                {
+                    ar = await app.AcquireTokenByUsernamePassword(scopes,
+                        org.Username,
+                        org.Password)
+                        .ExecuteAsync();
+                }
+                catch (Exception e)
+                {
+                    res.Removed = false;
+                    res.Message = "ERROR 97 (OAUTH2) - " + e.Message;
+                    return res;
+                }
             }
 
             try
