@@ -89,7 +89,13 @@ namespace QUALATRA.FormDesigner.Ctrl
 
             string text = this.Text;
 
+            Control[] oldLabels = new Control[drawArea.Controls.Count];
+            drawArea.Controls.CopyTo(oldLabels, 0);
             drawArea.Controls.Clear();
+            foreach (Control oldLabel in oldLabels)
+            {
+                oldLabel.Dispose();
+            }
 
             float Xloc = 0;
             
