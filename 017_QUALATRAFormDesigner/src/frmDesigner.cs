@@ -338,6 +338,7 @@ namespace QUALATRA.FormDesigner
                 // loading fails.
                 editLoading = true;
                 editText.Text = editedControl.Text;
+                popupContainerEdit1.Tag = editedControl.Text;
                 popupContainerEdit1.EditValue = editedControl.Variable;
                 TreeListNode node = treeVars.FindNodeByFieldValue("value", editedControl.Variable);
                 if (node != null)
@@ -622,7 +623,9 @@ namespace QUALATRA.FormDesigner
             {
                 foreach (Control item in section.Controls)
                 {
-                    dmBox box = (dmBox)item;
+                    dmBox box = item as dmBox;
+                    if (box == null)
+                        continue;
                     DataRow row = DataSource.NewRow();
                     // The section tags rh, ph, dt, pf and rf set in the designer are the keys
                     // LoadForm switches on.
@@ -732,7 +735,15 @@ namespace QUALATRA.FormDesigner
                     box.Height = Convert.ToInt32(row["height"]);
                     box.Width = Convert.ToInt32(row["width"]);
                     box.GridWidth = GridWidth;
-                    box.Font = boxFont;
+                    FontStyle style = FontStyle.Regular;
+                    if (Convert.ToBoolean(row["fontbold"]))
+                        style |= FontStyle.Bold;
+                    if (Convert.ToBoolean(row["fontitalic"]))
+                        style |= FontStyle.Italic;
+                    if (Convert.ToBoolean(row["fontunderline"]))
+                        style |= FontStyle.Underline;
+                    box.Font = new Font(row["font"].ToString(), Convert.ToSingle(row["fontsize"]), style);
+                    box.ForeColor = Color.FromArgb(Convert.ToInt32(row["fontcolor"]));
                     box.Alignment = Convert.ToInt32(row["align"]);
                     box.Text = row["text"].ToString();
                     box.Variable = row["variable"];
