@@ -93,7 +93,7 @@ namespace QUALATRA.Data
                     length = docBytes.GetUpperBound(0) + 1;
 
                     //save to disk
-                    using (System.IO.FileStream fs = new System.IO.FileStream(string.Format("{0}\\{1}", localPath, fileName), System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write))
+                    using (System.IO.FileStream fs = new System.IO.FileStream(string.Format("{0}\\{1}", localPath, fileName), System.IO.FileMode.Create, System.IO.FileAccess.Write))
                     {
                         fs.Write(docBytes, 0, length);
                         fs.Close();
