@@ -22,6 +22,7 @@ namespace QUALATRA.Data
             set { da = value; }
         }
         private SqlConnection sqlConn;
+        private SqlTransaction sqlTrans;
         public SqlCommand sqlCommand;
         public bool UseNotification;
         public bool GetMissingSchema;
@@ -40,7 +41,9 @@ namespace QUALATRA.Data
         }
         public dataTable(string sString, SqlConnection sConnection, SqlTransaction sTransaction)
         {
+            sqlTrans = sTransaction;
             Load(sString, sConnection);
+            sqlTrans = null;
         }
         public void Load(string sString)
         {
@@ -58,7 +61,7 @@ namespace QUALATRA.Data
             if (sqlConn.State != ConnectionState.Open)
                 return;
 
-            sqlCommand = new SqlCommand(sqlString, sqlConn, Database.dTransaction);
+            sqlCommand = new SqlCommand(sqlString, sqlConn, sqlTrans ?? Database.dTransaction);
             // Ten minutes, matching the Functions helpers.
             sqlCommand.CommandTimeout = 600;
 
