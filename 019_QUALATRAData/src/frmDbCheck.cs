@@ -113,8 +113,9 @@ namespace QUALATRA.Data
 
             String col_definition = "";
             col_definition += nr["data_type"].ToString().Trim();
-            // A text column gets no length suffix even when a maximum length is present.
-            if (nr["character_maximum_length"] != DBNull.Value && col_definition.ToLower() != "text")
+            // A text, ntext, image or xml column gets no length suffix even when a maximum length is present.
+            if (nr["character_maximum_length"] != DBNull.Value && col_definition.ToLower() != "text"
+                && col_definition.ToLower() != "ntext" && col_definition.ToLower() != "image" && col_definition.ToLower() != "xml")
             {
                 Int64 character_max_length = Convert.ToInt64(nr["character_maximum_length"]);
                 // A negative maximum length is written as (MAX).
@@ -339,7 +340,12 @@ namespace QUALATRA.Data
         {
             try
             {
-                Functions.ExecuteNonQuery(@"ALTER TABLE [" + TableName.Trim().Replace("]", "]]") + "]  ALTER COLUMN [" + colName.Trim().Replace("]", "]]") + "] " + colDef.Trim());
+                // ALTER COLUMN does not accept a DEFAULT clause, so only the type part is used.
+                String typeDef = colDef;
+                int defPos = typeDef.IndexOf(" DEFAULT (", StringComparison.Ordinal);
+                if (defPos >= 0)
+                    typeDef = typeDef.Substring(0, defPos);
+                Functions.ExecuteNonQuery(@"ALTER TABLE [" + TableName.Trim().Replace("]", "]]") + "]  ALTER COLUMN [" + colName.Trim().Replace("]", "]]") + "] " + typeDef.Trim());
             }
             catch
             { }
