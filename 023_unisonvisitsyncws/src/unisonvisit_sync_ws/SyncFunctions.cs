@@ -246,7 +246,7 @@ namespace unisonvisit_sync_ws
                             }
                             catch { }
                             tmpHost.WebActive = 1;
-                            if(tmpHost.WebUserName.Trim().Length > 0 && tmpHost.WebPassword.Trim().Length > 0)
+                            if(!string.IsNullOrWhiteSpace(tmpHost.WebUserName) && !string.IsNullOrWhiteSpace(tmpHost.WebPassword))
                             {
                                 tmpHost.WebActive = 1;
                             }
@@ -336,8 +336,9 @@ namespace unisonvisit_sync_ws
             }
             catch (Exception ex)
             {
-                // When the read fails part way, the hosts collected so far are still synced. With
-                // the not-in-list delete mode, any host not yet read would then be deleted.
+                // When the read fails part way, the hosts collected so far are dropped, so no host
+                // that was not read is deactivated or deleted.
+                tmpHosts.Clear();
                 err = err + "\n[E2] " + ex.Message;
                 if (Variables.ENABLE_LOG)
                     Logs.WriteLog(err);
@@ -444,10 +445,10 @@ namespace unisonvisit_sync_ws
                                             drCheck[0]["surname"] = myHost.Surname;
                                             drCheck[0]["web_username"] = myHost.WebUserName;
                                             drCheck[0]["web_password"] = myHost.WebPassword;
-                                            // The employee active flag takes the web-login flag,
-                                            // so a host with no user name or no encrypted password
-                                            // ends up inactive as well as web-disabled.
-                                            drCheck[0]["active"] = myHost.WebActive;
+                                            // A host still present in the access system is marked
+                                            // active, as new hosts are; the web-login flag is set
+                                            // separately below.
+                                            drCheck[0]["active"] = 1;
                                             drCheck[0]["adress"] = myHost.Adress;
                                             drCheck[0]["postcode"] = myHost.PostCode;
                                             drCheck[0]["city"] = myHost.City;
@@ -470,10 +471,9 @@ namespace unisonvisit_sync_ws
                                         }
                                         else
                                         {
-                                            // When otherCompanies is empty this produces "in ()",
-                                            // which makes the lookup throw and rolls back the
-                                            // whole transaction.
-                                            string sqlOtherCompanies = string.Join(",", otherCompanies);
+                                            // When otherCompanies is empty the list holds only
+                                            // NULL, which matches no company.
+                                            string sqlOtherCompanies = otherCompanies.Count > 0 ? string.Join(",", otherCompanies) : "NULL";
                                             // IF HOST EXISTS ON ANOTHER COMPANY CHECK AUTOMATIC SETTING
                                             command = new SqlCommand("select top 1 id from employees where personnumber=@personnumber and customer_id in ("+ sqlOtherCompanies + ")", conn, trans);
                                             command.Parameters.Add("personnumber", SqlDbType.NVarChar, 20).Value = myHost.PersonNumber;
