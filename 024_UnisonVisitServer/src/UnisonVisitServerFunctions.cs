@@ -224,12 +224,12 @@ namespace UnisonVisitServer
             
             
 
-            // Any exception from the service calls in this block is swallowed and leaves bRet
-            // true. Only a failed Ping gives false here.
+            // An exception from the service calls in this block ends it and gives false, as a
+            // failed Ping does.
             try
             {
                 // Ping decides between doing the work and reporting "Could not connect". If Ping
-                // throws, the empty catch below handles it and the method returns true.
+                // throws, the catch below handles it and the method returns false.
                 bool pingRet = uc.Ping();
                 if (pingRet)
                 {
@@ -326,8 +326,11 @@ namespace UnisonVisitServer
                     bRet = false;
                 }
             }
-            catch
-            { }
+            catch (Exception Ex)
+            {
+                retMessage = Ex.Message;
+                bRet = false;
+            }
             return bRet;
         }
 
@@ -359,8 +362,8 @@ namespace UnisonVisitServer
         /// <summary>
         /// Creates or updates one visitor in the access system: pincode, user fields and validity,
         /// the ordinary card and its group memberships, and the QR card and its group memberships.
-        /// It returns false only when the row is missing, a required card number is missing, or
-        /// Ping fails.
+        /// It returns false only when the row is missing, a required card number is missing,
+        /// Ping fails, or a service call throws.
         /// </summary>
         public static bool CreateUnisonValues(int visit_id, UnisonVisitInstance uvi, ref string retMessage)
         {
@@ -821,9 +824,10 @@ namespace UnisonVisitServer
                     bRet = false;
                 }
             }
-            catch
+            catch (Exception Ex)
             {
-
+                retMessage = Ex.Message;
+                bRet = false;
             }
             return bRet;
 
@@ -1237,9 +1241,10 @@ namespace UnisonVisitServer
                         bRet = false;
                     }
                 }
-                catch
+                catch (Exception Ex)
                 {
-
+                    retMessage = retMessage + ", ID: " + v_id.ToString() + "  - " + Ex.Message;
+                    bRet = false;
                 }
             }
             return bRet;
@@ -1638,9 +1643,10 @@ namespace UnisonVisitServer
                         bRet = false;
                     }
                 }
-                catch
+                catch (Exception Ex)
                 {
-
+                    retMessage = retMessage + ", ID: " + v_id.ToString() + "  - " + Ex.Message;
+                    bRet = false;
                 }
             }
             return bRet;
@@ -1800,6 +1806,8 @@ namespace UnisonVisitServer
             catch (Exception ex)
             {
                 string exmsg = ex.Message;
+                retMessage = exmsg;
+                bRet = false;
             }
             return bRet;
 
