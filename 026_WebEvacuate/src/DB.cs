@@ -14,6 +14,7 @@ namespace WebEvacuate
         public static SqlConnection myConn = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionString1"].ConnectionString);
         public static SqlTransaction transaction = null;
         public static SqlCommand myCommand = new SqlCommand();
+        internal static readonly object dbLock = new object();
 
         public static object UniqueIdentifierGet()
         {
@@ -28,6 +29,7 @@ namespace WebEvacuate
             string outputString = "";
             SqlDataAdapter MyDataAdapter = new SqlDataAdapter();
 
+            lock (dbLock)
             try
             {
                 myConn.Open();
@@ -82,6 +84,7 @@ namespace WebEvacuate
             object returnValue = null;
             SqlCommand command = new SqlCommand(sql, connection, transaction);
 
+            lock (dbLock)
             while (true)
             {
                 try
@@ -94,7 +97,7 @@ namespace WebEvacuate
                 {
                     command.Dispose();
                     command = null;
-                    break;
+                    throw;
 
                 }
                 finally
@@ -116,12 +119,13 @@ namespace WebEvacuate
         public static void saveErrorToLog(int level, string form, string message)
         {
             string sql = "INSERT INTO errorlog (datetime,clclevel,form,description,userid) VALUES (GETDATE(),@level,@form,@description,@userid)";
-            string userId = HttpContext.Current.Session["UserLoggedIn"].ToString().Trim();
+            string userId = (HttpContext.Current != null && HttpContext.Current.Session != null && HttpContext.Current.Session["UserLoggedIn"] != null) ? HttpContext.Current.Session["UserLoggedIn"].ToString().Trim() : "";
             SqlCommand command = new SqlCommand(sql, myConn, transaction);
             command.Parameters.AddWithValue("@level", level);
             command.Parameters.AddWithValue("@form", form ?? "");
             command.Parameters.AddWithValue("@description", message ?? "");
             command.Parameters.AddWithValue("@userid", userId);
+            lock (dbLock)
             try
             {
                 myConn.Open();
