@@ -37,6 +37,7 @@ namespace WebEvacuate
             catch (Exception ex)
             {
                 str = "GetDataTable DB 2. Message: " + ex.Message.ToString() + " " + Environment.NewLine + "SQL: " + sql;
+                throw new Exception(str, ex);
             }
             return returnValue;
         }
