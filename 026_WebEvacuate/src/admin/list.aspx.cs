@@ -224,18 +224,18 @@ namespace WebEvacuate.admin
 
                     if (momi.Length > 0)
                     {
-                        ExtraInfo = momi;
+                        ExtraInfo = HttpUtility.HtmlEncode(momi);
                     }
 
                     if (dmia.Length > 0)
                     {
                         if (ExtraInfo.Length > 0)
                         {
-                            ExtraInfo = ExtraInfo + ", " + dmia;
+                            ExtraInfo = ExtraInfo + ", " + HttpUtility.HtmlEncode(dmia);
                         }
                         else
                         {
-                            ExtraInfo = dmia;
+                            ExtraInfo = HttpUtility.HtmlEncode(dmia);
                         }
 
                     }
@@ -463,18 +463,18 @@ namespace WebEvacuate.admin
 
                     if (momi.Text.Length > 0)
                     {
-                        ExtraInfo = momi.Text;
+                        ExtraInfo = HttpUtility.HtmlEncode(momi.Text);
                     }
 
                     if (dmia.Text.Length > 0)
                     {
                         if (ExtraInfo.Length > 0)
                         {
-                            ExtraInfo = ExtraInfo + ", " + dmia.Text;
+                            ExtraInfo = ExtraInfo + ", " + HttpUtility.HtmlEncode(dmia.Text);
                         }
                         else
                         {
-                            ExtraInfo = dmia.Text;
+                            ExtraInfo = HttpUtility.HtmlEncode(dmia.Text);
                         }
 
                     }
@@ -544,7 +544,10 @@ namespace WebEvacuate.admin
                             }
                         }
                         catch
-                        {}
+                        {
+                            ShowMessage((int)PageMessages.SOMETHING_WENT_WRONG, (int)AlertTypes.DANGER, "");
+                            return;
+                        }
 
 
                         ReloadRowColor(vid);
