@@ -230,8 +230,8 @@ namespace WebEvacuate.host
                     }
                     catch { }
 
-                    string momi =  dr["mobile"].ToString().Trim();
-                    string dmia = dr["email"].ToString().Trim();
+                    string momi =  HttpUtility.HtmlEncode(dr["mobile"].ToString().Trim());
+                    string dmia = HttpUtility.HtmlEncode(dr["email"].ToString().Trim());
 
                     string ExtraInfo = "";
 
@@ -479,18 +479,18 @@ namespace WebEvacuate.host
 
                     if (momi.Text.Length > 0)
                     {
-                        ExtraInfo = momi.Text;
+                        ExtraInfo = HttpUtility.HtmlEncode(momi.Text);
                     }
 
                     if (dmia.Text.Length > 0)
                     {
                         if (ExtraInfo.Length > 0)
                         {
-                            ExtraInfo = ExtraInfo + ", " + dmia.Text;
+                            ExtraInfo = ExtraInfo + ", " + HttpUtility.HtmlEncode(dmia.Text);
                         }
                         else
                         {
-                            ExtraInfo = dmia.Text;
+                            ExtraInfo = HttpUtility.HtmlEncode(dmia.Text);
                         }
 
                     }
