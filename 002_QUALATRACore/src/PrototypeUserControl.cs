@@ -125,10 +125,10 @@ namespace QUALATRA.Core
 			GridView MyGridView = ((sender as DevExpress.XtraGrid.GridControl).Views[0]) as GridView;
 			try
 			{
-				// The menu opens only when the click lands on a column header. Clicks elsewhere in
+				// The menu opens only when a right-click lands on a column header. Clicks elsewhere in
 				// the grid are ignored.
 				GridHitInfo MyGridHitInfo = MyGridView.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
-				if (MyGridHitInfo.HitTest == GridHitTest.Column)
+				if (e.Button == System.Windows.Forms.MouseButtons.Right && MyGridHitInfo.HitTest == GridHitTest.Column)
 				{
 					ViewMenu MyContextMenu = new QUALATRA.Core.Controls.Grid.GridViewColumnButtonMenu(MyGridView);
 					MyContextMenu.Init(MyGridHitInfo.Column);
