@@ -79,5 +79,23 @@ namespace QUALATRA.Alerts.Tests
                 Assert.Single(noteItems());
             }
         }
+
+        [Fact]
+        public void LoadAlerts_WithPopupsOnlyShowsNewMessagesWithoutTheBar()
+        {
+            Db.Connect();
+            string user = "al-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Users.CurrentUser.username = user;
+            Db.Scalar("insert into user_messages (to_user, isread) values (@p0, 0)", user);
+            Db.Scalar("insert into user_messages (to_user, isread) values (@p0, 0)", user);
+
+            AlertClass alerts = new AlertClass();   // the bar is never shown
+
+            alerts.LoadAlerts();
+
+            Form popup = Popup("2 νέα μηνύματα");
+            Assert.NotNull(popup);
+            popup.Close();
+        }
     }
 }
