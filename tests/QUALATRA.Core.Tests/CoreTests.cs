@@ -97,6 +97,41 @@ namespace QUALATRA.Core.Tests
             Assert.Equal(new DateTime(today.Year - 1, 1, 1), Convert.ToDateTime(from.EditValue).Date);
             Assert.Equal(new DateTime(today.Year - 1, 12, 31), Convert.ToDateTime(to.EditValue).Date);
         }
+
+        [Fact]
+        public void PeriodCombo_DefaultRunsToTodayAndMonthsStartOnTheFirstUnderAMonthFirstCulture()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            ComboBoxEdit cb = new ComboBoxEdit();
+            DateEdit from = new DateEdit(), to = new DateEdit();
+            DateTime today = DateTime.Today;
+
+            Controls.FormatControls.DatesPeriod.InitPeriodComboBox(ref cb, ref from, ref to);   // from year start until today
+            Assert.Equal(new DateTime(today.Year, 1, 1), Convert.ToDateTime(from.EditValue).Date);
+            Assert.Equal(today, Convert.ToDateTime(to.EditValue).Date);
+
+            cb.SelectedIndex = 4;   // current month
+            Assert.Equal(new DateTime(today.Year, today.Month, 1), Convert.ToDateTime(from.EditValue).Date);
+        }
+    }
+
+    public class UsersTests
+    {
+        [Fact]
+        public void UserData_LoadOfASecondUserKeepsOnlyThatUsersLocations()
+        {
+            System.Data.DataTable users = new System.Data.DataTable();
+            users.Columns.Add("id");
+            users.Columns.Add("username");
+            users.Columns.Add("locations");
+            users.Rows.Add("1", "first", "3,5");
+            users.Rows.Add("2", "second", "7");
+
+            Users.UserData_Load(users.Rows[0]);
+            Users.UserData_Load(users.Rows[1]);
+
+            Assert.Equal(new[] { 7 }, Users.CurrentUser.Locations);
+        }
     }
 
     public class CryptoTests
