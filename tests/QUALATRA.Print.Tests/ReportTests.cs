@@ -52,6 +52,41 @@ namespace QUALATRA.Print.Tests
         }
 
         [Fact]
+        public void Execute_WithFewerStoredColumnSpecsThanResultColumns_FormatsTheResult()
+        {
+            string code = NewReport("select 0 as nr, description, lines_per_page from print_reports where category = @cat order by description",
+                "Nr,AA,,4", 0, 20, "");
+            Report report = new Report();
+            report.Load(code);
+            report.SqlParameters.Add(new SqlParameter("@cat", code));
+
+            using (Dialogs dialogs = new Dialogs())
+            {
+                report.Execute();
+                Assert.Empty(dialogs.Seen);
+            }
+            Assert.True(report.Executed);
+            Assert.Equal(new[] { "1|A first|5", "2|B second|7", "3|C report|20" },
+                Array.ConvertAll(report.DataSource.Tables[0].Select(), r => r[0] + "|" + r[1] + "|" + r[2]));
+        }
+
+        [Fact]
+        public void Print_SumColumn_PrintsTheRunningTotalsAndTheirFooterTotal()
+        {
+            string code = NewReport("select description, lines_per_page from print_reports where category = @cat order by description",
+                "Name,,,10|Lines,SUM,,6,,SUM", 0, 20, "");
+            Report report = new Report();
+            report.Load(code);
+            report.SqlParameters.Add(new SqlParameter("@cat", code));
+
+            report.Print();
+
+            string printed = Fixture.PrintedText(s => s.EndsWith("\f"));
+            Assert.Contains("A first   5     \r\nB second  12    \r\nC report  32    \r\n", printed);
+            Assert.Contains("\r\n          32    \r\nEND", printed);
+        }
+
+        [Fact]
         public void Print_NumbersPagesFromTheAnsweredCounterAndSavesTheAdvancedCounter()
         {
             string code = NewReport("select description from print_reports where category = @cat order by description",
