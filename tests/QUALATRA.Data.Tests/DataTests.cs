@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using QUALATRA.Tests;
 using Xunit;
 
@@ -33,6 +34,29 @@ namespace QUALATRA.Data.Tests
             all.ReLoad();
             Assert.Equal("second", all.Rows.Find(id)["note"]);
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from user_notes where username=@p0", user)));
+        }
+
+        [Fact]
+        public void DoLocalBackup_OverALargerOlderBackupFile_SavesExactlyTheNewBackup()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "bk-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string saved = Path.Combine(dir, "visitdb.bak");
+                File.WriteAllBytes(saved, new byte[4 * 1024 * 1024]);
+
+                Assert.True(Backup.DoLocalBackup(dir, "visitdb.bak"));
+
+                string serverDir;
+                using (dataTable dt = new dataTable("EXEC  master.dbo.xp_instance_regread N'HKEY_LOCAL_MACHINE', N'Software\\Microsoft\\MSSQLServer\\MSSQLServer',N'BackupDirectory'"))
+                    serverDir = dt.Rows[0]["Data"].ToString().Trim();
+                Assert.Equal(File.ReadAllBytes(Path.Combine(serverDir, "visitdb.bak")), File.ReadAllBytes(saved));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
