@@ -49,6 +49,36 @@ namespace QUALATRA.FormDesigner.Tests
         }
 
         [Fact]
+        public void LoadForm_ThenSave_KeepsTheBoxesFontAndColor()
+        {
+            DataSet original = TextForm.Make(0, new[] { 1, 1, 1, 1, 1 }, new object[] { "rh", 0, 0, "INVOICE", "", 0, 70 });
+            DataRow box = original.Tables["FIELDS"].Rows[0];
+            box["font"] = "DejaVu Sans Mono";
+            box["fontsize"] = 14;
+            box["fontcolor"] = -65536;
+            box["fontbold"] = true;
+            string file = TextForm.Write(original);
+            try
+            {
+                using (frmDesigner designer = new frmDesigner())
+                {
+                    designer.LoadForm(file);
+                    designer.Save();
+                }
+
+                DataSet saved = new DataSet();
+                saved.ReadXml(file);
+                DataRow got = saved.Tables["FIELDS"].Rows[0];
+                Assert.Equal(new[] { new System.Drawing.Font("DejaVu Sans Mono", 14f).Name, "14", "-65536", "True", "False" },
+                    new[] { got["font"], got["fontsize"], got["fontcolor"], got["fontbold"], got["fontitalic"] });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void ParseASCII_PagesTheDetailRowsWithHeadersFootersAndFormFeeds()
         {
             DataSet ds = TextForm.Make(2, new[] { 2, 1, 1, 1, 1 },
