@@ -203,8 +203,8 @@ namespace evvoVo
       }
       int num3 = 0;
       // datediff(day, ...)=0 keeps rows on the chosen calendar day whatever their time. The date
-      // goes in as the current culture's short date string, so the server has to read that format.
-      dataTable dataTable2 = new dataTable("select id,date_visit from visitors where datediff(day,date_visit,'" + dateEdit1.DateTime.ToShortDateString() + "')=0 " + text + " order by date_visit");
+      // goes in as day/month/year, the order the shared connection's dateformat dmy reads.
+      dataTable dataTable2 = new dataTable("select id,date_visit from visitors where datediff(day,date_visit,'" + dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 " + text + " order by date_visit");
       try
       {
         num3 = dataTable2.Rows.Count;
@@ -247,7 +247,7 @@ namespace evvoVo
       chartControl2.Series[0].DataSource = dataTable;
       int num5 = 0;
       // Check-ins skip status 0 rows and bucket by sign-in hour.
-      dataTable dataTable3 = new dataTable("select id,date_sign_in from visitors where datediff(day,date_sign_in,'" + dateEdit1.DateTime.ToShortDateString() + "')=0 and status!=0 " + text + " order by date_sign_in");
+      dataTable dataTable3 = new dataTable("select id,date_sign_in from visitors where datediff(day,date_sign_in,'" + dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 and status!=0 " + text + " order by date_sign_in");
       try
       {
         num5 = dataTable3.Rows.Count;
@@ -286,7 +286,7 @@ namespace evvoVo
       int num7 = 0;
       // Status 2 rows feed the "Checked out" series and status 7 rows, in the next query, feed
       // "Temp. checked out". Both bucket by sign-out hour.
-      dataTable dataTable4 = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToShortDateString(), 2, text));
+      dataTable dataTable4 = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), 2, text));
       try
       {
         num7 = dataTable4.Rows.Count;
@@ -323,7 +323,7 @@ namespace evvoVo
       });
       chartControl2.Series[2].DataSource = dataTable;
       int num9 = 0;
-      dataTable dataTable5 = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToShortDateString(), 7, text));
+      dataTable dataTable5 = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), 7, text));
       try
       {
         num9 = dataTable5.Rows.Count;
@@ -449,7 +449,7 @@ namespace evvoVo
       int num3 = 0;
       // datediff(month, ...)=0 matches the same calendar month and year as monthDate, so only its
       // month and year matter.
-      DataTable dataTable2 = new QUALATRA.Data.dataTable("select id,date_visit from visitors where datediff(month,date_visit,'" + monthDate.ToShortDateString() + "')=0 " + text + " order by date_visit");
+      DataTable dataTable2 = new QUALATRA.Data.dataTable("select id,date_visit from visitors where datediff(month,date_visit,'" + monthDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 " + text + " order by date_visit");
       try
       {
         num3 = dataTable2.Rows.Count;
