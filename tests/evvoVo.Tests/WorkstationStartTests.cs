@@ -139,6 +139,39 @@ namespace evvoVo.Tests
         }
 
         [Fact]
+        public void ScannerCheckOut_AtAPacomFacility_QueuesTheRemovalOfTheVisitsPacomValues()
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            string config = Path.Combine(bin, "evvoVo.exe.config");
+            string configText = File.ReadAllText(config);
+            Process socat = null, program = null;
+            // Pacom on for the facility (read with its settings row), and a checked-in visit.
+            Db.Scalar("update locations set pa_enabled=1 where id=@p0", facility);
+            Db.Scalar("insert into sys_settings (section, type_id) values ('130', @p0)", facility);
+            int visit = Convert.ToInt32(Db.Scalar("insert into visitors (visitor_name, visitor_company, facility, status, date_visit, date_sign_in) " +
+                "values ('Sara Ek', 'ACME', @p0, 1, getdate(), getdate()); select scope_identity()", facility));
+            try
+            {
+                socat = PtyPair(out string scanner, out string port);
+                Assert.Equal(DialogResult.OK, UserLogin.AutoLogin(user, "secret"));
+                int client = SaveWorkstation(0, port, 1);
+                File.WriteAllText(config, Regex.Replace(configText, "(key=\"CLIENT_ID\" value=\")[^\"]*", "${1}" + client));
+
+                program = Start(bin, port);
+                Assert.Equal(2, Scan(scanner, visit, 2));
+                Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from u_commands where visit_id=@p0 and action=@p1",
+                    visit, (int)QUALATRA.Utilities.UnisonVisit.ActionType.PACOM_REMOVE)));
+            }
+            finally
+            {
+                Stop(program);
+                Stop(socat);
+                File.WriteAllText(config, configText);
+                Db.Scalar("delete from u_commands where visit_id=@p0", visit);
+            }
+        }
+
+        [Fact]
         public void ScannerTestInTheWorkstationEditor_ShowsTheCodes_UntilStopListening()
         {
             // Mono opens a pty as a serial port only with stubs/SerialPty preloaded: the test runs again in a runner that has it.
