@@ -113,6 +113,42 @@ namespace evvoVo.Tests
             }
         }
 
+        /// <summary>Synced on personnumber, rows that leave it blank are added; a host of the company whose personnumber is blank stays.</summary>
+        [Fact]
+        public void ImportHosts_SyncedOnABlankPersonnumber_AddsTheRowsAndKeepsTheCompanysHost()
+        {
+            string name = "c" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            int company = Convert.ToInt32(Db.Scalar("insert into customers (fullname, code, date_reg) values (@p0, @p0, getdate()); select scope_identity()", name));
+            Db.Scalar("insert into customer_locations (customer, location) values (@p0, 1)", company);
+            Db.Scalar("insert into employees (customer_id, name, surname, fullname, personnumber, active) values (@p0, 'Kept', 'Host', 'Kept Host', '', 1)", company);
+            try
+            {
+                using (Form main = Main())
+                {
+                    frmImportHosts form = ImportHostsForm(main);
+                    Field<ButtonEdit>(form, "txtPath").Text = Path.Combine(Data, "hosts.xls");
+                    Field<LookUpEdit>(form, "lueCompanies").EditValue = company;
+                    Field<ComboBoxEdit>(form, "comboSyncOn").SelectedIndex = 1;
+                    using (new Dialogs())
+                    {
+                        Call(form, "btnRead_Click", null, EventArgs.Empty);
+                        Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    }
+                }
+
+                DataTable hosts = Rows("select name, surname from employees where customer_id=@p0 order by surname", company);
+                Assert.Equal(new[] { "Kept Host", "Xlshost One", "Xlshost Two" },
+                    hosts.Rows.Cast<DataRow>().Select(r => ((string)r["name"]).Trim() + " " + ((string)r["surname"]).Trim()));
+            }
+            finally
+            {
+                Db.Scalar("delete from employee_locations where employee in (select id from employees where customer_id=@p0)", company);
+                Db.Scalar("delete from employees where customer_id=@p0", company);
+                Db.Scalar("delete from customer_locations where customer=@p0", company);
+                Db.Scalar("delete from customers where id=@p0", company);
+            }
+        }
+
         /// <summary>
         /// A sheet whose header has a name the form doesn't take is met with the form's question (closed: not
         /// imported), and an empty path with its "enter a file" message; neither lists a row or allows Save.
