@@ -706,15 +706,14 @@ namespace evvoVo
 
         /// <summary>
         /// ToTitleCase uses the current culture. "john smith" becomes "John Smith", but a word
-        /// already in all capitals, such as "JOHN", is left unchanged. The text is trimmed on every
-        /// change.
+        /// already in all capitals, such as "JOHN", is left unchanged.
         /// </summary>
         private void txtVisitorNameNew_EditValueChanged(object sender, EventArgs e)
         {
             if (QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE)
             {
                 System.Globalization.TextInfo textInfo = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
-                txtVisitorNameNew.Text = textInfo.ToTitleCase(txtVisitorNameNew.Text.Trim());
+                txtVisitorNameNew.Text = textInfo.ToTitleCase(txtVisitorNameNew.Text);
             }
         }
 
@@ -728,7 +727,7 @@ namespace evvoVo
             {
                 DevExpress.XtraEditors.ButtonEdit chaBox = sender as DevExpress.XtraEditors.ButtonEdit;
                 System.Globalization.TextInfo textInfo = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
-                chaBox.Text = textInfo.ToTitleCase(chaBox.Text.Trim());
+                chaBox.Text = textInfo.ToTitleCase(chaBox.Text);
             }
         }
 
