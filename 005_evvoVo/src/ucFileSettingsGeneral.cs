@@ -15,6 +15,7 @@ namespace evvoVo
 
         private void lblLink_OpenLink(Object sender, OpenLinkEventArgs e)
         {
+            e.Handled = true;
             HyperLinkEdit oLinkEdit = sender as HyperLinkEdit;
 
             try
