@@ -21,6 +21,7 @@ namespace evvoVo
         /// </summary>
         private void lblLink_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            e.Handled = true;
             var ctl = sender as HyperLinkEdit;
             try
             {
