@@ -26,6 +26,7 @@ namespace evvoVo
         /// </summary>
         private void lblLink_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            e.Handled = true;
             HyperLinkEdit sd = sender as HyperLinkEdit;
             // Any exception while opening the form is swallowed and the click does nothing.
             try
