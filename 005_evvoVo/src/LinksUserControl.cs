@@ -31,6 +31,7 @@ namespace evvoVo
 
         private void lblLink_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            e.Handled = true;
             try
             {
                 string tag = ((HyperLinkEdit)sender).Tag.ToString().Trim();
