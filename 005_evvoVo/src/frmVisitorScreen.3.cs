@@ -816,6 +816,7 @@ namespace evvoVo
         /// </summary>
         private void hlGDPRMore_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            e.Handled = true;
             if (SystemVariables.Terminal.GDPR > 0)
             {
                 string btnCancelText = "";
