@@ -689,6 +689,7 @@ namespace evvoVo
 
         private void hlGDPRMore_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            e.Handled = true;
             // The timer is paused for as long as the terms window call takes, and started again
             // afterwards.
             timer.Stop();
