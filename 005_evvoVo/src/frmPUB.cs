@@ -103,11 +103,13 @@ namespace evvoVo
 
         private void linkDocument1_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            e.Handled = true;
             frmShowNDA.ShowGDPR(Convert.ToInt32(linkDocument1.Tag), "", "", "");
         }
 
         private void linkDocument2_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
+            e.Handled = true;
             frmShowNDA.ShowGDPR(Convert.ToInt32(linkDocument2.Tag), "", "", "");
         }
 
