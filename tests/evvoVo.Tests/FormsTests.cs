@@ -154,6 +154,42 @@ namespace evvoVo.Tests
         }
 
         [Fact]
+        public void UsersLink_SavingAUserWhosePasswordCannotBeRead_KeepsThePassword()
+        {
+            string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            // A password stored unencrypted, which the editor cannot decrypt.
+            int id = Convert.ToInt32(Db.Scalar("insert into users (username, fullname, password, usergroup, user_type, enabled, is_locked, failed_logins, locations, default_location) " +
+                "values (@p0, @p0, 'plain', 1, 0, 1, 0, 0, '1', 1); select scope_identity()", name));
+            // The editor's notice about that password, shown before the editor, is closed.
+            Timer notice = new Timer { Interval = 200 };
+            notice.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is frmUserEdit)).ToList()) f.Close();
+            };
+            try
+            {
+                using (Form main = Main())
+                {
+                    ManagementForm list = FromSettings<ManagementForm>(main, "ucFileSettingsRights", "frmUsersManagement");
+                    WhenShown<frmUserEdit>(f =>
+                    {
+                        Field<TextEdit>(f, "txtName").Text = name + "x";
+                        Call(f, "btnSave_ItemClick", null, null);
+                    });
+                    notice.Start();
+                    Open(list, id);
+                }
+                Assert.Equal(name + "x", Db.Scalar("select fullname from users where id=@p0", id));
+                Assert.Equal("plain", Db.Scalar("select password from users where id=@p0", id));
+            }
+            finally
+            {
+                notice.Dispose();
+                Db.Scalar("delete from users where id=@p0", id);
+            }
+        }
+
+        [Fact]
         public void RightsLink_ChangesAGroupsPermission()
         {
             int group = new Random().Next(100000, 900000);
