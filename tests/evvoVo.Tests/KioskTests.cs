@@ -110,6 +110,35 @@ namespace evvoVo.Tests
         }
 
         [Fact]
+        public void SelfRegistrationKiosk_WithFirstLettersUppercase_KeepsTheSpaceTypedAfterAName()
+        {
+            int terminal;
+            using (Form main = Main())
+            {
+                terminal = Terminal(main, "frmTerminalManagement", f => { });
+                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER, terminal);
+            }
+            Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
+
+            string typed = null;
+            try
+            {
+                RunKiosk<frmVisitorScreen>(kiosk =>
+                {
+                    TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
+                    visitorName.Text = "anna ";
+                    typed = visitorName.Text;
+                });
+            }
+            finally
+            {
+                QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
+            }
+
+            Assert.Equal("Anna ", typed);
+        }
+
+        [Fact]
         public void TouchScreenKiosk_OffersTheTerminalsFacility_AndShowsGuestWifiWhenItsSettingSaysSo()
         {
             // The facility's kiosk setting, as frmLocation's terminal settings dialog saves it.
