@@ -340,7 +340,8 @@ namespace evvoVo
                     EventLog.Write(string.Format("PacomSync not connected - {0}", dt));
                 }
             }
-            catch { }
+            // A read that fails part way keeps no hosts, so Save cannot deactivate the ones not read.
+            catch { employeesDt.Rows.Clear(); }
             finally
             {
                 System.Threading.SynchronizationContext.SetSynchronizationContext(uiContext);
