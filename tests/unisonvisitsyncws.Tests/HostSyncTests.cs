@@ -95,6 +95,27 @@ namespace unisonvisit_sync_ws.Tests
         }
 
         [Fact]
+        public void AReadThatFailsPartWayDeletesNoHost()
+        {
+            int customer = Company(1);
+            AccessUser("A" + tag, "Anna", "Host " + tag, "anna@example.org");
+            AccessUser("N" + tag, "Nils", null, "nils@example.org");
+            AccessUser("B" + tag, "Bo", "Host " + tag, "bo@example.org");
+            int bo = Employee(customer, "B" + tag, "Bo");
+            try
+            {
+                Tick();
+            }
+            finally
+            {
+                using (AccessServiceClient client = UnisonDb.Client(Address))
+                    client.RemoveUser("N" + tag);
+            }
+
+            Assert.Equal(1, Convert.ToInt32(Value("select count(*) from employees where id = @p0", bo)));
+        }
+
+        [Fact]
         public void WithDeactivateChosenAHostNoLongerThereStaysInactiveAndAPresentOneIsUpdated()
         {
             int customer = Company(0);
