@@ -119,6 +119,18 @@ namespace UnisonVisitServer.Tests
         }
 
         [Fact]
+        public void Action22WhileTheAccessServiceIsDownIsMarkedFailed()
+        {
+            Db.Run("delete from sys_settings where section = '130' and type_id = @p0", location);
+            UnisonDb.LocationSettings(location, "EVVOVO_PACOM_PATH", "http://127.0.0.1:18799/AccessService", "EVVOVO_PACOM_CARD_TYPE_NAME", "Visitor card");
+            int command = Command(22, Visit("4714"));
+
+            Tick();
+
+            Assert.StartsWith("1/2/", Handled(command));
+        }
+
+        [Fact]
         public void Action21WithoutACardNumberIsMarkedFailedWithTheReason()
         {
             int visit = Visit("");
