@@ -1472,6 +1472,7 @@ namespace elvaFen
 
             
             string campSql = string.Format("INSERT INTO commands (visit_id,command,date,user_id,source) VALUES ({0},{1},GETDATE(),{2},1)", vID, 5, userID);
+            lock (DB.myConn)
             try
             {
                 // The status update, the command, the log row and the optional access-system row
@@ -1745,6 +1746,7 @@ namespace elvaFen
             // errorMsg collects checkpoint markers (SP1, SP2 and so on). If an exception occurs,
             // the message is appended after them, so the shown error tells how far the save got.
             errorMsg = " SP1 ";
+            lock (DB.myConn)
             try
             {
                     DataSet ds = new DataSet();
