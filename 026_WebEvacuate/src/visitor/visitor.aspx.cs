@@ -356,6 +356,7 @@ namespace WebEvacuate.visitor
             }
             catch { }
 
+            lock (DB.dbLock)
             try
             {
                 DataSet ds = new DataSet();
