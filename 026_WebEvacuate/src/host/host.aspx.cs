@@ -552,11 +552,19 @@ namespace WebEvacuate.host
 
                     if (thisVisitId.Equals(vid))
                     {
+                        try
+                        {
                         int stValue, vidValue;
                         if (int.TryParse(st, out stValue) && int.TryParse(vid, out vidValue))
                         {
                             string expr = "update visitors set status=" + stValue + ", date_edited=getdate(),alarm_answer=1,alarm_date_replied=getdate() where id=" + vidValue;
                             DB.ExecuteScalar(expr);
+                        }
+                        }
+                        catch
+                        {
+                            ShowMessage((int)PageMessages.SOMETHING_WENT_WRONG, (int)AlertTypes.DANGER, "");
+                            return;
                         }
                         
                         
