@@ -150,6 +150,41 @@ namespace elvaFen.Tests
         }
 
         [Fact]
+        public void EditingAVisitQueuesTheHostsRebookingEmailForThatVisit()
+        {
+            Scalar("update locations_settings set email_to_host_on_rebooking=44 where facility=@p0", location);
+            var browser = new Browser(site.BaseUrl);
+            LogIn(browser);
+            Book(browser, "Rita Rebook");
+            int id = (int)Rows("select id from visitors where visitor_host_id=@p0", host).Single()[0];
+
+            Page list = browser.Click(browser.Get("visit.aspx?id=" + id), "btnSubmit");
+
+            Assert.EndsWith("/visitors.aspx", list.Url.AbsolutePath);
+            Assert.Equal(new object[] { id }, Rows("select visit_id from outbox where facility=@p0 and template=44 and recipient=0", location).Select(r => r[0]));
+        }
+
+        [Fact]
+        public void TheVisitorListKeepsTheDateRangeOfTheLastSearch()
+        {
+            string from = DateTime.Today.AddDays(5).ToString("yyyy/MM/dd"), to = DateTime.Today.AddDays(6).ToString("yyyy/MM/dd");
+            Visit("Early Bird", DateTime.Today.AddHours(1));
+            Visit("Later Guest", DateTime.Today.AddDays(5).AddHours(10));
+            var browser = new Browser(site.BaseUrl);
+            LogIn(browser);
+            Page search = browser.Get("visitors.aspx");
+            search["txtDateFrom"] = from;
+            search["txtDateTo"] = to;
+            browser.Click(search, "btnSearch");
+
+            Page again = browser.Get("visitors.aspx");
+
+            Assert.Equal(new[] { from, to }, new[] { again["txtDateFrom"], again["txtDateTo"] });
+            Assert.Contains("Later Guest", again.Html);
+            Assert.DoesNotContain("Early Bird", again.Html);
+        }
+
+        [Fact]
         public void RefusesABookingWithAnEmptyVisitorName()
         {
             var browser = new Browser(site.BaseUrl);
