@@ -198,6 +198,23 @@ namespace elvaFen.Tests
         }
 
         [Fact]
+        public void RefusesABookingWhoseTimeCannotBeRead()
+        {
+            var browser = new Browser(site.BaseUrl);
+            LogIn(browser);
+            Page visit = browser.Get("visit.aspx");
+            visit["txtDescription"] = "Tim Time";
+            visit["datepicker"] = DateTime.Today.AddDays(1).ToString("yyyy/MM/dd");
+            visit["pretimepicker"] = "10.00";
+
+            Page refused = browser.Click(visit, "btnSubmit");
+
+            Assert.EndsWith("/visit.aspx", refused.Url.AbsolutePath);
+            Assert.Contains("COULD NOT SAVE", refused.Html);
+            Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from visitors where visitor_host_id=@p0", host)));
+        }
+
+        [Fact]
         public void DeletesTheBookingAndQueuesTheCommands()
         {
             var browser = new Browser(site.BaseUrl);
