@@ -185,6 +185,21 @@ namespace elvaFen.Tests
         }
 
         [Fact]
+        public void SavesTheBookingsOfSeveralBrowsersAtOnce()
+        {
+            var saved = new System.Collections.Concurrent.ConcurrentBag<string>();
+            System.Threading.Tasks.Parallel.For(0, 4, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 4 }, b =>
+            {
+                var browser = new Browser(site.BaseUrl);
+                LogIn(browser);
+                for (int i = 0; i < 5; i++) saved.Add(Book(browser, "Guest " + b + "-" + i).Url.AbsolutePath);
+            });
+
+            Assert.All(saved, path => Assert.EndsWith("/visitors.aspx", path));
+            Assert.Equal(20, Convert.ToInt32(Scalar("select count(*) from visitors where visitor_host_id=@p0", host)));
+        }
+
+        [Fact]
         public void RefusesABookingWithAnEmptyVisitorName()
         {
             var browser = new Browser(site.BaseUrl);
