@@ -44,6 +44,26 @@ namespace MelvaLor.Tests
             Assert.True(Convert.ToBoolean(Scalar("select web_saved from visitors where id=@p0", visit)));
         }
 
+        [Fact]
+        public void SavesTheDetailsOfSeveralVisitorsAtOnce()
+        {
+            int location = NewLocation();
+            var saved = new System.Collections.Concurrent.ConcurrentBag<int>();
+            System.Threading.Tasks.Parallel.For(0, 6, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 6 }, b =>
+            {
+                for (int i = 0; i < 6; i++)
+                {
+                    int visit = NewVisit(location, 24);
+                    var page = site.Open(site.Link("visitor.aspx", visit, location));
+                    page.Fields["txtName"] = "Guest " + visit;
+                    if (page.Click("btnSubmit").Html.Contains("Thank you for completing your info.")) saved.Add(visit);
+                }
+            });
+
+            Assert.Equal(36, saved.Count);
+            Assert.All(saved, visit => Assert.Equal("Guest " + visit, Scalar("select visitor_name from visitors where id=@p0", visit)));
+        }
+
         [Theory]
         [InlineData("invalid", "Invalid parameters!")]
         [InlineData("expired", "No visit found!")]
