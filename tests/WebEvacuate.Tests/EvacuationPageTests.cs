@@ -49,6 +49,26 @@ namespace WebEvacuate.Tests
         }
 
         [Fact]
+        public void SavesTheAnswersOfSeveralVisitorsAtOnce()
+        {
+            int location = NewLocation(0);
+            var saved = new System.Collections.Concurrent.ConcurrentBag<int>();
+            System.Threading.Tasks.Parallel.For(0, 6, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 6 }, b =>
+            {
+                for (int i = 0; i < 6; i++)
+                {
+                    int visit = NewVisit(location, 0, "Vera Visitor");
+                    var page = site.Open(site.Link("visitor/visitor.aspx", visit, location));
+                    page.Fields["answer"] = "radio1";
+                    if (page.Click("btnSubmit").Html.Contains("callout-success")) saved.Add(visit);
+                }
+            });
+
+            Assert.Equal(36, saved.Count);
+            Assert.All(saved, visit => Assert.Equal(2, Column("status", visit)));
+        }
+
+        [Fact]
         public void HostListShowsTheirVisitorsAndChecksOneOut()
         {
             int location = NewLocation(0), host = 700000 + location;
