@@ -107,6 +107,26 @@ namespace IxbeRex.Tests
         }
 
         [Fact]
+        public void DeletingAVisitQueuesTheDeleteBookingNoticesOfTheFacilitySettings()
+        {
+            // The facility's notice choices as 005 saves them: one row, schema included, in sys_settings section 130.
+            var table = new System.Data.DataTable();
+            new System.Data.DataSet().Tables.Add(table);
+            table.Columns.Add("EMAIL_TO_HOST_ON_DELETE_BOOKING");
+            table.Rows.Add("7");
+            using (var ms = new MemoryStream())
+            {
+                table.WriteXml(ms, System.Data.XmlWriteMode.WriteSchema);
+                Scalar("insert into sys_settings (section, type_id, settings) values ('130', @p0, @p1)", location, ms.ToArray());
+            }
+            int visit = (int)Ok("POST", "visits/createvisit", "", "Visit", $"{{\"Host\":{NewHost(NewCompany(), "Eva")},\"VisitorName\":\"Dan\"," +
+                "\"DateVisit\":\"2026-12-20T09:00:00\",\"DateValidTo\":\"2026-12-20T17:00:00\"}")[0]["Id"];
+
+            Assert.Equal(200, Call("DELETE", "visits/deletevisit", "&id=" + visit).Status);
+            Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from outbox where visit_id=@p0 and action=1 and template=7 and recipient=0", visit)));
+        }
+
+        [Fact]
         public void ChecksAVisitorInAndOutByCardNumberAndQueuesTheCommands()
         {
             int host = NewHost(NewCompany(), "Eva");
