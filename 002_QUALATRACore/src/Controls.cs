@@ -209,7 +209,7 @@ namespace QUALATRA.Core
                         propText = string.Empty;
                         for (int i = 0; i < listBox.CheckedItems.Count; i++)
                         {
-                            object tempPropText = (object)listBox.CheckedItems[i];
+                            object tempPropText = listBox.CheckedItems[i];
                             if (propText != string.Empty)
                                 propText += ",";
 

@@ -22,7 +22,7 @@ namespace QUALATRA.Core
             public static void PrintDocument(object filename, object Printer, object Copies, bool PrintPreview)
             {
                 object missing=System.Reflection.Missing.Value;
-                object use=(object)false;
+                object use=false;
 
                 Microsoft.Office.Interop.Word.ApplicationClass app=new Microsoft.Office.Interop.Word.ApplicationClass();
 
@@ -126,7 +126,7 @@ namespace QUALATRA.Core
 
                 app.Visible=false;
 
-                object m1=(object)true;
+                object m1=true;
 
                 Workbook wb=null;
 

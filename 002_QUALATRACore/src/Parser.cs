@@ -228,7 +228,7 @@ namespace QUALATRA.Core
 
 				if(tc!=null)
 				{
-					tm= (MemberInfo[])tc.GetMember(methodName.Trim(), BindingFlags.Static | BindingFlags.Public);
+					tm= tc.GetMember(methodName.Trim(), BindingFlags.Static | BindingFlags.Public);
 
 					if(tm.GetLength(0)>0)
 					{
@@ -255,18 +255,18 @@ namespace QUALATRA.Core
 			{
 				if(tm[i].MemberType==MemberTypes.Field)
 				{	
-					mi=(MemberInfo)tm[i];
+					mi=tm[i];
 				}
 				else if(tm[i].MemberType==MemberTypes.Method)
 				{
-					if(((System.Reflection.MethodInfo)(object)tm[i]).GetParameters().Length==OP_Count)
+					if(((System.Reflection.MethodInfo)tm[i]).GetParameters().Length==OP_Count)
 					{
-						mi=(MemberInfo)tm[i];
+						mi=tm[i];
 					}
 				}
 				else if(tm[i].MemberType==MemberTypes.Property)
 				{
-					mi=(MemberInfo)tm[i];
+					mi=tm[i];
 				}
 			}
 		
@@ -294,7 +294,7 @@ namespace QUALATRA.Core
 			{
 				b= b | BindingFlags.InvokeMethod;
 			
-				System.Reflection.ParameterInfo[] mi_PI=((System.Reflection.MethodInfo)(object)mi).GetParameters();
+				System.Reflection.ParameterInfo[] mi_PI=((System.Reflection.MethodInfo)mi).GetParameters();
 
                 for (int i = 0; i < Parse_OP.Count; i++)
                 {
@@ -666,7 +666,7 @@ namespace QUALATRA.Core
 
 			app.Visible=false;
 
-			object og=(object)false;
+			object og=false;
 
 			Microsoft.Office.Interop.Excel.Workbook wb=null;
 

@@ -611,7 +611,7 @@ namespace QUALATRA.Core
                            | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static
                            | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic
                            | System.Reflection.BindingFlags.InvokeMethod;
-                        bool cEvvoVoFunctionsEmailresult = (bool)System.Convert.ToBoolean(tEvvoVoFunctionsEmail.InvokeMember("sendEmergencyList", oEvvoVoFunctionsflags, null, EntryAssembly, oEvvoVoFunctionsEmail, null, null, null));
+                        bool cEvvoVoFunctionsEmailresult = System.Convert.ToBoolean(tEvvoVoFunctionsEmail.InvokeMember("sendEmergencyList", oEvvoVoFunctionsflags, null, EntryAssembly, oEvvoVoFunctionsEmail, null, null, null));
                     }
                     catch (Exception ex)
                     {
@@ -634,7 +634,7 @@ namespace QUALATRA.Core
                            | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static
                            | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic
                            | System.Reflection.BindingFlags.InvokeMethod;
-                        bool cEvvoVoFunctionsresult = (bool)System.Convert.ToBoolean(tEvvoVoFunctions.InvokeMember("F11_Print_List", oEvvoVoFunctionsflags, null, EntryAssembly, oEvvoVoFunctions, null, null, null));
+                        bool cEvvoVoFunctionsresult = System.Convert.ToBoolean(tEvvoVoFunctions.InvokeMember("F11_Print_List", oEvvoVoFunctionsflags, null, EntryAssembly, oEvvoVoFunctions, null, null, null));
                     }
                     catch (Exception ex)
                     {

@@ -263,7 +263,7 @@ namespace QUALATRA.Data
             try
             {
                 // Sort by priority desc
-                DataView dv = new DataView((DataTable)dtGrid, "", "priority desc", DataViewRowState.CurrentRows);
+                DataView dv = new DataView(dtGrid, "", "priority desc", DataViewRowState.CurrentRows);
                 // The rows are sorted into a copy so that tables are created before their columns
                 // are added or altered.
                 DataTable dt = dv.ToTable();
