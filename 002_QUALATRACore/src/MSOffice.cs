@@ -22,7 +22,7 @@ namespace QUALATRA.Core
             public static void PrintDocument(object filename, object Printer, object Copies, bool PrintPreview)
             {
                 object missing=System.Reflection.Missing.Value;
-                object use=false;
+                object background=false;
 
                 Microsoft.Office.Interop.Word.ApplicationClass app=new Microsoft.Office.Interop.Word.ApplicationClass();
 
@@ -36,8 +36,8 @@ namespace QUALATRA.Core
 
                 app.Visible=false;
 
-                object m1=false;
-                object m2=false;
+                object readOnly=false;
+                object visible=false;
 
                 if(Printer==null)
                 {
@@ -52,9 +52,9 @@ namespace QUALATRA.Core
                 try
                 {
                     doc=app.Documents.Open2000(
-                        ref filename,ref missing,ref m1,ref missing,ref missing,
+                        ref filename,ref missing,ref readOnly,ref missing,ref missing,
                         ref missing,ref missing,ref missing,ref missing,
-                        ref missing,ref missing,ref m2);
+                        ref missing,ref missing,ref visible);
 
 
                     if(PrintPreview)
@@ -75,7 +75,7 @@ namespace QUALATRA.Core
                         }
 
                         // The first argument, false, waits for printing to finish before returning.
-                        doc.PrintOutOld(ref use,ref missing,ref missing,ref missing,ref missing,ref missing,ref missing,ref Copies,ref missing,ref missing,ref missing,ref missing,ref missing,ref missing);
+                        doc.PrintOutOld(ref background,ref missing,ref missing,ref missing,ref missing,ref missing,ref missing,ref Copies,ref missing,ref missing,ref missing,ref missing,ref missing,ref missing);
 					
                     }
 
@@ -126,7 +126,7 @@ namespace QUALATRA.Core
 
                 app.Visible=false;
 
-                object m1=true;
+                object readOnly=true;
 
                 Workbook wb=null;
 
@@ -138,7 +138,7 @@ namespace QUALATRA.Core
 
                 try
                 {
-                    wb=app.Workbooks.Open(filename,missing,m1,missing,missing,
+                    wb=app.Workbooks.Open(filename,missing,readOnly,missing,missing,
                         missing,missing,missing,missing,missing,
                         missing,missing,missing,missing,missing);
 

@@ -560,15 +560,15 @@ namespace QUALATRA.Core
 
 			app.Visible=false;
 
-			object m1=false;
-			object m2=false;
+			object readOnly=false;
+			object visible=false;
 
 			try
 			{
 				doc=app.Documents.Open2000(
-					ref filename,ref missing,ref m1,ref missing,ref missing,
+					ref filename,ref missing,ref readOnly,ref missing,ref missing,
 					ref missing,ref missing,ref missing,ref missing,
-					ref missing,ref missing,ref m2);
+					ref missing,ref missing,ref visible);
 
 				//let's get parseWords
 				string tmpString;
@@ -666,13 +666,13 @@ namespace QUALATRA.Core
 
 			app.Visible=false;
 
-			object og=false;
+			object readOnly=false;
 
 			Microsoft.Office.Interop.Excel.Workbook wb=null;
 
 			try
 			{
-				wb=app.Workbooks.Open((string)filename,missing,og,missing,missing,
+				wb=app.Workbooks.Open((string)filename,missing,readOnly,missing,missing,
 					missing,missing,missing,missing,missing,
 					missing,missing,missing,missing,missing);
 
