@@ -199,7 +199,7 @@ namespace QUALATRA.metrixHotel.Vars {
 			} else {
 
 				// NEW SETTINGS
-                string settingsQuery = "select settings from sys_settings where section='" + 99999.ToString() + "'";
+                string settingsQuery = "select settings from sys_settings where section='" + ((int)ProgramSections.PROGRAM_VARIABLES).ToString() + "'";
 
 				System.Data.DataTable dt2 = new System.Data.DataTable();
 				using (SqlConnection con = new SqlConnection(QUALATRA.Data.Database.connectionString)) {
@@ -453,7 +453,7 @@ namespace QUALATRA.metrixHotel.Vars {
             // For location 3 the filter becomes section='6000' or (section='130' and type_id=3),
             // so rows for other sites are not fetched.
             string query = "select * from sys_settings where " +
-                string.Format("section='{0}' or (section='{1}' and type_id={2})",6000, 130,location);
+                string.Format("section='{0}' or (section='{1}' and type_id={2})",(int)ProgramSections.CUSTOMERS, (int)ProgramSections.LOCATIONS,location);
             Data.dataTable Settings = new Data.dataTable(query);
             // With no matching rows, nothing is applied, and Location.ID keeps its previous value.
             if(Settings.Rows.Count==0) return;
@@ -470,7 +470,7 @@ namespace QUALATRA.metrixHotel.Vars {
                 } catch { }
 
                 switch(iSection){
-                    case 130:
+                    case (int)ProgramSections.LOCATIONS:
                         int typeId = 0;
 
                         try {
@@ -487,7 +487,7 @@ namespace QUALATRA.metrixHotel.Vars {
                         }
                         break;
 
-                    case 6000:
+                    case (int)ProgramSections.CUSTOMERS:
                         // Every section 6000 row is passed on in the order the query returns them.
                         LOAD_SETTINGS_CUSTOMERS(r);
                     break;
