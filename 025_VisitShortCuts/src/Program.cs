@@ -81,13 +81,13 @@ namespace VisitShortCuts
 
         private static void CreateShortcut(string linkPath, string filename, string shortCutName, string arguments, string description)
         {
-            string shortcutName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + @"\" + shortCutName + ".lnk";
+            string shortcutPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + @"\" + shortCutName + ".lnk";
 
             // Get WshShell object from com
             var shell = new IWS.WshShell();
 
             // Create new link on desktop
-            var shortcut = (IWS.IWshShortcut)shell.CreateShortcut(shortcutName);
+            var shortcut = (IWS.IWshShortcut)shell.CreateShortcut(shortcutPath);
 
             // Setting shortcut properties
             shortcut.Description = description;
