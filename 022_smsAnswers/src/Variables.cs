@@ -41,7 +41,7 @@ namespace smsAnswers
             /// <summary>
             /// Holds the same number as QRCodeFields.ID.
             /// </summary>
-            public static int EVVOVO_QR_CODE_FIELD = 1;
+            public static int EVVOVO_QR_CODE_FIELD = (int)QRCodeFields.ID;
         }
 
         /// <summary>
