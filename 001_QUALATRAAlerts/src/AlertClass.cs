@@ -418,8 +418,7 @@ namespace QUALATRA.Alerts
         private int CheckExpiringReservations()
         {
             if (!AlertTypes.Orders) return 0;
-            int Return = 0;
-            return Return;
+            return 0;
         }
 
         private Data.dataTable CheckNotes()

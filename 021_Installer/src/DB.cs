@@ -34,8 +34,7 @@ namespace Installer
 
         public static object UniqueIdentifierGet()
         {
-            object result = ExecuteScalar("select newid()");
-            return result;
+            return ExecuteScalar("select newid()");
         }
 
         public static System.Data.DataTable getDataTable(string sql)
