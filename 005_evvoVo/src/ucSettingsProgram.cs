@@ -184,10 +184,10 @@ namespace evvoVo
             const string NUM = "numericOption";
             const string ALPHA_NUM = "alphaNumericOption";
             const string LETTERS = "lettersOption";
-            string engrpyhs = QUALATRA.Core.Resources.GetString(COL_HEADER_DESC).ToString();
+            string descriptionCaption = QUALATRA.Core.Resources.GetString(COL_HEADER_DESC).ToString();
             // This sets the caption of the designer's "description" column, which LoadQRCodes
             // fills.
-            lueQRCodes.Properties.Columns["description"].Caption = engrpyhs;
+            lueQRCodes.Properties.Columns["description"].Caption = descriptionCaption;
 
             string num = QUALATRA.Core.Resources.GetString(NUM).ToString();
             string alphanum = QUALATRA.Core.Resources.GetString(ALPHA_NUM).ToString();
