@@ -202,7 +202,7 @@ namespace evvoVo
             }
             if (id > 0)
             {
-                if (Errors.ShowQuestionMessage(Resources.GetString("captionDelete").ToString(), ((string)(Resources.GetString("msgProceedMapping")).ToString())) != DialogResult.Yes)
+                if (Errors.ShowQuestionMessage(Resources.GetString("captionDelete").ToString(), Resources.GetString("msgProceedMapping").ToString()) != DialogResult.Yes)
                 {
                     return;
                 }
@@ -233,7 +233,7 @@ namespace evvoVo
             }
             if (id > 0)
             {
-                if (Errors.ShowQuestionMessage(Resources.GetString("captionDelete").ToString(), ((string)(Resources.GetString("msgProceedMapping")).ToString())) != DialogResult.Yes)
+                if (Errors.ShowQuestionMessage(Resources.GetString("captionDelete").ToString(), Resources.GetString("msgProceedMapping").ToString()) != DialogResult.Yes)
                 {
                     return;
                 }
