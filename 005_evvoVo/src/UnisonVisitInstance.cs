@@ -85,7 +85,7 @@ namespace evvoVo
             LoadLocationSyncSettings(facility);
             // Only the first settings record for section 130 and this facility is used; any
             // further matching records are ignored.
-            QUALATRA.Data.dataTable settingTable = new QUALATRA.Data.dataTable(string.Format("select * from {0} where {1}='{2}' and {3}={4}", "sys_settings", "section", "130", "type_id", facility));
+            QUALATRA.Data.dataTable settingTable = new QUALATRA.Data.dataTable(string.Format("select * from {0} where {1}='{2}' and {3}={4}", "sys_settings", "section", (int)FormSettings.CovVisitPro, "type_id", facility));
             // With no record, every field keeps its initial value: empty strings, zeros and false.
             if (settingTable.Rows.Count == 0)
                 return;

@@ -32,7 +32,7 @@ namespace evvoVo
         private void LoadSettings(int facility, bool fromImport)
         {            
 
-            string strSQL = string.Format("select settings from sys_settings where section='{0}' and type_id={1}", 130, facility);
+            string strSQL = string.Format("select settings from sys_settings where section='{0}' and type_id={1}", (int)FormSettings.CovVisitPro, facility);
 
             System.IO.MemoryStream mStream = new System.IO.MemoryStream();
             BinaryWriter w = new BinaryWriter(mStream);

@@ -174,7 +174,7 @@ namespace evvoVo
         {
             // Init sets section 99999 before LoadData, which uses it in the fallback query. The
             // print uses the same section.
-            ProgramSectionID = 99999;
+            ProgramSectionID = (int)Variables.ProgramSections.PROGRAM_VARIABLES;
             // dTable is prepared and added to ds before any load. The fallback ReadXml and
             // ParseFormData both work on this same table.
             Variables.ApplicationInitTable(ref dTable);
