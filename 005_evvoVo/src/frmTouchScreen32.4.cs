@@ -293,23 +293,23 @@ namespace evvoVo
                 // below. Any value outside 0–3 leaves status and prebook unset and queues nothing.
                 switch (CURRENT_BEHAVIOR)
                 {
-                    case 0:
+                    case (int)VisitorBehavior.Application:
                         dr["status"] = 4; // Insider
                         dr["prebook"] = 2; // Insider
                         dr["appl_receiver"] = APPLICATION_RECEIVER;
                         break;
 
-                    case 1:
+                    case (int)VisitorBehavior.Visit:
                         dr["status"] = 0; // Alerted 
                         dr["prebook"] = 1; // Info
                         break;
 
-                    case 2:
+                    case (int)VisitorBehavior.Prebooking:
                         dr["status"] = 0; // Alerted 
                         dr["prebook"] = 1; // Info
                         break;
 
-                    case 3:
+                    case (int)VisitorBehavior.OTHER:
                         dr["status"] = 1; // Punch in 
                         dr["prebook"] = 0; // Info
                         break;
@@ -621,7 +621,7 @@ namespace evvoVo
                         // Every SMS row also requires SMS_PROVIDER > 0. E-mail rows depend only on
                         // their template setting. A template value of 0 or less means that notice
                         // is not queued.
-                        case 1:
+                        case (int)VisitorBehavior.Visit:
                             // BS only
                             #region SMS
                             if (locationvariables.SMS_PROVIDER > 0)
@@ -683,11 +683,11 @@ namespace evvoVo
                         // Only one notice exists for this behaviour. It is queued only when the
                         // application receiver is 1 and the host was chosen from a list, not
                         // typed.
-                        case 0:
+                        case (int)VisitorBehavior.Application:
                             // BS only
                             #region SMS
 
-                            if ((APPLICATION_RECEIVER == 1) && TouchScreen_from_Visitors)
+                            if ((APPLICATION_RECEIVER == (int)VisitApplicationReceiver.RECEPTION) && TouchScreen_from_Visitors)
                             {
                                 if (locationvariables.SMS_PROVIDER > 0)
                                 {
@@ -721,7 +721,7 @@ namespace evvoVo
                             #endregion
 
                             break;
-                        case 2:
+                        case (int)VisitorBehavior.Prebooking:
                             // BS only
                             #region SMS
                             if (locationvariables.SMS_PROVIDER > 0)
@@ -827,7 +827,7 @@ namespace evvoVo
                             #endregion
 
                             break;
-                        case 3:
+                        case (int)VisitorBehavior.OTHER:
                             // Punch in
                             #region SMS
                             if (locationvariables.SMS_PROVIDER > 0)
