@@ -643,7 +643,7 @@ namespace evvoVo
             LATEST_FACILITY = CURRENT_FACILITY;
             Clear();
             cleanCustom(true);
-            CURRENT_FACILITY = 0;
+            CURRENT_FACILITY = Constants.ID_NONE;
 
             showMessageVisitorCheckedIn();
 
@@ -747,7 +747,7 @@ namespace evvoVo
             this.Clear();
             this.seconds = 0;
             this.timer.Stop();
-            CURRENT_FACILITY = 0;
+            CURRENT_FACILITY = Constants.ID_NONE;
             SelectFacility();
             this.timer.Start();
 

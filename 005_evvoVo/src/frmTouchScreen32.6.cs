@@ -643,10 +643,10 @@ namespace evvoVo
                 }
                 catch
                 {
-                    CURRENT_FACILITY_GDPR = 0;
+                    CURRENT_FACILITY_GDPR = Constants.ID_NONE;
                 }
 
-                if (!show_terms && CURRENT_FACILITY_GDPR == 0)
+                if (!show_terms && CURRENT_FACILITY_GDPR == Constants.ID_NONE)
                 {
                     // A zero GDPR id on a terminal with terms hidden is replaced by this fixed
                     // non-zero id. hlGDPRMore_OpenLink then opens this id and never falls back to
