@@ -153,85 +153,85 @@ namespace evvoVo
     /// </summary>
     private void LoadDay()
     {
-      DataTable dataTable = new DataTable("Table1");
-      dataTable.Columns.Add("Argument", typeof(string));
-      dataTable.Columns.Add("Value", typeof(int));
-      dataTable.Columns.Add("Value2", typeof(int));
-      dataTable.Columns.Add("Value3", typeof(int));
-      dataTable.Columns.Add("Value4", typeof(int));
+      DataTable chartTable = new DataTable("Table1");
+      chartTable.Columns.Add("Argument", typeof(string));
+      chartTable.Columns.Add("Value", typeof(int));
+      chartTable.Columns.Add("Value2", typeof(int));
+      chartTable.Columns.Add("Value3", typeof(int));
+      chartTable.Columns.Add("Value4", typeof(int));
       DataRow dataRow = null;
       for (int i = 0; i < 24; i++)
       {
-        int num = i + 1;
-        dataRow = dataTable.NewRow();
+        int nextHour = i + 1;
+        dataRow = chartTable.NewRow();
         // Hour i labels the span up to i+1: 9 gives "09-10" and 23 gives "23-24".
-        dataRow["Argument"] = i.ToString().PadLeft(2, '0') + "-" + num.ToString().PadLeft(2, '0');
+        dataRow["Argument"] = i.ToString().PadLeft(2, '0') + "-" + nextHour.ToString().PadLeft(2, '0');
         dataRow["Value"] = 0;
         dataRow["Value2"] = 0;
         dataRow["Value3"] = 0;
         dataRow["Value4"] = 0;
-        dataTable.Rows.Add(dataRow);
+        chartTable.Rows.Add(dataRow);
       }
-      string text = "";
-      int num2 = 10000;
+      string facilityFilter = "";
+      int facility = 10000;
       try
       {
         // Convert.ToInt32 turns a null EditValue into 0 instead of throwing. The 10000 default is
         // kept only when conversion fails, and a null selection filters on facility 0.
-        num2 = Convert.ToInt32(lueLocation.EditValue);
+        facility = Convert.ToInt32(lueLocation.EditValue);
       }
       catch
       {
       }
-      if (num2 != 10000)
+      if (facility != 10000)
       {
-        text = string.Format(" and facility={0} ", num2);
+        facilityFilter = string.Format(" and facility={0} ", facility);
       }
       else
       {
         try
         {
-          // Aggregate without a seed throws on an empty location list. The catch then leaves text
+          // Aggregate without a seed throws on an empty location list. The catch then leaves facilityFilter
           // empty, so the query runs with no facility filter. Locations 3, 7 and 12 give " and
           // facility in (3,7,12) ".
-          string text2 = Enumerable.Aggregate<string>(Enumerable.Select<int, string>(QUALATRA.Core.Users.CurrentUser.Locations, delegate (int f) { return f.ToString(); }), delegate (string x, string y) { return x + "," + y; });
-          text = " and facility in (" + text2 + ") ";
+          string locationList = Enumerable.Aggregate<string>(Enumerable.Select<int, string>(QUALATRA.Core.Users.CurrentUser.Locations, delegate (int f) { return f.ToString(); }), delegate (string x, string y) { return x + "," + y; });
+          facilityFilter = " and facility in (" + locationList + ") ";
         }
         catch
         {
         }
       }
-      int num3 = 0;
+      int bookingsCount = 0;
       // datediff(day, ...)=0 keeps rows on the chosen calendar day whatever their time. The date
       // goes in as day/month/year, the order the shared connection's dateformat dmy reads.
-      dataTable dataTable2 = new dataTable("select id,date_visit from visitors where datediff(day,date_visit,'" + dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 " + text + " order by date_visit");
+      dataTable bookings = new dataTable("select id,date_visit from visitors where datediff(day,date_visit,'" + dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 " + facilityFilter + " order by date_visit");
       try
       {
-        num3 = dataTable2.Rows.Count;
+        bookingsCount = bookings.Rows.Count;
       }
       catch
       {
       }
-      foreach (DataRow dataRow2 in dataTable2.Rows)
+      foreach (DataRow bookingRow in bookings.Rows)
       {
-        DateTime dateTime = Convert.ToDateTime(dataRow2["date_visit"]);
+        DateTime dateTime = Convert.ToDateTime(bookingRow["date_visit"]);
         int hour = dateTime.Hour;
         // Hour is always 0 to 23, so each row lands in exactly one of the 24 buckets.
         for (int j = 0; j < 24; j++)
         {
           if (j == hour)
           {
-            int num4 = 0;
+            int hourCount = 0;
             try
             {
               // DataRow column lookup ignores case, so "value" reads and writes the "Value" column
               // that the chart series binds to.
-              num4 = Convert.ToInt32(dataTable.Rows[j]["value"]);
+              hourCount = Convert.ToInt32(chartTable.Rows[j]["value"]);
             }
             catch
             {
             }
-            dataTable.Rows[j]["value"] = num4 + 1;
+            chartTable.Rows[j]["value"] = hourCount + 1;
             break;
           }
         }
@@ -244,34 +244,34 @@ namespace evvoVo
       {
         "Value"
       });
-      chartControl2.Series[0].DataSource = dataTable;
-      int num5 = 0;
+      chartControl2.Series[0].DataSource = chartTable;
+      int checkedInCount = 0;
       // Check-ins skip status 0 rows and bucket by sign-in hour.
-      dataTable dataTable3 = new dataTable("select id,date_sign_in from visitors where datediff(day,date_sign_in,'" + dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 and status!=0 " + text + " order by date_sign_in");
+      dataTable checkedIn = new dataTable("select id,date_sign_in from visitors where datediff(day,date_sign_in,'" + dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 and status!=0 " + facilityFilter + " order by date_sign_in");
       try
       {
-        num5 = dataTable3.Rows.Count;
+        checkedInCount = checkedIn.Rows.Count;
       }
       catch
       {
       }
-      foreach (DataRow dataRow3 in dataTable3.Rows)
+      foreach (DataRow checkedInRow in checkedIn.Rows)
       {
-        DateTime dateTime = Convert.ToDateTime(dataRow3["date_sign_in"]);
+        DateTime dateTime = Convert.ToDateTime(checkedInRow["date_sign_in"]);
         int hour2 = dateTime.Hour;
         for (int k = 0; k < 24; k++)
         {
           if (k == hour2)
           {
-            int num6 = 0;
+            int hourCount = 0;
             try
             {
-              num6 = Convert.ToInt32(dataTable.Rows[k]["value2"]);
+              hourCount = Convert.ToInt32(chartTable.Rows[k]["value2"]);
             }
             catch
             {
             }
-            dataTable.Rows[k]["value2"] = num6 + 1;
+            chartTable.Rows[k]["value2"] = hourCount + 1;
             break;
           }
         }
@@ -282,35 +282,35 @@ namespace evvoVo
       {
         "Value2"
       });
-      chartControl2.Series[1].DataSource = dataTable;
-      int num7 = 0;
+      chartControl2.Series[1].DataSource = chartTable;
+      int checkedOutCount = 0;
       // Status 2 rows feed the "Checked out" series and status 7 rows, in the next query, feed
       // "Temp. checked out". Both bucket by sign-out hour.
-      dataTable dataTable4 = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), 2, text));
+      dataTable checkedOut = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), 2, facilityFilter));
       try
       {
-        num7 = dataTable4.Rows.Count;
+        checkedOutCount = checkedOut.Rows.Count;
       }
       catch
       {
       }
-      foreach (DataRow dataRow4 in dataTable4.Rows)
+      foreach (DataRow checkedOutRow in checkedOut.Rows)
       {
-        DateTime dateTime = Convert.ToDateTime(dataRow4["date_sign_out"]);
+        DateTime dateTime = Convert.ToDateTime(checkedOutRow["date_sign_out"]);
         int hour3 = dateTime.Hour;
         for (int l = 0; l < 24; l++)
         {
           if (l == hour3)
           {
-            int num8 = 0;
+            int hourCount = 0;
             try
             {
-              num8 = Convert.ToInt32(dataTable.Rows[l]["value3"]);
+              hourCount = Convert.ToInt32(chartTable.Rows[l]["value3"]);
             }
             catch
             {
             }
-            dataTable.Rows[l]["value3"] = num8 + 1;
+            chartTable.Rows[l]["value3"] = hourCount + 1;
             break;
           }
         }
@@ -321,33 +321,33 @@ namespace evvoVo
       {
         "Value3"
       });
-      chartControl2.Series[2].DataSource = dataTable;
-      int num9 = 0;
-      dataTable dataTable5 = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), 7, text));
+      chartControl2.Series[2].DataSource = chartTable;
+      int temporaryCheckedOutCount = 0;
+      dataTable temporaryCheckedOut = new dataTable(string.Format("select id,date_sign_out from visitors where datediff(day,date_sign_out,'{0}')=0 and status={1} {2} order by date_sign_in", dateEdit1.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), 7, facilityFilter));
       try
       {
-        num9 = dataTable5.Rows.Count;
+        temporaryCheckedOutCount = temporaryCheckedOut.Rows.Count;
       }
       catch
       {
       }
-      foreach (DataRow dataRow5 in dataTable5.Rows)
+      foreach (DataRow temporaryCheckedOutRow in temporaryCheckedOut.Rows)
       {
-        DateTime dateTime = Convert.ToDateTime(dataRow5["date_sign_out"]);
+        DateTime dateTime = Convert.ToDateTime(temporaryCheckedOutRow["date_sign_out"]);
         int hour4 = dateTime.Hour;
         for (int m = 0; m < 24; m++)
         {
           if (m == hour4)
           {
-            int num10 = 0;
+            int hourCount = 0;
             try
             {
-              num10 = Convert.ToInt32(dataTable.Rows[m]["value4"]);
+              hourCount = Convert.ToInt32(chartTable.Rows[m]["value4"]);
             }
             catch
             {
             }
-            dataTable.Rows[m]["value4"] = num10 + 1;
+            chartTable.Rows[m]["value4"] = hourCount + 1;
             break;
           }
         }
@@ -358,11 +358,11 @@ namespace evvoVo
       {
         "Value4"
       });
-      chartControl2.Series[3].DataSource = dataTable;
-      lblBookingsCounter.Text = num3.ToString();
-      lblCheckedInCounter.Text = num5.ToString();
-      lblCheckedOutCounter.Text = num7.ToString();
-      lblTemporaryCheckedOutCounter.Text = num9.ToString();
+      chartControl2.Series[3].DataSource = chartTable;
+      lblBookingsCounter.Text = bookingsCount.ToString();
+      lblCheckedInCounter.Text = checkedInCount.ToString();
+      lblCheckedOutCounter.Text = checkedOutCount.ToString();
+      lblTemporaryCheckedOutCounter.Text = temporaryCheckedOutCount.ToString();
     }
 
     private void dateEdit1_EditValueChanged(object sender, EventArgs e)
@@ -407,73 +407,73 @@ namespace evvoVo
     private void LoadMonth()
     {
       DataRow dataRow = null;
-      DataTable dataTable = new DataTable("Table1");
-      dataTable.Columns.Add("Argument", typeof(string));
-      dataTable.Columns.Add("Value", typeof(int));
+      DataTable chartTable = new DataTable("Table1");
+      chartTable.Columns.Add("Argument", typeof(string));
+      chartTable.Columns.Add("Value", typeof(int));
       // Month 3 shows "03/" followed by the year.
       lblSelectedMonth.Text = monthDate.Month.ToString().PadLeft(2, '0') + "/" + monthDate.Year.ToString();
       // There is one row per day of the month. A 30-day month gives rows 0 to 29, and day d goes
       // to row d-1.
-      int num = System.DateTime.DaysInMonth(monthDate.Year, monthDate.Month);
-      for (int i = 1; i < num + 1; i++)
+      int daysInMonth = System.DateTime.DaysInMonth(monthDate.Year, monthDate.Month);
+      for (int i = 1; i < daysInMonth + 1; i++)
       {
-        dataRow = dataTable.NewRow();
+        dataRow = chartTable.NewRow();
         dataRow["Argument"] = (i.ToString().PadLeft(2, '0') ?? "");
         dataRow["Value"] = 0;
-        dataTable.Rows.Add(dataRow);
+        chartTable.Rows.Add(dataRow);
       }
-      string text = "";
-      int num2 = 10000;
+      string facilityFilter = "";
+      int facility = 10000;
       try
       {
-        num2 = Convert.ToInt32(lueLocationMonth.EditValue);
+        facility = Convert.ToInt32(lueLocationMonth.EditValue);
       }
       catch
       {
       }
-      if (num2 != 10000)
+      if (facility != 10000)
       {
-        text = string.Format(" and facility={0} ", (object)num2);
+        facilityFilter = string.Format(" and facility={0} ", (object)facility);
       }
       else
       {
         try
         {
-          string text2 = System.Linq.Enumerable.Aggregate<string>(System.Linq.Enumerable.Select<int, string>(Users.CurrentUser.Locations, delegate (int f) { return f.ToString(); }), delegate (string x, string y) { return x + "," + y; });
-          text = " and facility in (" + text2 + ") ";
+          string locationList = System.Linq.Enumerable.Aggregate<string>(System.Linq.Enumerable.Select<int, string>(Users.CurrentUser.Locations, delegate (int f) { return f.ToString(); }), delegate (string x, string y) { return x + "," + y; });
+          facilityFilter = " and facility in (" + locationList + ") ";
         }
         catch
         {
         }
       }
-      int num3 = 0;
+      int bookingsCount = 0;
       // datediff(month, ...)=0 matches the same calendar month and year as monthDate, so only its
       // month and year matter.
-      DataTable dataTable2 = new QUALATRA.Data.dataTable("select id,date_visit from visitors where datediff(month,date_visit,'" + monthDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 " + text + " order by date_visit");
+      DataTable bookings = new QUALATRA.Data.dataTable("select id,date_visit from visitors where datediff(month,date_visit,'" + monthDate.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')=0 " + facilityFilter + " order by date_visit");
       try
       {
-        num3 = dataTable2.Rows.Count;
+        bookingsCount = bookings.Rows.Count;
       }
       catch
       {
       }
-      lblMonthBookingsCounter.Text = num3.ToString();
-      foreach (DataRow dataRow2 in dataTable2.Rows)
+      lblMonthBookingsCounter.Text = bookingsCount.ToString();
+      foreach (DataRow bookingRow in bookings.Rows)
       {
-        int day = Convert.ToDateTime(dataRow2["date_visit"]).Day;
-        for (int j = 1; j < num + 1; j++)
+        int day = Convert.ToDateTime(bookingRow["date_visit"]).Day;
+        for (int j = 1; j < daysInMonth + 1; j++)
         {
           if (j == day)
           {
-            int num4 = 0;
+            int dayCount = 0;
             try
             {
-              num4 = Convert.ToInt32(dataTable.Rows[j - 1]["value"]);
+              dayCount = Convert.ToInt32(chartTable.Rows[j - 1]["value"]);
             }
             catch
             {
             }
-            dataTable.Rows[j - 1]["value"] = num4 + 1;
+            chartTable.Rows[j - 1]["value"] = dayCount + 1;
             break;
           }
         }
@@ -484,7 +484,7 @@ namespace evvoVo
       {
         "Value"
       });
-      chartControl1.Series[0].DataSource = dataTable;
+      chartControl1.Series[0].DataSource = chartTable;
     }
 
     private void btnPreMonth_Click(object sender, EventArgs e)
