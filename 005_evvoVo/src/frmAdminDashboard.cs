@@ -433,7 +433,7 @@ namespace evvoVo
       }
       if (facility != 10000)
       {
-        facilityFilter = string.Format(" and facility={0} ", (object)facility);
+        facilityFilter = string.Format(" and facility={0} ", facility);
       }
       else
       {

@@ -947,7 +947,7 @@ namespace evvoVo
                 frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
-                    LoadGrid((object)visit_id);
+                    LoadGrid(visit_id);
                 }
             }
         }
