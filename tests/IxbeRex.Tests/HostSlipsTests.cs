@@ -17,7 +17,7 @@ namespace IxbeRex.Tests
     }
 
     /// <summary>
-    /// Host check-in by card number and customers/registermodifyhost act on the host they are given (issue 30).
+    /// Host check-in by card number and customers/registermodifyhost act on the host they are given.
     /// </summary>
     public class HostSlipsTests : IClassFixture<HostSlipsSite>
     {
