@@ -68,7 +68,7 @@ namespace IxbeRex.Models
         /// the notice choices from locations_settings. Properties are assigned only when a row
         /// comes back, so with no match they keep their current values.
         /// </summary>
-        public void Facility14(int id)
+        public void LoadFromLocationsSettings(int id)
         {
             DataTable ds = new DataTable();
             DataTable dsSetting = new DataTable();
@@ -248,13 +248,13 @@ namespace IxbeRex.Models
         }
 
         /// <summary>
-        /// Loads the same location fields as Facility14, but takes the notice settings from an XML
+        /// Loads the same location fields as LoadFromLocationsSettings, but takes the notice settings from an XML
         /// blob in SYS_SETTINGS section '130' instead of locations_settings. Every failure is
         /// swallowed, so an object built for an unknown id keeps its property defaults.
         /// </summary>
         public Facility(int id)
         {
-            // The key "connectionstring1" differs from Facility14's key only in case.
+            // The key "connectionstring1" differs from LoadFromLocationsSettings's key only in case.
             // ConfigurationManager.ConnectionStrings looks keys up without regard to case, so both
             // read the same entry. A missing entry throws outside the try block.
             SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionstring1"].ConnectionString);
