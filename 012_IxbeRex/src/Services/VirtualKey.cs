@@ -44,7 +44,7 @@ namespace IxbeRex.Services
                 SqlCommand commCloud1 = new SqlCommand(selectCloud, conn_cloud, trans_cloud);
                 // A null key is searched as an empty string, but the insert below stores
                 // finalString itself.
-                commCloud1.Parameters.AddWithValue("vkey", (object)finalString ?? string.Empty);
+                commCloud1.Parameters.AddWithValue("vkey", finalString ?? string.Empty);
                 object result = commCloud1.ExecuteScalar();
                 int id = 0;
                 try

@@ -125,7 +125,7 @@ namespace IxbeRex.Services
                 {
                     Visit visit = GroupMember(group.Host, group.DateVisit, group.DateValidTo, group.GroupName, group.Subject, group.Location, group.Notes, visitor);
                     int id = InsertVisit(visit, currentFacility, groupId);
-                    Execute("update visitors set place=@place, organizer=@organizer where id=@id", "place", (object)group.Place ?? "", "organizer", (object)group.Organizer ?? "", "id", id);
+                    Execute("update visitors set place=@place, organizer=@organizer where id=@id", "place", group.Place ?? "", "organizer", group.Organizer ?? "", "id", id);
                     QueueNotices(id, currentFacility, visit.Email, visit.MobilePhone,
                         currentFacility.EMAIL_TO_HOST_ON_PREBOOKING, currentFacility.EMAIL_TO_VISITOR_ON_PREBOOKING,
                         currentFacility.SMS_TO_HOST_ON_PREBOOKING, currentFacility.SMS_TO_VISITOR_ON_PREBOOKING);
@@ -156,9 +156,9 @@ namespace IxbeRex.Services
                                      date_visit=@date_visit, date_valid_to=@date_valid_to, groupname=@groupname, place=@place, subject=@subject,
                                      organizer=@organizer, notes=@notes, location=@location, date_edited=getdate()
                                      where transactionid=@transactionid and facility=@facility and status=0",
-                    "host", group.Host, "date_visit", group.DateVisit, "date_valid_to", group.DateValidTo, "groupname", (object)group.GroupName ?? "",
-                    "place", (object)group.Place ?? "", "subject", (object)group.Subject ?? "", "organizer", (object)group.Organizer ?? "",
-                    "notes", (object)group.Notes ?? "", "location", (object)group.Location ?? "", "transactionid", new Guid(group.GroupId), "facility", currentFacility.ID);
+                    "host", group.Host, "date_visit", group.DateVisit, "date_valid_to", group.DateValidTo, "groupname", group.GroupName ?? "",
+                    "place", group.Place ?? "", "subject", group.Subject ?? "", "organizer", group.Organizer ?? "",
+                    "notes", group.Notes ?? "", "location", group.Location ?? "", "transactionid", new Guid(group.GroupId), "facility", currentFacility.ID);
                 if (rows == 0)
                 {
                     message = "No pre-booked visits in the group";
@@ -219,8 +219,8 @@ namespace IxbeRex.Services
                 int rows = Execute(@"update visitors set visitor_name=@name, visitor_company=@company, mobile=@mobile, email=@email,
                                      xfield1=@x1, xfield2=@x2, xfield3=@x3, date_edited=getdate()
                                      where id=@id and transactionid=@transactionid and facility=@facility and status!=6",
-                    "name", visitor.VisitorName, "company", (object)visitor.VisitorCompany ?? "", "mobile", (object)visitor.MobilePhone ?? "",
-                    "email", (object)visitor.Email ?? "", "x1", (object)visitor.Field1 ?? "", "x2", (object)visitor.Field2 ?? "", "x3", (object)visitor.Field3 ?? "",
+                    "name", visitor.VisitorName, "company", visitor.VisitorCompany ?? "", "mobile", visitor.MobilePhone ?? "",
+                    "email", visitor.Email ?? "", "x1", visitor.Field1 ?? "", "x2", visitor.Field2 ?? "", "x3", visitor.Field3 ?? "",
                     "id", visitor.Id, "transactionid", new Guid(visitor.GroupId.Trim()), "facility", facilityId);
                 if (rows == 0)
                 {
