@@ -1012,9 +1012,9 @@ namespace jaltaTia
 
             if (noMobileList.Count > 0)
             {
-                string qwe = "";
-                qwe = string.Join(",", noMobileList);
-                message = message + " | Visits without mobile no: (" + qwe + ")";
+                string noMobileIds = "";
+                noMobileIds = string.Join(",", noMobileList);
+                message = message + " | Visits without mobile no: (" + noMobileIds + ")";
             }
 
             return r;
@@ -1136,9 +1136,9 @@ namespace jaltaTia
 
             if (noMobileList.Count > 0)
             {
-                string qwe = "";
-                qwe = string.Join(",", noMobileList);
-                message = message + " | Hosts without mobile no: (" + qwe + ")";
+                string noMobileIds = "";
+                noMobileIds = string.Join(",", noMobileList);
+                message = message + " | Hosts without mobile no: (" + noMobileIds + ")";
             }
 
             return r;
