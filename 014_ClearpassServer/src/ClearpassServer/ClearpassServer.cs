@@ -580,7 +580,7 @@ namespace ClearpassServer
             clearpass_tokens result = null;
 
             string url = clearpass_url;
-            string relativeApiParametersForGetClientsFromDorroto = "api/oauth";
+            string relativeApiParameters = "api/oauth";
 
             try
             {
@@ -590,7 +590,7 @@ namespace ClearpassServer
                 {
                     client.BaseAddress = new Uri(url);
 
-                    HttpResponseMessage response = client.PostAsync(relativeApiParametersForGetClientsFromDorroto, stringContent).Result;
+                    HttpResponseMessage response = client.PostAsync(relativeApiParameters, stringContent).Result;
                     if (response.IsSuccessStatusCode)
                     {
                         string jsonResult = response.Content.ReadAsStringAsync().Result;
@@ -632,7 +632,7 @@ namespace ClearpassServer
             ClearPass result = new ClearPass();
 
             string url = clearpass_url;
-            string relativeApiParametersForGetClientsFromDorroto = "api/guest";
+            string relativeApiParameters = "api/guest";
             // If conversion fails, the time stays an empty string and is sent that way.
             string clearpass_valid_from = "";
             try
@@ -674,7 +674,7 @@ namespace ClearpassServer
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                     client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
 
-                    HttpResponseMessage response = client.PostAsync(relativeApiParametersForGetClientsFromDorroto, stringContent).Result;
+                    HttpResponseMessage response = client.PostAsync(relativeApiParameters, stringContent).Result;
                     string message = string.Format("{0} ({1})", System.Convert.ToInt32(response.StatusCode), response.ReasonPhrase);
 
                     // The HTTP status and reason phrase are reported for both success and failure.
