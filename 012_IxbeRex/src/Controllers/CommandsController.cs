@@ -46,7 +46,7 @@ namespace IxbeRex.Controllers
 
             Int32 ID = new Functions().GetNextLogID();
             string parameter = string.Format("API {0} Method:GetVirtualKey, Parameters - CustomerKey:{1},CustomerID:{2}", version, MaskKey(customerKey), customerId);
-            new Functions().CreateWebAPIRequestLogs(4, 800, -1, customerId, parameter);
+            new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Commands, (int)Functions.ActionRequest.GetVirtualKey, -1, customerId, parameter);
             Int32 companyType = 0;
             bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
@@ -84,7 +84,7 @@ namespace IxbeRex.Controllers
 
             Int32 ID = new Functions().GetNextLogID();
             string parameter = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}, VirtualKey:{3}", "DeleteVirtualKey", MaskKey(customerKey), customerId, virtualKey);
-            new Functions().CreateWebAPIRequestLogs(4, 801, -1, customerId, parameter);
+            new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Commands, (int)Functions.ActionRequest.DeleteVirtualKey, -1, customerId, parameter);
             Int32 companyType = 0;
             bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)
@@ -129,7 +129,7 @@ namespace IxbeRex.Controllers
         {
             Int32 ID = new Functions().GetNextLogID();
             string parameter = string.Format("API {0} Method:{1}, Parameters - customerCSCode:{2}", version, "GetCVCS", MaskKey(customerCSCode));
-            new Functions().CreateWebAPIRequestLogs(4, 850, -1, -60, parameter);
+            new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Commands, (int)Functions.ActionRequest.GetCVCS, -1, -60, parameter);
             bool cloudCustomer = false;
             bool success = new Functions().AuthenticateCustomerForCloud(customerCSCode, ref cloudCustomer);
             if (success == false)
@@ -163,7 +163,7 @@ namespace IxbeRex.Controllers
         {
             Int32 ID = new Functions().GetNextLogID();
             string parameter = string.Format("API Method:{0}, Parameters - customerCSCode:{1}", "GetCVCS", MaskKey(customerCSCode));
-            new Functions().CreateWebAPIRequestLogs(4, 851, -1, -60, parameter);
+            new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Commands, (int)Functions.ActionRequest.GetHostsParams, -1, -60, parameter);
             return Ok(commandRepository.GetHostsParameters());
         }
 
@@ -378,7 +378,7 @@ namespace IxbeRex.Controllers
         {
             Int32 ID = new Functions().GetNextLogID();
             string parameter = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}", "CheckIfCardExists", MaskKey(customerKey), customerId);
-            new Functions().CreateWebAPIRequestLogs(4, 950, -1, customerId, parameter);
+            new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Commands, (int)Functions.ActionRequest.CheckIfCardExists, -1, customerId, parameter);
             Int32 companyType = 0;
             bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);
             if (success == false)

@@ -39,7 +39,7 @@ namespace IxbeRex.Controllers
         {
             Int32 ID = new Functions().GetNextLogID();
             string parameter = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}", "GetCompanies", MaskKey(customerKey), customerId);
-            new Functions().CreateWebAPIRequestLogs(2, 200, -1, customerId, parameter);
+            new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Facilities, (int)Functions.ActionRequest.GetCompanies, -1, customerId, parameter);
 
             Int32 companyType = 0;
             bool success = new Functions().AuthenticateCustomer(customerKey, customerId, ref companyType);

@@ -296,7 +296,7 @@ namespace IxbeRex.Controllers
                 // The next log id is read first and the entry created after. The status is then
                 // set on that id, so these three calls must keep this order.
                 int logid = new Functions().GetNextLogID();
-                new Functions().CreateWebAPIRequestLogs(1, 403, accountID, customerID, addLogBefore, null);
+                new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Visits, (int)Functions.ActionRequest.DeleteVisit, accountID, customerID, addLogBefore, null);
                 new Functions().SetWebAPIRequestStatusResult(logid, 500, "There was an exeption_" + ex.Message);
 
                 return BadRequest("Parameters not valid!!!");
@@ -368,7 +368,7 @@ namespace IxbeRex.Controllers
 
                 #region webapilogs
                 string addLogBefore = string.Format("API Method:{0}, Parameters - CustomerKey:{1},CustomerID:{2}", "CreateVisit", MaskKey(customerKey), customerId);
-                new Functions().CreateWebAPIRequestLogs(1, 404, -1, customerId, addLogBefore, null);
+                new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Visits, (int)Functions.ActionRequest.CreateVisit, -1, customerId, addLogBefore, null);
                 #endregion
 
                 int facilityId = 0;
@@ -1959,7 +1959,7 @@ namespace IxbeRex.Controllers
                 int logid = new Functions().GetNextLogID();
                 // The next log id is read before the entry is created, and the status is then set
                 // on it. The account id stays 0 here because no visitor has been resolved yet.
-                new Functions().CreateWebAPIRequestLogs(1, 414, accountID, customerID, addLogBefore, null);
+                new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Visits, (int)Functions.ActionRequest.DeleteVisitFromGroupByCustomField, accountID, customerID, addLogBefore, null);
                 new Functions().SetWebAPIRequestStatusResult(logid, 500, "There was an exeption_" + ex.Message);
 
                 return BadRequest("Parameters not valid!!!");
@@ -2131,7 +2131,7 @@ namespace IxbeRex.Controllers
                 // Same order as in DeleteVisit: the log id is read, the entry created, then its
                 // status set.
                 int logid = new Functions().GetNextLogID();
-                new Functions().CreateWebAPIRequestLogs(1, 413, accountID, customerID, addLogBefore, null);
+                new Functions().CreateWebAPIRequestLogs((int)Functions.LogSections.Visits, (int)Functions.ActionRequest.DeleteVisitFromGroup, accountID, customerID, addLogBefore, null);
                 new Functions().SetWebAPIRequestStatusResult(logid, 500, "There was an exeption_" + ex.Message);
 
                 return BadRequest("Parameters not valid!!!");
