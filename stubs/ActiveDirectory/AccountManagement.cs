@@ -1,5 +1,5 @@
 // Stand-in for System.DirectoryServices.AccountManagement (not in Mono), only the members 005 evvoVo's
-// facility settings call ("Get AD users", frmLocation.7.cs). Every search goes over LDAP, through Mono's
+// facility settings call ("Get AD users", frmLocation.SettingsHandlersAndAdUsers.cs). Every search goes over LDAP, through Mono's
 // System.DirectoryServices, to the directory the context names (here stubs/ActiveDirectory/slapd.sh's slapd);
 // the server checks the password and answers the searches. AD's names are read as they are: sAMAccountName,
 // userPrincipalName, cn (a principal's name), member, and structuralObjectClass ("user" or "group").
