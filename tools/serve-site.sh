@@ -1,14 +1,14 @@
 #!/bin/bash
-# Builds and serves one web part on 127.0.0.1:   tools/serve-site.sh <NNN_Name> [port]
-# Stops it again:                                tools/serve-site.sh <NNN_Name> stop
-# The part's csproj sits in NNN_Name/, its markup, Web.config and Global.asax in NNN_Name/site/.
-# The site is laid out in $WEB_RUN_DIR/<NNN_Name>/site (default /tmp/evvovo-web) with the build output in bin/,
-# run by Debian's fastcgi-mono-server4 on port+1000 behind nginx on <port> (default 8000 + the part number).
+# Builds and serves one web part on 127.0.0.1:   tools/serve-site.sh <Part> [port]
+# Stops it again:                                tools/serve-site.sh <Part> stop
+# The part's csproj sits in <Part>/, its markup, Web.config and Global.asax in <Part>/site/.
+# The site is laid out in $WEB_RUN_DIR/<Part>/site (default /tmp/evvovo-web) with the build output in bin/,
+# run by Debian's fastcgi-mono-server4 on port+1000 behind nginx on <port> (default: the part's port below).
 # Running it again rebuilds and restarts the site. It returns once the site's first page answers.
 set -e
 root=$(cd "$(dirname "$0")/.." && pwd)
 part=${1%/}
-[ -n "$part" ] && [ -d "$root/$part/site" ] || { echo "usage: $0 <NNN_Name> [port|stop]" >&2; exit 2; }
+[ -n "$part" ] && [ -d "$root/$part/site" ] || { echo "usage: $0 <Part> [port|stop]" >&2; exit 2; }
 run=${WEB_RUN_DIR:-/tmp/evvovo-web}/$part
 
 for p in nginx fastcgi; do
@@ -20,7 +20,8 @@ for p in nginx fastcgi; do
 done
 [ "$2" = stop ] && exit 0
 
-port=${2:-$((8000 + 10#${part%%_*}))}
+case $part in elvaFen) port=8008;; IxbeRex) port=8012;; MelvaLor) port=8013;; WebEvacuate) port=8026;; esac
+port=${2:-$port}
 fport=$((port + 1000))
 dotnet build "$(ls "$root/$part"/*.csproj | head -1)" -v q -clp:ErrorsOnly -nologo
 rm -rf "$run/site"

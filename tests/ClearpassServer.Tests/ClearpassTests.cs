@@ -19,7 +19,7 @@ namespace ClearpassServer.Tests
     /// </summary>
     public class ClearpassTests
     {
-        private static readonly ServedSite api = new ServedSite("012_IxbeRex", 8012);
+        private static readonly ServedSite api = new ServedSite("IxbeRex", 8012);
         private static readonly HubServer hub = Start(new HubServer("http://127.0.0.1:18090/"), h => h.Start());
         private static readonly ClearPassServer clearPass = Start(new ClearPassServer("http://127.0.0.1:18091/", "cpadmin", "cp-secret-pw", "evvovo-client", "client-secret"), c => c.Start());
         private static readonly int facility = StartService();

@@ -16,7 +16,7 @@ namespace IxbeRex.Tests
     {
         public readonly VirtualKeyServer Keys = new VirtualKeyServer("http://127.0.0.1:18092/", "vk-customer-key", "1");
 
-        public IxbeRexSite() : base("012_IxbeRex", 8012) { Keys.Start(); }
+        public IxbeRexSite() : base("IxbeRex", 8012) { Keys.Start(); }
     }
 
     /// <summary>

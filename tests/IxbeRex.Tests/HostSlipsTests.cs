@@ -13,7 +13,7 @@ namespace IxbeRex.Tests
     /// <summary>The API served as its README says, on a port of its own (these calls need no virtual keys).</summary>
     public class HostSlipsSite : ServedSite
     {
-        public HostSlipsSite() : base("012_IxbeRex", 18012) { }
+        public HostSlipsSite() : base("IxbeRex", 18012) { }
     }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace MelvaLor.Tests
 {
     public class MelvaLorSite : ServedSite
     {
-        public MelvaLorSite() : base("013_MelvaLor", 8013) { }
+        public MelvaLorSite() : base("MelvaLor", 8013) { }
     }
 
     /// <summary>visitor.aspx?pvid=…: the visitor completes their own details from the link they got.</summary>

@@ -8,7 +8,7 @@ namespace WebEvacuate.Tests
 {
     public class WebEvacuateSite : ServedSite
     {
-        public WebEvacuateSite() : base("026_WebEvacuate", 8026) { }
+        public WebEvacuateSite() : base("WebEvacuate", 8026) { }
     }
 
     /// <summary>Evacuation roll-call: the visitor answers from their link, the host checks their visitors out.</summary>

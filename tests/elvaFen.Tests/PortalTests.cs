@@ -13,7 +13,7 @@ namespace elvaFen.Tests
     {
         public readonly VirtualKeyServer Keys = new VirtualKeyServer("http://127.0.0.1:18092/", "vk-customer-key", "1");
 
-        public ElvaFenSite() : base("008_elvaFen", 8008) { Keys.Start(); }
+        public ElvaFenSite() : base("elvaFen", 8008) { Keys.Start(); }
     }
 
     /// <summary>The hosts' portal as a browser uses it: log in, dashboard, book, list and delete visits.</summary>
