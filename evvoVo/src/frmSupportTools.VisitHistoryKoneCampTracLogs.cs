@@ -21,122 +21,122 @@ namespace evvoVo
         private void gridViewVisits_DoubleClick(object sender, EventArgs e)
         {
             GridHitInfo gridHitInfo = ((GridView)sender).CalcHitInfo(location);
-            bool flag = gridHitInfo.InRow;
-            if (flag)
+            bool inRow = gridHitInfo.InRow;
+            if (inRow)
             {
-                string text = "";
+                string visitId = "";
                 try
                 {
                     // Any failure reading the id, such as no focused row or a null cell, leaves
-                    // text empty and nothing is shown.
-                    text = gridViewVisits.GetFocusedRowCellValue("id").ToString();
+                    // visitId empty and nothing is shown.
+                    visitId = gridViewVisits.GetFocusedRowCellValue("id").ToString();
                 }
                 catch
                 {
                 }
-                string text2 = "".PadRight(200, '-');
-                bool flag2 = text != "";
-                if (flag2)
+                string separator = "".PadRight(200, '-');
+                bool hasVisitId = visitId != "";
+                if (hasVisitId)
                 {
-                    string text3 = "";
-                    string commandText = "select *,(select name+' '+surname from employees e where e.id=visitor_host_id) 'hostname',(select description from locations l where l.id=facility) 'facilityname' from visitors where id=" + text;
-                    dataTable dataTable = new dataTable(commandText);
-                    string text4 = "";
-                    bool flag3 = dataTable.Rows.Count > 0;
-                    if (flag3)
+                    string history = "";
+                    string commandText = "select *,(select name+' '+surname from employees e where e.id=visitor_host_id) 'hostname',(select description from locations l where l.id=facility) 'facilityname' from visitors where id=" + visitId;
+                    dataTable visitTable = new dataTable(commandText);
+                    string transactionId = "";
+                    bool visitFound = visitTable.Rows.Count > 0;
+                    if (visitFound)
                     {
-                        DataRow dataRow = dataTable.Rows[0];
+                        DataRow visitRow = visitTable.Rows[0];
                         // The transaction id widens the outbox search below. It stays empty when
                         // the visit row is not found, and then only visit_id is matched.
-                        text4 = dataRow["transactionid"].ToString().Trim();
-                        text3 = text3 + Environment.NewLine + Environment.NewLine + "VISITOR INFO" + Environment.NewLine;
-                        text3 = text3 + text2 + Environment.NewLine;
+                        transactionId = visitRow["transactionid"].ToString().Trim();
+                        history = history + Environment.NewLine + Environment.NewLine + "VISITOR INFO" + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
                         // Database NULLs arrive as DBNull.Value, whose ToString is an empty
                         // string, so missing fields print blank.
-                        text3 = text3 + "Visitor: " + (dataRow["visitor_name"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Visitor email: " + (dataRow["email"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Visitor mobile: " + (dataRow["mobile"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Host: " + (dataRow["hostname"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Status: " + GetVisitStatus(dataRow["status"].ToString()) + Environment.NewLine;
-                        text3 = text3 + "Created: " + (dataRow["date_created"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Date visit: " + (dataRow["date_visit"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Date valid to: " + (dataRow["date_valid_to"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Date sign in: " + (dataRow["date_sign_in"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Date sign out: " + (dataRow["date_sign_out"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "QR code: " + (dataRow["random_qr_code"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "CampTrac ID: " + (dataRow["camptrac_id"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + "Facility: " + (dataRow["facilityname"]?.ToString()) + Environment.NewLine;
-                        text3 = text3 + text2 + Environment.NewLine;
+                        history = history + "Visitor: " + (visitRow["visitor_name"]?.ToString()) + Environment.NewLine;
+                        history = history + "Visitor email: " + (visitRow["email"]?.ToString()) + Environment.NewLine;
+                        history = history + "Visitor mobile: " + (visitRow["mobile"]?.ToString()) + Environment.NewLine;
+                        history = history + "Host: " + (visitRow["hostname"]?.ToString()) + Environment.NewLine;
+                        history = history + "Status: " + GetVisitStatus(visitRow["status"].ToString()) + Environment.NewLine;
+                        history = history + "Created: " + (visitRow["date_created"]?.ToString()) + Environment.NewLine;
+                        history = history + "Date visit: " + (visitRow["date_visit"]?.ToString()) + Environment.NewLine;
+                        history = history + "Date valid to: " + (visitRow["date_valid_to"]?.ToString()) + Environment.NewLine;
+                        history = history + "Date sign in: " + (visitRow["date_sign_in"]?.ToString()) + Environment.NewLine;
+                        history = history + "Date sign out: " + (visitRow["date_sign_out"]?.ToString()) + Environment.NewLine;
+                        history = history + "QR code: " + (visitRow["random_qr_code"]?.ToString()) + Environment.NewLine;
+                        history = history + "CampTrac ID: " + (visitRow["camptrac_id"]?.ToString()) + Environment.NewLine;
+                        history = history + "Facility: " + (visitRow["facilityname"]?.ToString()) + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
                     }
-                    commandText = "select * from outbox where visit_id=" + text;
-                    bool flag4 = text4.Length > 0;
-                    if (flag4)
+                    commandText = "select * from outbox where visit_id=" + visitId;
+                    bool hasTransactionId = transactionId.Length > 0;
+                    if (hasTransactionId)
                     {
                         // Single quotes are doubled so the transaction id stays one SQL string
                         // literal.
-                        commandText = commandText + " or transaction_id='" + text4.Replace("'", "''") + "'";
+                        commandText = commandText + " or transaction_id='" + transactionId.Replace("'", "''") + "'";
                     }
-                    dataTable dataTable2 = new dataTable(commandText);
-                    bool flag5 = dataTable2.Rows.Count > 0;
-                    if (flag5)
+                    dataTable outboxTable = new dataTable(commandText);
+                    bool hasOutbox = outboxTable.Rows.Count > 0;
+                    if (hasOutbox)
                     {
-                        text3 = text3 + Environment.NewLine + Environment.NewLine + "OUTBOX" + Environment.NewLine;
-                        text3 = text3 + text2 + Environment.NewLine;
-                        foreach (object obj in dataTable2.Rows)
+                        history = history + Environment.NewLine + Environment.NewLine + "OUTBOX" + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
+                        foreach (object obj in outboxTable.Rows)
                         {
-                            DataRow dataRow2 = (DataRow)obj;
+                            DataRow outboxRow = (DataRow)obj;
                             // One line per outbox row; the three Format results are joined with no
                             // line break between them.
-                            text3 += string.Format("Id: {0}  |  Action: {1}  |  Date Created: {2}  |  ", dataRow2["id"], GetOutboxAction(dataRow2["action"].ToString()), dataRow2["date_created"]) + string.Format("Date Handled: {0}  |  Handled: {1}  |  Status: {2}  |  ", dataRow2["date_handled"], dataRow2["handled"], dataRow2["status"]) + string.Format("Template:{0}  |  Recipient: {1}  |  Notes: {2}", dataRow2["template"], dataRow2["recipient"], dataRow2["notes"]);
-                            text3 += Environment.NewLine;
+                            history += string.Format("Id: {0}  |  Action: {1}  |  Date Created: {2}  |  ", outboxRow["id"], GetOutboxAction(outboxRow["action"].ToString()), outboxRow["date_created"]) + string.Format("Date Handled: {0}  |  Handled: {1}  |  Status: {2}  |  ", outboxRow["date_handled"], outboxRow["handled"], outboxRow["status"]) + string.Format("Template:{0}  |  Recipient: {1}  |  Notes: {2}", outboxRow["template"], outboxRow["recipient"], outboxRow["notes"]);
+                            history += Environment.NewLine;
                         }
-                        text3 = text3 + text2 + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
                     }
-                    commandText = "select * from camptrac where visit=" + text;
-                    dataTable dataTable3 = new dataTable(commandText);
-                    bool flag6 = dataTable3.Rows.Count > 0;
-                    if (flag6)
+                    commandText = "select * from camptrac where visit=" + visitId;
+                    dataTable campTracTable = new dataTable(commandText);
+                    bool hasCampTrac = campTracTable.Rows.Count > 0;
+                    if (hasCampTrac)
                     {
-                        text3 = text3 + Environment.NewLine + Environment.NewLine + "CAMPTRAC" + Environment.NewLine + Environment.NewLine;
-                        text3 = text3 + text2 + Environment.NewLine;
-                        foreach (object obj2 in dataTable3.Rows)
+                        history = history + Environment.NewLine + Environment.NewLine + "CAMPTRAC" + Environment.NewLine + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
+                        foreach (object obj2 in campTracTable.Rows)
                         {
-                            DataRow dataRow3 = (DataRow)obj2;
-                            text3 += string.Format("Id: {0}  |  Action: {1}  |  Date Created: {2}  |  Date Handled: {3}  |  Handled: {4}  |  Status: {5}", dataRow3["id"], GetCampTracAction(dataRow3["action"].ToString()), dataRow3["date_created"], dataRow3["date_handled"], dataRow3["handled"], dataRow3["status"]);
-                            text3 += Environment.NewLine;
+                            DataRow campTracRow = (DataRow)obj2;
+                            history += string.Format("Id: {0}  |  Action: {1}  |  Date Created: {2}  |  Date Handled: {3}  |  Handled: {4}  |  Status: {5}", campTracRow["id"], GetCampTracAction(campTracRow["action"].ToString()), campTracRow["date_created"], campTracRow["date_handled"], campTracRow["handled"], campTracRow["status"]);
+                            history += Environment.NewLine;
                         }
-                        text3 = text3 + text2 + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
                     }
-                    commandText = string.Format("select * from k_commands where visit_id={0}", text);
-                    dataTable dataTable4 = new dataTable(commandText);
-                    bool flag7 = dataTable4.Rows.Count > 0;
-                    if (flag7)
+                    commandText = string.Format("select * from k_commands where visit_id={0}", visitId);
+                    dataTable koneTable = new dataTable(commandText);
+                    bool hasKoneCommands = koneTable.Rows.Count > 0;
+                    if (hasKoneCommands)
                     {
-                        text3 = text3 + Environment.NewLine + Environment.NewLine + "KONE INTEGRATION" + Environment.NewLine + Environment.NewLine;
-                        text3 = text3 + text2 + Environment.NewLine;
-                        foreach (object obj3 in dataTable4.Rows)
+                        history = history + Environment.NewLine + Environment.NewLine + "KONE INTEGRATION" + Environment.NewLine + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
+                        foreach (object obj3 in koneTable.Rows)
                         {
-                            DataRow dataRow4 = (DataRow)obj3;
+                            DataRow koneRow = (DataRow)obj3;
                             // A NULL or non-numeric action falls back to 0, which GetKoneAction
                             // renders as an empty string.
-                            int num = 0;
+                            int actionCode = 0;
                             try
                             {
-                                num = Convert.ToInt32(dataRow4["action"]);
+                                actionCode = Convert.ToInt32(koneRow["action"]);
                             }
                             catch
                             {
                             }
-                            string koneAction = GetKoneAction(num);
+                            string koneAction = GetKoneAction(actionCode);
                             // Notes go on their own line below each command row.
-                            text3 = text3 + string.Format("Id: {0}  |  Action: {1}  |  Date Created: {2}  |  ", dataRow4["id"], koneAction, dataRow4["date_created"]) + string.Format("Date Handled: {0}  |  Handled: {1}  |  Status: {2} ", dataRow4["date_handled"], dataRow4["handled"], dataRow4["status"]) + Environment.NewLine + string.Format("Notes: {0}", dataRow4["notes"]);
-                            text3 += Environment.NewLine;
+                            history = history + string.Format("Id: {0}  |  Action: {1}  |  Date Created: {2}  |  ", koneRow["id"], koneAction, koneRow["date_created"]) + string.Format("Date Handled: {0}  |  Handled: {1}  |  Status: {2} ", koneRow["date_handled"], koneRow["handled"], koneRow["status"]) + Environment.NewLine + string.Format("Notes: {0}", koneRow["notes"]);
+                            history += Environment.NewLine;
                         }
-                        text3 = text3 + text2 + Environment.NewLine;
+                        history = history + separator + Environment.NewLine;
                     }
                     // Each section is added only when its query returned rows. The notes window
                     // opens even when all of them came back empty.
-                    frmNotes.ShowNotes(text3);
+                    frmNotes.ShowNotes(history);
                     // Reached only when an id was read. The next hit test relies on a new MouseUp
                     // to set the point.
                     location = default(Point);
@@ -192,7 +192,7 @@ namespace evvoVo
             // "where 1=1" lets every filter below be appended as " and ..." whichever ones are
             // set. The three empty columns are placeholders, filled per row after the query so the
             // grid can show text for the numeric codes.
-            string text = "select *, '' as 'status_description','' as 'action_description','' as 'source_description' from k_commands where 1=1 ";
+            string commandText = "select *, '' as 'status_description','' as 'action_description','' as 'source_description' from k_commands where 1=1 ";
             int facility = 0;
             try
             {
@@ -202,103 +202,103 @@ namespace evvoVo
             catch
             {
             }
-            bool flag = facility > 0;
-            if (flag)
+            bool hasFacility = facility > 0;
+            if (hasFacility)
             {
-                text += string.Format(" and facility={0} ", facility);
+                commandText += string.Format(" and facility={0} ", facility);
             }
             // Index 0 means all actions; indexes 1-6 map straight to action codes 1-6.
-            int num = comboActionKone.SelectedIndex;
-            switch (num)
+            int comboIndex = comboActionKone.SelectedIndex;
+            switch (comboIndex)
             {
                 case 1:
-                    text += string.Format(" and action={0} ", 1);
+                    commandText += string.Format(" and action={0} ", 1);
                     break;
                 case 2:
-                    text += string.Format(" and action={0} ", 2);
+                    commandText += string.Format(" and action={0} ", 2);
                     break;
                 case 3:
-                    text += string.Format(" and action={0} ", 3);
+                    commandText += string.Format(" and action={0} ", 3);
                     break;
                 case 4:
-                    text += string.Format(" and action={0} ", 4);
+                    commandText += string.Format(" and action={0} ", 4);
                     break;
                 case 5:
-                    text += string.Format(" and action={0} ", 5);
+                    commandText += string.Format(" and action={0} ", 5);
                     break;
                 case 6:
-                    text += string.Format(" and action={0} ", 6);
+                    commandText += string.Format(" and action={0} ", 6);
                     break;
             }
             // Status codes sit one below the combo index: 1 gives 0, 2 gives 1, 3 gives 2. These
             // match the "Not handled", "Success" and "Failed" labels in the row loop.
-            num = comboStatusKone.SelectedIndex;
-            switch (num)
+            comboIndex = comboStatusKone.SelectedIndex;
+            switch (comboIndex)
             {
                 case 1:
-                    text += " and status=0 ";
+                    commandText += " and status=0 ";
                     break;
                 case 2:
-                    text += " and status=1 ";
+                    commandText += " and status=1 ";
                     break;
                 case 3:
-                    text += " and status=2 ";
+                    commandText += " and status=2 ";
                     break;
             }
             // Source codes 1 and 2 match the labels set in the row loop below.
-            num = comboSourceKone.SelectedIndex;
-            switch (num)
+            comboIndex = comboSourceKone.SelectedIndex;
+            switch (comboIndex)
             {
                 case 1:
-                    text += string.Format(" and source={0} ", 1);
+                    commandText += string.Format(" and source={0} ", 1);
                     break;
                 case 2:
-                    text += string.Format(" and source={0} ", 2);
+                    commandText += string.Format(" and source={0} ", 2);
                     break;
             }
             // If an editor holds no usable date, its bound stays at DateTime's default value, year
             // 1.
-            DateTime dateTime = new DateTime();
-            DateTime dateTime2 = new DateTime();
+            DateTime fromDate = new DateTime();
+            DateTime toDate = new DateTime();
             try
             {
-                dateTime = Convert.ToDateTime(dateFromKone.EditValue);
+                fromDate = Convert.ToDateTime(dateFromKone.EditValue);
             }
             catch
             {
             }
             try
             {
-                dateTime2 = Convert.ToDateTime(dateToKone.EditValue);
+                toDate = Convert.ToDateTime(dateToKone.EditValue);
             }
             catch
             {
             }
             // Month and day are zero-padded, so month 3 and day 5 become "-03-05 13:00". The year
             // is written unpadded.
-            string text2 = string.Format("{0}-{1}-{2} 13:00", dateTime.Year, dateTime.Month.ToString().PadLeft(2, '0'), dateTime.Day.ToString().PadLeft(2, '0'));
-            string text3 = string.Format("{0}-{1}-{2} 13:00", dateTime2.Year, dateTime2.Month.ToString().PadLeft(2, '0'), dateTime2.Day.ToString().PadLeft(2, '0'));
+            string fromText = string.Format("{0}-{1}-{2} 13:00", fromDate.Year, fromDate.Month.ToString().PadLeft(2, '0'), fromDate.Day.ToString().PadLeft(2, '0'));
+            string toText = string.Format("{0}-{1}-{2} 13:00", toDate.Year, toDate.Month.ToString().PadLeft(2, '0'), toDate.Day.ToString().PadLeft(2, '0'));
             // datediff(day) counts only day boundaries, so the 13:00 time part has no effect and
             // both ends are whole days, inclusive. A row created at 08:00 on the from day gives 0
             // and passes. One created on the day before gives 1 and is dropped.
-            text = text + " and datediff(day,date_created,'" + text2 + "')<=0 ";
-            text = text + " and datediff(day,date_created,'" + text3 + "')>=0 ";
-            text += " order by id desc";
-            dataTable dataTable = new dataTable(text);
-            foreach (object obj in dataTable.Rows)
+            commandText = commandText + " and datediff(day,date_created,'" + fromText + "')<=0 ";
+            commandText = commandText + " and datediff(day,date_created,'" + toText + "')>=0 ";
+            commandText += " order by id desc";
+            dataTable commandTable = new dataTable(commandText);
+            foreach (object obj in commandTable.Rows)
             {
                 DataRow dataRow = (DataRow)obj;
-                int num2 = 0;
+                int status = 0;
                 try
                 {
                     // A NULL or non-numeric code falls back to 0. Status 0 then reads "Not
                     // handled", while action or source 0 leaves its description empty.
-                    num2 = Convert.ToInt32(dataRow["status"]);
+                    status = Convert.ToInt32(dataRow["status"]);
                 }
                 catch
                 {
                 }
-                switch (num2)
+                switch (status)
                 {
                     case 0:
                         dataRow["status_description"] = "Not handled";
@@ -310,15 +310,15 @@ namespace evvoVo
                         dataRow["status_description"] = "Failed";
                         break;
                 }
-                int num3 = 0;
+                int action = 0;
                 try
                 {
-                    num3 = Convert.ToInt32(dataRow["action"]);
+                    action = Convert.ToInt32(dataRow["action"]);
                 }
                 catch
                 {
                 }
-                switch (num3)
+                switch (action)
                 {
                     case 1:
                         dataRow["action_description"] = "Create person";
@@ -339,15 +339,15 @@ namespace evvoVo
                         dataRow["action_description"] = "Delete group";
                         break;
                 }
-                int num4 = 0;
+                int source = 0;
                 try
                 {
-                    num4 = Convert.ToInt32(dataRow["source"]);
+                    source = Convert.ToInt32(dataRow["source"]);
                 }
                 catch
                 {
                 }
-                switch (num4)
+                switch (source)
                 {
                     case 1:
                         dataRow["source_description"] = "EvvoVo";
@@ -357,7 +357,7 @@ namespace evvoVo
                         break;
                 }
             }
-            gridControlKone.DataSource = dataTable;
+            gridControlKone.DataSource = commandTable;
             gridViewKone.OptionsView.ShowFooter = true;
             // Count footer on the id column. The result must include an id column for this lookup.
             gridViewKone.Columns["id"].SummaryItem.SummaryType = SummaryItemType.Count;
@@ -371,11 +371,11 @@ namespace evvoVo
             DateTime now = DateTime.Now;
             // The database server's clock is preferred for the default dates. The local clock is
             // used only when the query returns null.
-            object obj = Functions.ExecuteScalar("select getdate()");
-            bool flag = obj != null;
-            if (flag)
+            object serverNow = Functions.ExecuteScalar("select getdate()");
+            bool gotServerTime = serverNow != null;
+            if (gotServerTime)
             {
-                now = Convert.ToDateTime(obj);
+                now = Convert.ToDateTime(serverNow);
             }
             lueKoneFacilities.EditValue = null;
             // The filter resets to the signed-in user's home location, not to all facilities.
@@ -392,43 +392,43 @@ namespace evvoVo
             // Uses the same MouseUp-stored point as the visits grid. Here the point is reset
             // whether or not a row was found.
             GridHitInfo gridHitInfo = ((GridView)sender).CalcHitInfo(location);
-            bool flag = gridHitInfo.InRow;
-            if (flag)
+            bool inRow = gridHitInfo.InRow;
+            if (inRow)
             {
-                string text = "";
+                string commandId = "";
                 try
                 {
-                    text = gridViewKone.GetFocusedRowCellValue("id").ToString();
+                    commandId = gridViewKone.GetFocusedRowCellValue("id").ToString();
                 }
                 catch
                 {
                 }
-                string text2 = "".PadRight(200, '-');
-                bool flag2 = text != "";
-                if (flag2)
+                string separator = "".PadRight(200, '-');
+                bool hasCommandId = commandId != "";
+                if (hasCommandId)
                 {
-                    string text3 = "";
-                    dataTable dataTable = new dataTable("select * ,(select description from locations l where l.id=facility) 'facilityname' from k_commands where id=" + text);
-                    bool flag3 = dataTable.Rows.Count > 0;
-                    if (flag3)
+                    string details = "";
+                    dataTable commandTable = new dataTable("select * ,(select description from locations l where l.id=facility) 'facilityname' from k_commands where id=" + commandId);
+                    bool commandFound = commandTable.Rows.Count > 0;
+                    if (commandFound)
                     {
-                        DataRow dataRow = dataTable.Rows[0];
-                        text3 = text3 + Environment.NewLine + Environment.NewLine + "KONE INTEGRATION" + Environment.NewLine + Environment.NewLine;
-                        text3 = text3 + text2 + Environment.NewLine;
-                        int num = 0;
+                        DataRow commandRow = commandTable.Rows[0];
+                        details = details + Environment.NewLine + Environment.NewLine + "KONE INTEGRATION" + Environment.NewLine + Environment.NewLine;
+                        details = details + separator + Environment.NewLine;
+                        int actionCode = 0;
                         try
                         {
-                            num = Convert.ToInt32(dataRow["action"]);
+                            actionCode = Convert.ToInt32(commandRow["action"]);
                         }
                         catch
                         {
                         }
-                        string koneAction = GetKoneAction(num);
+                        string koneAction = GetKoneAction(actionCode);
                         // One field per line. Status shows the raw stored number, unlike the grid,
                         // which shows a description.
-                        text3 = text3 + string.Format("Id: {0} ", dataRow["id"]) + Environment.NewLine + "Action: " + koneAction + " " + Environment.NewLine + string.Format("Date Created: {0} ", dataRow["date_created"]) + Environment.NewLine + string.Format("Date Handled: {0} ", dataRow["date_handled"]) + Environment.NewLine + string.Format("Handled: {0} ", dataRow["handled"]) + Environment.NewLine + string.Format("Status: {0} ", dataRow["status"]) + Environment.NewLine + "Notes: " + Environment.NewLine + string.Format("{0}", dataRow["notes"]);
-                        text3 += Environment.NewLine;
-                        frmNotes.ShowNotes(text3);
+                        details = details + string.Format("Id: {0} ", commandRow["id"]) + Environment.NewLine + "Action: " + koneAction + " " + Environment.NewLine + string.Format("Date Created: {0} ", commandRow["date_created"]) + Environment.NewLine + string.Format("Date Handled: {0} ", commandRow["date_handled"]) + Environment.NewLine + string.Format("Handled: {0} ", commandRow["handled"]) + Environment.NewLine + string.Format("Status: {0} ", commandRow["status"]) + Environment.NewLine + "Notes: " + Environment.NewLine + string.Format("{0}", commandRow["notes"]);
+                        details += Environment.NewLine;
+                        frmNotes.ShowNotes(details);
                     }
                 }
                 location = default(Point);
@@ -443,11 +443,11 @@ namespace evvoVo
         private void btnClearRcoKone_Click(object sender, EventArgs e)
         {
             DateTime now = DateTime.Now;
-            object obj = Functions.ExecuteScalar("select getdate()");
-            bool flag = obj != null;
-            if (flag)
+            object serverNow = Functions.ExecuteScalar("select getdate()");
+            bool gotServerTime = serverNow != null;
+            if (gotServerTime)
             {
-                now = Convert.ToDateTime(obj);
+                now = Convert.ToDateTime(serverNow);
             }
             lueRcoKoneFacilities.EditValue = null;
             lueRcoKoneFacilities.EditValue = Users.CurrentUser.HomeLocation;
@@ -459,7 +459,7 @@ namespace evvoVo
         {
             Wait.ShowWait("Loading data...");
             gridControlRcoKone.DataSource = null;
-            string text = "select *, '' as 'status_description','' as 'action_description' from log where 1=1 ";
+            string commandText = "select *, '' as 'status_description','' as 'action_description' from log where 1=1 ";
             try
             {
                 lueLocation.EditValue.ToString();
@@ -468,21 +468,21 @@ namespace evvoVo
             {
             }
             // Fixed filter: only log rows with section 3000 are searched.
-            text += " and section=3000 ";
-            DateTime dateTime = default(DateTime);
-            DateTime dateTime2 = default(DateTime);
+            commandText += " and section=3000 ";
+            DateTime fromDate = default(DateTime);
+            DateTime toDate = default(DateTime);
             try
             {
                 // First attempt is the editor value plus the typed time. If it fails, the bound
                 // keeps DateTime's default value.
-                dateTime = Convert.ToDateTime(dateFromRcoKone.EditValue?.ToString() + " " + txtTimeFrom.Text);
+                fromDate = Convert.ToDateTime(dateFromRcoKone.EditValue?.ToString() + " " + txtTimeFrom.Text);
             }
             catch
             {
             }
             try
             {
-                dateTime2 = Convert.ToDateTime(dateToRcoKone.EditValue);
+                toDate = Convert.ToDateTime(dateToRcoKone.EditValue);
             }
             catch
             {
@@ -492,43 +492,43 @@ namespace evvoVo
             // the to date comes from the editor value alone, without txtTimeTo.
             try
             {
-                dateTime = DateTime.Parse(dateFromRcoKone.Text + " " + txtTimeFrom.Text);
+                fromDate = DateTime.Parse(dateFromRcoKone.Text + " " + txtTimeFrom.Text);
             }
             catch
             {
             }
             try
             {
-                dateTime2 = DateTime.Parse(dateToRcoKone.Text + " " + txtTimeTo.Text);
+                toDate = DateTime.Parse(dateToRcoKone.Text + " " + txtTimeTo.Text);
             }
             catch
             {
             }
             // Hours come from DateTime.Hour, so bounds are written in 24-hour form. For example,
             // 9:05 becomes "09:05".
-            string text2 = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
+            string fromText = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
             {
-                dateTime.Year,
-                dateTime.Month.ToString().PadLeft(2, '0'),
-                dateTime.Day.ToString().PadLeft(2, '0'),
-                dateTime.Hour.ToString().PadLeft(2, '0'),
-                dateTime.Minute.ToString().PadLeft(2, '0')
+                fromDate.Year,
+                fromDate.Month.ToString().PadLeft(2, '0'),
+                fromDate.Day.ToString().PadLeft(2, '0'),
+                fromDate.Hour.ToString().PadLeft(2, '0'),
+                fromDate.Minute.ToString().PadLeft(2, '0')
             });
-            string text3 = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
+            string toText = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
             {
-                dateTime2.Year,
-                dateTime2.Month.ToString().PadLeft(2, '0'),
-                dateTime2.Day.ToString().PadLeft(2, '0'),
-                dateTime2.Hour.ToString().PadLeft(2, '0'),
-                dateTime2.Minute.ToString().PadLeft(2, '0')
+                toDate.Year,
+                toDate.Month.ToString().PadLeft(2, '0'),
+                toDate.Day.ToString().PadLeft(2, '0'),
+                toDate.Hour.ToString().PadLeft(2, '0'),
+                toDate.Minute.ToString().PadLeft(2, '0')
             });
             // Same minute-level inclusive bounds as the camp log search. A row at 08:29:59 against
             // a from bound of 08:30 gives 1 and is dropped.
-            text = text + " and datediff(minute,date,'" + text2 + "')<=0 ";
-            text = text + " and datediff(minute,date,'" + text3 + "')>=0 ";
-            text += " order by id desc";
-            dataTable dataTable = new dataTable(text);
-            gridControlRcoKone.DataSource = dataTable;
+            commandText = commandText + " and datediff(minute,date,'" + fromText + "')<=0 ";
+            commandText = commandText + " and datediff(minute,date,'" + toText + "')>=0 ";
+            commandText += " order by id desc";
+            dataTable logTable = new dataTable(commandText);
+            gridControlRcoKone.DataSource = logTable;
             gridViewRcoKone.OptionsView.ShowFooter = true;
             gridViewRcoKone.Columns["id"].SummaryItem.SummaryType = SummaryItemType.Count;
             gridViewRcoKone.Columns["id"].SummaryItem.FieldName = "id";
@@ -544,33 +544,33 @@ namespace evvoVo
         private void gridViewRcoKone_DoubleClick(object sender, EventArgs e)
         {
             GridHitInfo gridHitInfo = ((GridView)sender).CalcHitInfo(location);
-            bool flag = gridHitInfo.InRow;
-            if (flag)
+            bool inRow = gridHitInfo.InRow;
+            if (inRow)
             {
-                string text = "";
+                string logId = "";
                 try
                 {
-                    text = gridViewRcoKone.GetFocusedRowCellValue("id").ToString();
+                    logId = gridViewRcoKone.GetFocusedRowCellValue("id").ToString();
                 }
                 catch
                 {
                 }
-                string text2 = "".PadRight(200, '-');
-                bool flag2 = text != "";
-                if (flag2)
+                string separator = "".PadRight(200, '-');
+                bool hasLogId = logId != "";
+                if (hasLogId)
                 {
-                    string text3 = "";
+                    string details = "";
                     // Only the description is loaded; it is trimmed before display.
-                    dataTable dataTable = new dataTable("select description from log where id=" + text);
-                    bool flag3 = dataTable.Rows.Count > 0;
-                    if (flag3)
+                    dataTable logTable = new dataTable("select description from log where id=" + logId);
+                    bool logFound = logTable.Rows.Count > 0;
+                    if (logFound)
                     {
-                        DataRow dataRow = dataTable.Rows[0];
-                        text3 = text3 + Environment.NewLine + Environment.NewLine + "RCO 2 KONE DESCRIPTION" + Environment.NewLine + Environment.NewLine;
-                        text3 = text3 + text2 + Environment.NewLine;
-                        text3 += dataRow["description"].ToString().Trim();
-                        text3 += Environment.NewLine;
-                        frmNotes.ShowNotes(text3);
+                        DataRow logRow = logTable.Rows[0];
+                        details = details + Environment.NewLine + Environment.NewLine + "RCO 2 KONE DESCRIPTION" + Environment.NewLine + Environment.NewLine;
+                        details = details + separator + Environment.NewLine;
+                        details += logRow["description"].ToString().Trim();
+                        details += Environment.NewLine;
+                        frmNotes.ShowNotes(details);
                     }
                 }
                 location = default(Point);
@@ -582,21 +582,21 @@ namespace evvoVo
             Wait.ShowWait("Loading data...");
             gridControlEvvovoCamptrac.DataSource = null;
             // Fixed filter: only log rows with section 1015 are searched.
-            string text = "select *, '' as 'action_description' from log where 1=1 and section=1015 ";
-            DateTime dateTime = default(DateTime);
-            DateTime dateTime2 = default(DateTime);
+            string commandText = "select *, '' as 'action_description' from log where 1=1 and section=1015 ";
+            DateTime fromDate = default(DateTime);
+            DateTime toDate = default(DateTime);
             try
             {
                 // If a date or time box cannot be parsed, that bound stays at DateTime's default
                 // value.
-                dateTime = DateTime.Parse(dateFromCCL.Text + " " + timeFromCCL.Text);
+                fromDate = DateTime.Parse(dateFromCCL.Text + " " + timeFromCCL.Text);
             }
             catch
             {
             }
             try
             {
-                dateTime2 = DateTime.Parse(dateToCCL.Text + " " + timeToCCL.Text);
+                toDate = DateTime.Parse(dateToCCL.Text + " " + timeToCCL.Text);
             }
             catch
             {
@@ -606,102 +606,102 @@ namespace evvoVo
             // account), 4-6 give 28-30 (update account), 7-9 give 22-24 (delete account), 10-12
             // give 34-36 (create group), 13-15 give 31-33 (update group) and 16-18 give 25-27
             // (delete group). The combo items must stay in this order.
-            int num = comboActionEvvovoCamptracLog.SelectedIndex;
-            switch (num)
+            int actionIndex = comboActionEvvovoCamptracLog.SelectedIndex;
+            switch (actionIndex)
             {
                 case 1:
-                    text += string.Format(" and action={0} ", 19);
+                    commandText += string.Format(" and action={0} ", 19);
                     break;
                 case 2:
-                    text += string.Format(" and action={0} ", 20);
+                    commandText += string.Format(" and action={0} ", 20);
                     break;
                 case 3:
-                    text += string.Format(" and action={0} ", 21);
+                    commandText += string.Format(" and action={0} ", 21);
                     break;
                 case 4:
-                    text += string.Format(" and action={0} ", 28);
+                    commandText += string.Format(" and action={0} ", 28);
                     break;
                 case 5:
-                    text += string.Format(" and action={0} ", 29);
+                    commandText += string.Format(" and action={0} ", 29);
                     break;
                 case 6:
-                    text += string.Format(" and action={0} ", 30);
+                    commandText += string.Format(" and action={0} ", 30);
                     break;
                 case 7:
-                    text += string.Format(" and action={0} ", 22);
+                    commandText += string.Format(" and action={0} ", 22);
                     break;
                 case 8:
-                    text += string.Format(" and action={0} ", 23);
+                    commandText += string.Format(" and action={0} ", 23);
                     break;
                 case 9:
-                    text += string.Format(" and action={0} ", 24);
+                    commandText += string.Format(" and action={0} ", 24);
                     break;
                 case 10:
-                    text += string.Format(" and action={0} ", 34);
+                    commandText += string.Format(" and action={0} ", 34);
                     break;
                 case 11:
-                    text += string.Format(" and action={0} ", 35);
+                    commandText += string.Format(" and action={0} ", 35);
                     break;
                 case 12:
-                    text += string.Format(" and action={0} ", 36);
+                    commandText += string.Format(" and action={0} ", 36);
                     break;
                 case 13:
-                    text += string.Format(" and action={0} ", 31);
+                    commandText += string.Format(" and action={0} ", 31);
                     break;
                 case 14:
-                    text += string.Format(" and action={0} ", 32);
+                    commandText += string.Format(" and action={0} ", 32);
                     break;
                 case 15:
-                    text += string.Format(" and action={0} ", 33);
+                    commandText += string.Format(" and action={0} ", 33);
                     break;
                 case 16:
-                    text += string.Format(" and action={0} ", 25);
+                    commandText += string.Format(" and action={0} ", 25);
                     break;
                 case 17:
-                    text += string.Format(" and action={0} ", 26);
+                    commandText += string.Format(" and action={0} ", 26);
                     break;
                 case 18:
-                    text += string.Format(" and action={0} ", 27);
+                    commandText += string.Format(" and action={0} ", 27);
                     break;
             }
-            string text2 = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
+            string fromText = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
             {
-                dateTime.Year,
-                dateTime.Month.ToString().PadLeft(2, '0'),
-                dateTime.Day.ToString().PadLeft(2, '0'),
-                dateTime.Hour.ToString().PadLeft(2, '0'),
-                dateTime.Minute.ToString().PadLeft(2, '0')
+                fromDate.Year,
+                fromDate.Month.ToString().PadLeft(2, '0'),
+                fromDate.Day.ToString().PadLeft(2, '0'),
+                fromDate.Hour.ToString().PadLeft(2, '0'),
+                fromDate.Minute.ToString().PadLeft(2, '0')
             });
-            string text3 = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
+            string toText = string.Format("{0}-{1}-{2} {3}:{4}", new object[]
             {
-                dateTime2.Year,
-                dateTime2.Month.ToString().PadLeft(2, '0'),
-                dateTime2.Day.ToString().PadLeft(2, '0'),
-                dateTime2.Hour.ToString().PadLeft(2, '0'),
-                dateTime2.Minute.ToString().PadLeft(2, '0')
+                toDate.Year,
+                toDate.Month.ToString().PadLeft(2, '0'),
+                toDate.Day.ToString().PadLeft(2, '0'),
+                toDate.Hour.ToString().PadLeft(2, '0'),
+                toDate.Minute.ToString().PadLeft(2, '0')
             });
             // Minute-level bounds, both inclusive. datediff(minute, date, from) <= 0 keeps rows at
             // or after the from minute. The to minute keeps all of its seconds: with a to bound of
             // 17:00, a row at 17:00:30 gives 0 and is kept, and one at 17:01:00 gives -1 and is
             // dropped.
-            text = text + " and datediff(minute,date,'" + text2 + "')<=0 ";
-            text = text + " and datediff(minute,date,'" + text3 + "')>=0 ";
-            text += " order by id desc";
-            dataTable dataTable = new dataTable(text);
-            foreach (object obj in dataTable.Rows)
+            commandText = commandText + " and datediff(minute,date,'" + fromText + "')<=0 ";
+            commandText = commandText + " and datediff(minute,date,'" + toText + "')>=0 ";
+            commandText += " order by id desc";
+            dataTable logTable = new dataTable(commandText);
+            foreach (object obj in logTable.Rows)
             {
                 DataRow dataRow = (DataRow)obj;
-                int num2 = 0;
+                int action = 0;
                 try
                 {
-                    num2 = Convert.ToInt32(dataRow["action"]);
+                    action = Convert.ToInt32(dataRow["action"]);
                 }
                 catch
                 {
                 }
                 // Uses the same codes as the action filter above. A code outside 19-36, or an
                 // action that cannot be converted (0), leaves the description empty.
-                switch (num2)
+                switch (action)
                 {
                     case 19:
                         dataRow["action_description"] = "Create account successfully";
@@ -759,7 +759,7 @@ namespace evvoVo
                         break;
                 }
             }
-            gridControlEvvovoCamptrac.DataSource = dataTable;
+            gridControlEvvovoCamptrac.DataSource = logTable;
             gridViewEvvovoCamptrac.OptionsView.ShowFooter = true;
             gridViewEvvovoCamptrac.Columns["id"].SummaryItem.SummaryType = SummaryItemType.Count;
             gridViewEvvovoCamptrac.Columns["id"].SummaryItem.FieldName = "id";
@@ -770,11 +770,11 @@ namespace evvoVo
         private void btnClearEvvovoCamptracLog_Click(object sender, EventArgs e)
         {
             DateTime now = DateTime.Now;
-            object obj = Functions.ExecuteScalar("select getdate()");
-            bool flag = obj != null;
-            if (flag)
+            object serverNow = Functions.ExecuteScalar("select getdate()");
+            bool gotServerTime = serverNow != null;
+            if (gotServerTime)
             {
-                now = Convert.ToDateTime(obj);
+                now = Convert.ToDateTime(serverNow);
             }
             // Only the dates are reset here; the action combo keeps its selection.
             LoadCCLDates(now);
