@@ -127,13 +127,13 @@ namespace QUALATRA.Data
 
         public static object[] DatatableToArray(DataTable dt, string columnName)
         {
-            ArrayList array = new ArrayList();
+            ArrayList values = new ArrayList();
             foreach (DataRow row in dt.Rows)
             {
-                array.Add(row[columnName]);
+                values.Add(row[columnName]);
             }
 
-            return array.ToArray();
+            return values.ToArray();
         }
 
         /// <summary>
@@ -142,18 +142,18 @@ namespace QUALATRA.Data
         /// </summary>
         public static DataTable GetDataTableV2(string sql)
         {
-            DataTable dttt = new DataTable();
+            DataTable table = new DataTable();
             using (SqlConnection conn = new SqlConnection(Database.connectionString))
             {
                 conn.Open();
                 try
                 {
-                    new SqlDataAdapter(new SqlCommand(sql, conn)).Fill(dttt);
+                    new SqlDataAdapter(new SqlCommand(sql, conn)).Fill(table);
                 }
                 catch { }
             }
 
-            return dttt;
+            return table;
         }
 
         /// <summary>
