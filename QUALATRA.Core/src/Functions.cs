@@ -15,39 +15,39 @@ namespace QUALATRA.Core
     {
         public static bool programAlreadyRunning()
         {
-            bool flag = false;
+            bool alreadyRunning = false;
             Process currentProcess = Process.GetCurrentProcess();
-            foreach (Process process2 in Process.GetProcesses())
+            foreach (Process process in Process.GetProcesses())
             {
-                if ((process2.ProcessName == currentProcess.ProcessName) && (process2.Id != currentProcess.Id))
+                if ((process.ProcessName == currentProcess.ProcessName) && (process.Id != currentProcess.Id))
                 {
-                    flag = true;
+                    alreadyRunning = true;
                     break;
                 }
             }
-            return flag;
+            return alreadyRunning;
         }
 
         public static bool isNegative(object number)
         {
-            bool flag = false;
+            bool negative = false;
             if (number == null)
             {
-                return flag;
+                return negative;
             }
-            int num = -1;
+            int value = -1;
             try
             {
-                num = Convert.ToInt32(number);
+                value = Convert.ToInt32(number);
             }
             catch
             {
             }
-            if (num < 0)
+            if (value < 0)
             {
-                flag = true;
+                negative = true;
             }
-            return flag;
+            return negative;
         }
 
         public class Crypto
@@ -244,30 +244,30 @@ namespace QUALATRA.Core
         {
             public static bool DoTransaction(object TransactionID)
             {
-                bool flag = false;
+                bool done = false;
                 try
                 {
                     Assembly entryAssembly = Assembly.GetEntryAssembly();
                     Type type = entryAssembly.GetType("ELOGISTICS.TradorFunctions", false, true);
                     object[] args = new object[] { TransactionID };
-                    flag = Convert.ToBoolean(type.InvokeMember("DoTransaction", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.IgnoreCase | BindingFlags.InvokeMethod, null, entryAssembly, args, null, null, null));
+                    done = Convert.ToBoolean(type.InvokeMember("DoTransaction", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.IgnoreCase | BindingFlags.InvokeMethod, null, entryAssembly, args, null, null, null));
                 }
                 catch
                 {
                 }
-                return flag;
+                return done;
             }
 
             public static bool Exists(string code)
             {
-                string str;
-                return Exists(code, out str);
+                string fullname;
+                return Exists(code, out fullname);
             }
 
             public static bool Exists(string code, out string fullname)
             {
                 fullname = "";
-                bool flag = false;
+                bool exists = false;
                 try
                 {
                     Assembly entryAssembly = Assembly.GetEntryAssembly();
@@ -277,14 +277,14 @@ namespace QUALATRA.Core
                     ParameterModifier modifier = new ParameterModifier(2);
                     modifier[1] = true;
                     ParameterModifier[] modifiers = new ParameterModifier[] { modifier };
-                    object obj2 = type.InvokeMember("Exists", invokeAttr, null, entryAssembly, args, modifiers, null, null);
+                    object result = type.InvokeMember("Exists", invokeAttr, null, entryAssembly, args, modifiers, null, null);
                     fullname = args[1].ToString().Trim();
-                    flag = Convert.ToBoolean(obj2);
+                    exists = Convert.ToBoolean(result);
                 }
                 catch
                 {
                 }
-                return flag;
+                return exists;
             }
 
             public static bool LoadData(string code)
@@ -293,19 +293,19 @@ namespace QUALATRA.Core
                 {
                     return false;
                 }
-                bool flag = false;
+                bool loaded = false;
                 try
                 {
                     Assembly entryAssembly = Assembly.GetEntryAssembly();
                     Type type = entryAssembly.GetType(entryAssembly.GetName().Name + ".CustomerFunctions", false, true);
                     object[] args = new object[] { code };
                     BindingFlags invokeAttr = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.IgnoreCase | BindingFlags.InvokeMethod;
-                    flag = Convert.ToBoolean(type.InvokeMember("LoadData", invokeAttr, null, entryAssembly, args, null, null, null));
+                    loaded = Convert.ToBoolean(type.InvokeMember("LoadData", invokeAttr, null, entryAssembly, args, null, null, null));
                 }
                 catch
                 {
                 }
-                return flag;
+                return loaded;
             }
         }
 
@@ -332,12 +332,12 @@ namespace QUALATRA.Core
                 Array enumValues = Enum.GetValues(enumType);
                 for (int i = 0; i < enumValues.Length; i++)
                 {
-                    object obj2 = (int)enumValues.GetValue(i);
+                    object code = (int)enumValues.GetValue(i);
                     if (UseNameAsCodeField)
                     {
-                        obj2 = Enum.GetName(enumType, enumValues.GetValue(i));
+                        code = Enum.GetName(enumType, enumValues.GetValue(i));
                     }
-                    table.Rows.Add(new object[] { obj2, GetEnumDescription(enumValues.GetValue(i)) });
+                    table.Rows.Add(new object[] { code, GetEnumDescription(enumValues.GetValue(i)) });
                 }
                 return table;
             }
@@ -363,10 +363,10 @@ namespace QUALATRA.Core
                             enumDescription = attribute.Description;
                             if (enumDescription.StartsWith("[") && enumDescription.EndsWith("]"))
                             {
-                                object obj2 = Resources.GetString(enumDescription.Substring(1, enumDescription.Length - 2));
-                                if (obj2 != null)
+                                object resourceText = Resources.GetString(enumDescription.Substring(1, enumDescription.Length - 2));
+                                if (resourceText != null)
                                 {
-                                    enumDescription = obj2.ToString();
+                                    enumDescription = resourceText.ToString();
                                 }
                             }
                         }
@@ -415,11 +415,11 @@ namespace QUALATRA.Core
             {
                 try
                 {
-                    foreach (string str in Directory.GetFiles(VariablesCore.GlobalVariables.PathTemp))
+                    foreach (string file in Directory.GetFiles(VariablesCore.GlobalVariables.PathTemp))
                     {
                         try
                         {
-                            File.Delete(str);
+                            File.Delete(file);
                         }
                         catch
                         {
@@ -471,16 +471,16 @@ namespace QUALATRA.Core
 
             public static string FilenameFromBinaryData(object ByteArray, string filename)
             {
-                string str = "";
-                int num = 0;
+                string savedFilename = "";
+                int length = 0;
                 try
                 {
-                    num = ((byte[])ByteArray).Length;
+                    length = ((byte[])ByteArray).Length;
                 }
                 catch
                 {
                 }
-                if (num <= 0)
+                if (length <= 0)
                 {
                     return "";
                 }
@@ -500,7 +500,7 @@ namespace QUALATRA.Core
                 {
                     writer.Write((byte[])ByteArray);
                     writer.Close();
-                    str = filename;
+                    savedFilename = filename;
                 }
                 catch (Exception exception)
                 {
@@ -511,7 +511,7 @@ namespace QUALATRA.Core
                     writer.Close();
                     writer = null;
                 }
-                return str;
+                return savedFilename;
             }
 
             public static string GetFilenameForLoad(string filter)
@@ -571,19 +571,19 @@ namespace QUALATRA.Core
         {
             public static string createFixedLengthString(string Prefix, string Postfix, int TotalLength)
             {
-                string str = "";
+                string result = "";
                 try
                 {
                     int length = Prefix.Trim().Length;
-                    int num2 = TotalLength - length;
-                    string str2 = Postfix.PadLeft(num2, '0');
-                    str = Prefix + str2;
+                    int padLength = TotalLength - length;
+                    string paddedPostfix = Postfix.PadLeft(padLength, '0');
+                    result = Prefix + paddedPostfix;
                 }
                 catch
                 {
                     throw new Exception("Το μέγεθος του παραστατικού δεν είναι σωστά δηλωμένο στην φόρμα διαχείρισης παραστατικών");
                 }
-                return str;
+                return result;
             }
 
             public static string SplitString(string s, string SplitChar, int GroupDigits)
@@ -600,24 +600,24 @@ namespace QUALATRA.Core
         {
             public static string CodeTitle_GetCode(string text)
             {
-                string str = text;
+                string code = text;
                 int index = text.IndexOf("-");
                 if (index > 0)
                 {
-                    str = text.Substring(0, index).Trim();
+                    code = text.Substring(0, index).Trim();
                 }
-                return str;
+                return code;
             }
 
             public static string CodeTitle_GetTitle(string text)
             {
-                string str = text;
+                string title = text;
                 int index = text.IndexOf("-");
                 if (index > 0)
                 {
-                    str = text.Substring(index + 1).Trim();
+                    title = text.Substring(index + 1).Trim();
                 }
-                return str;
+                return title;
             }
 
             public static int ItemSearchIndex(DevExpress.XtraEditors.Controls.ComboBoxItemCollection items, string text)
@@ -651,16 +651,16 @@ namespace QUALATRA.Core
         {
             public static bool SelectFirstItem(ref DevExpress.XtraEditors.LookUpEdit luEdit)
             {
-                bool flag = false;
+                bool selected = false;
                 try
                 {
                     luEdit.EditValue = (luEdit.Properties.DataSource as DataTable).Rows[0][luEdit.Properties.ValueMember];
-                    flag = true;
+                    selected = true;
                 }
                 catch
                 {
                 }
-                return flag;
+                return selected;
             }
         }
 
@@ -668,34 +668,34 @@ namespace QUALATRA.Core
         {
             public static bool IsNumeric(object value)
             {
-                bool flag = false;
+                bool numeric = false;
                 try
                 {
-                    double num;
-                    flag = double.TryParse(value.ToString(), out num);
+                    double number;
+                    numeric = double.TryParse(value.ToString(), out number);
                 }
                 catch
                 {
                 }
-                return flag;
+                return numeric;
             }
 
             public static double ToDouble(object value)
             {
-                double num = 0.0;
+                double result = 0.0;
                 if (value == null)
                 {
                     return 0.0;
                 }
                 try
                 {
-                    string str = value.ToString();
-                    num = Convert.ToDouble(str.Replace(".", ","));
+                    string text = value.ToString();
+                    result = Convert.ToDouble(text.Replace(".", ","));
                 }
                 catch
                 {
                 }
-                return num;
+                return result;
             }
         }
     }
