@@ -119,12 +119,12 @@ namespace QUALATRA.Print
 				// The printer name chooses the target: "SCR - " shows a preview, "MS-EXCEL" and
 				// "MS-WORD" export to a file the user picks, anything else is sent to that
 				// printer.
-				string s = pf.PrinterName.Trim().ToUpper();
-				if (s.StartsWith("SCR - "))
+				string target = pf.PrinterName.Trim().ToUpper();
+				if (target.StartsWith("SCR - "))
 				{
 					xtraReport.ShowPreviewDialog();
 				}
-				else if (s.StartsWith("MS-EXCEL"))
+				else if (target.StartsWith("MS-EXCEL"))
 				{
 					string filenameForSave = QUALATRA.Core.Functions.Files.GetFilenameForSave("xls");
 					XlsExportOptions xlsExportOptions = new XlsExportOptions();
@@ -138,13 +138,13 @@ namespace QUALATRA.Print
 						Process.Start(filenameForSave);
 					}
 				}
-				else if (s.StartsWith("MS-WORD"))
+				else if (target.StartsWith("MS-WORD"))
 				{
-					string filenameForSave2 = QUALATRA.Core.Functions.Files.GetFilenameForSave("rtf");
-					if (filenameForSave2 != "")
+					string rtfFilename = QUALATRA.Core.Functions.Files.GetFilenameForSave("rtf");
+					if (rtfFilename != "")
 					{
-						xtraReport.ExportToRtf(filenameForSave2);
-						Process.Start(filenameForSave2);
+						xtraReport.ExportToRtf(rtfFilename);
+						Process.Start(rtfFilename);
 					}
 				}
 				else
@@ -193,25 +193,25 @@ namespace QUALATRA.Print
 						// Yes skips the form.
 						if (this.pForm.PrintType == 1)
 						{
-							string text = "DefaultPrinter";
+							string keyName = "DefaultPrinter";
 							string variableName = QUALATRA.Core.Users.CurrentUser.username + "," + this.pForm.FormID.ToString();
 							try
 							{
-								string text2 = Registry.Read(text, variableName).ToString().Trim();
-								if (!string.IsNullOrEmpty(text2))
+								string savedPrinter = Registry.Read(keyName, variableName).ToString().Trim();
+								if (!string.IsNullOrEmpty(savedPrinter))
 								{
-									this.pForm.PrinterName = text2;
+									this.pForm.PrinterName = savedPrinter;
 								}
 							}
 							catch
 							{
 							}
-							string f = this.pForm.FormName;
-							if (frmPrintFormTo.Select(ref f, ref this.pForm.PrinterName) != DialogResult.Yes)
+							string formName = this.pForm.FormName;
+							if (frmPrintFormTo.Select(ref formName, ref this.pForm.PrinterName) != DialogResult.Yes)
 							{
 								continue;
 							}
-							Registry.Write(text, variableName, this.pForm.PrinterName);
+							Registry.Write(keyName, variableName, this.pForm.PrinterName);
 						}
 						if (this.pForm.FormType == PrintClass.PrintFormType.DOC)
 						{
@@ -249,12 +249,12 @@ namespace QUALATRA.Print
 								// target before being sent.
 								if (this.pForm.FormType == PrintClass.PrintFormType.DOT)
 								{
-									string newValue = this.pForm.Filename;
-									QUALATRA.FormDesigner.Functions.ParseASCII(this.pForm.Filename, newValue);
-									this.pForm.Filename = newValue;
+									string filename = this.pForm.Filename;
+									QUALATRA.FormDesigner.Functions.ParseASCII(this.pForm.Filename, filename);
+									this.pForm.Filename = filename;
 								}
-								string text3 = this.pForm.PrinterName.Trim().ToUpper();
-								if (text3.StartsWith("ASCII"))
+								string target = this.pForm.PrinterName.Trim().ToUpper();
+								if (target.StartsWith("ASCII"))
 								{
 									string filenameForSave = QUALATRA.Core.Functions.Files.GetFilenameForSave("txt");
 									if (filenameForSave != "")
@@ -263,7 +263,7 @@ namespace QUALATRA.Print
 										Process.Start(filenameForSave);
 									}
 								}
-								else if (!text3.StartsWith("LPT") && this.pForm.FormType != PrintClass.PrintFormType.ANY)
+								else if (!target.StartsWith("LPT") && this.pForm.FormType != PrintClass.PrintFormType.ANY)
 								{
 									this.Print2(this.pForm);
 										continue;
@@ -306,25 +306,25 @@ namespace QUALATRA.Print
 					Wait.HideWait();
 					if (this.pForm.PrintType == 1)
 					{
-						string text = "DefaultPrinter";
+						string keyName = "DefaultPrinter";
 						string variableName = QUALATRA.Core.Users.CurrentUser.username + "," + this.pForm.FormID.ToString();
 						try
 						{
-							string text2 = Registry.Read(text, variableName).ToString().Trim();
-							if (!string.IsNullOrEmpty(text2))
+							string savedPrinter = Registry.Read(keyName, variableName).ToString().Trim();
+							if (!string.IsNullOrEmpty(savedPrinter))
 							{
-								this.pForm.PrinterName = text2;
+								this.pForm.PrinterName = savedPrinter;
 							}
 						}
 						catch
 						{
 						}
-						string f = this.pForm.FormName;
-						if (frmPrintFormTo.Select(ref f, ref this.pForm.PrinterName) != DialogResult.Yes)
+						string formName = this.pForm.FormName;
+						if (frmPrintFormTo.Select(ref formName, ref this.pForm.PrinterName) != DialogResult.Yes)
 						{
 							continue;
 						}
-						Registry.Write(text, variableName, this.pForm.PrinterName);
+						Registry.Write(keyName, variableName, this.pForm.PrinterName);
 					}
 					if (this.pForm.FormType == PrintClass.PrintFormType.DOC)
 					{
@@ -398,12 +398,12 @@ namespace QUALATRA.Print
 						{
 							if (this.pForm.FormType == PrintClass.PrintFormType.DOT)
 							{
-								string newValue = this.pForm.Filename;
-								QUALATRA.FormDesigner.Functions.ParseASCII(this.pForm.Filename, newValue);
-								this.pForm.Filename = newValue;
+								string filename = this.pForm.Filename;
+								QUALATRA.FormDesigner.Functions.ParseASCII(this.pForm.Filename, filename);
+								this.pForm.Filename = filename;
 							}
-							string text3 = this.pForm.PrinterName.Trim().ToUpper();
-							if (text3.StartsWith("ASCII"))
+							string target = this.pForm.PrinterName.Trim().ToUpper();
+							if (target.StartsWith("ASCII"))
 							{
 								string filenameForSave = QUALATRA.Core.Functions.Files.GetFilenameForSave("txt");
 								if (filenameForSave != "")
@@ -412,7 +412,7 @@ namespace QUALATRA.Print
 									Process.Start(filenameForSave);
 								}
 							}
-							else if (!text3.StartsWith("LPT") && this.pForm.FormType != PrintClass.PrintFormType.ANY)
+							else if (!target.StartsWith("LPT") && this.pForm.FormType != PrintClass.PrintFormType.ANY)
 							{ 
                                     this.Print2(this.pForm);
 									continue;
@@ -455,34 +455,34 @@ namespace QUALATRA.Print
 		/// </summary>
 		private void ParseDetailLine(ref string fDetails)
 		{
-			string[] array = fDetails.Split(new char[]
+			string[] lines = fDetails.Split(new char[]
 			{
 				'\r'
 			});
-			string text = "";
-			for (int i = 0; i < array.Length; i++)
+			string result = "";
+			for (int i = 0; i < lines.Length; i++)
 			{
-				string text2 = array[i];
-				bool flag = false;
-				if (text2.ToUpper().Contains("<%LN["))
+				string line = lines[i];
+				bool repeatPerRow = false;
+				if (line.ToUpper().Contains("<%LN["))
 				{
-					flag = true;
+					repeatPerRow = true;
 				}
-				if (flag)
+				if (repeatPerRow)
 				{
 					foreach (object obj in VariablesCore.LNDATA.Rows)
 					{
 						DataRow dataRow = (DataRow)obj;
 						VariablesCore.LNROW = dataRow;
-						text = text + "\r" + Parser.Parse(text2);
+						result = result + "\r" + Parser.Parse(line);
 					}
 				}
 				else
 				{
-					text = text + "\r" + text2;
+					result = result + "\r" + line;
 				}
 			}
-			fDetails = text;
+			fDetails = result;
 		}
 
 		/// <summary>
@@ -506,28 +506,28 @@ namespace QUALATRA.Print
 		/// </summary>
 		public void FormBuild(string PrintProperties, object DataSource)
 		{
-			string[] array = (PrintProperties.Trim() + ",,,,,,").Split(new char[]
+			string[] fields = (PrintProperties.Trim() + ",,,,,,").Split(new char[]
 			{
 				','
 			});
-			if (array.Length < 2)
+			if (fields.Length < 2)
 			{
 				throw new Exception("Felektig form av utskriftsegenskaperna (Print Error 021)");
 			}
 			this.prn = new PrintForm("LPT1", Encoding.GetEncoding(737));
 			// Unlike copies, PrintType and FormID are not guarded: a value that is not a number
 			// throws.
-			this.prn.PrintType = Convert.ToInt32(array[0]);
-			this.prn.FormID = Convert.ToInt32(array[1]);
-			if (array[2] != "")
+			this.prn.PrintType = Convert.ToInt32(fields[0]);
+			this.prn.FormID = Convert.ToInt32(fields[1]);
+			if (fields[2] != "")
 			{
-				this.prn.PrinterName = array[2].Trim();
+				this.prn.PrinterName = fields[2].Trim();
 			}
 			try
 			{
-				if (array[3] != "")
+				if (fields[3] != "")
 				{
-					this.prn.Copies = Convert.ToInt32(array[3]);
+					this.prn.Copies = Convert.ToInt32(fields[3]);
 				}
 			}
 			catch
@@ -555,43 +555,43 @@ namespace QUALATRA.Print
 				// FileNumber is raised before FilenameBuild so that each form in a batch gets its
 				// own temp file name.
 				this.FileNumber++;
-				string a = dataRow["doc_type"].ToString().Trim().ToUpper();
-				if (a == "DOC")
+				string docType = dataRow["doc_type"].ToString().Trim().ToUpper();
+				if (docType == "DOC")
 				{
-					string text = FilenameFromBinaryData(dataRow["filedata"], "doc");
-                    Parser.Parse_MSWord(text);
-					string text2 = this.FilenameBuild();
+					string templateFile = FilenameFromBinaryData(dataRow["filedata"], "doc");
+                    Parser.Parse_MSWord(templateFile);
+					string printFile = this.FilenameBuild();
 					this.prn.FormType = PrintClass.PrintFormType.DOC;
-					this.prn.Filename = text2;
+					this.prn.Filename = printFile;
 					// The Word or Excel template is filled in place in the temp folder, then moved
 					// to the numbered print file.
-					File.Move(text, text2);
+					File.Move(templateFile, printFile);
 				}
-				else if (a == "XLS")
+				else if (docType == "XLS")
 				{
-					string text3 = FilenameFromBinaryData(dataRow["filedata"], "xls");
-                    Parser.Parse_MSExcel(text3);
-					string text4 = this.FilenameBuild();
+					string templateFile = FilenameFromBinaryData(dataRow["filedata"], "xls");
+                    Parser.Parse_MSExcel(templateFile);
+					string printFile = this.FilenameBuild();
 					this.prn.FormType = PrintClass.PrintFormType.XLS;
-					this.prn.Filename = text4;
-					File.Move(text3, text4);
+					this.prn.Filename = printFile;
+					File.Move(templateFile, printFile);
 				}
-				else if (a == "REPX")
+				else if (docType == "REPX")
 				{
-					string text5 = FilenameFromBinaryData(dataRow["filedata"], "repx");
-					string text6 = this.FilenameBuild();
+					string templateFile = FilenameFromBinaryData(dataRow["filedata"], "repx");
+					string printFile = this.FilenameBuild();
 					this.prn.FormType = PrintClass.PrintFormType.REPX;
-					this.prn.Filename = text6;
-					DevExpressReport.Parse(text5, DataSource);
-					File.Move(text5, text6);
+					this.prn.Filename = printFile;
+					DevExpressReport.Parse(templateFile, DataSource);
+					File.Move(templateFile, printFile);
 				}
-				else if (a == "DOT")
+				else if (docType == "DOT")
 				{
-					string text7 = FilenameFromBinaryData(dataRow["filedata"], "dot");
-					string text8 = this.FilenameBuild();
+					string templateFile = FilenameFromBinaryData(dataRow["filedata"], "dot");
+					string printFile = this.FilenameBuild();
 					this.prn.FormType = PrintClass.PrintFormType.DOT;
-					this.prn.Filename = text8;
-					QUALATRA.FormDesigner.Functions.ParseASCII(text7, text8);
+					this.prn.Filename = printFile;
+					QUALATRA.FormDesigner.Functions.ParseASCII(templateFile, printFile);
 					// Once the text file is built the type is set to ANY, so Print sends it to the
 					// batch script and does not parse it again.
 					this.prn.FormType = PrintClass.PrintFormType.ANY;
@@ -601,25 +601,25 @@ namespace QUALATRA.Print
 					// Any other doc_type is a text form: it is built from f_details and written in
 					// the form's codepage.
 					this.prn.FormName = dataRow["description"].ToString().Trim();
-					string text9 = dataRow["f_details"].ToString();
-					this.ParseDetailLine(ref text9);
-                    text9 = Parser.Parse(text9);
-					object obj = dataRow["codepage"];
+					string details = dataRow["f_details"].ToString();
+					this.ParseDetailLine(ref details);
+                    details = Parser.Parse(details);
+					object codepage = dataRow["codepage"];
 					try
 					{
 						int encoding = -1;
-						if (obj != null)
+						if (codepage != null)
 						{
-							string text10 = obj.ToString().Trim();
+							string codepageText = codepage.ToString().Trim();
 							// The codepage may be a number or an encoding name. A blank value
 							// keeps code page 737. A bad value shows an error and also keeps 737.
-							if (text10 != "" && int.TryParse(text10, out encoding))
+							if (codepageText != "" && int.TryParse(codepageText, out encoding))
 							{
 								this.prn.encoding = Encoding.GetEncoding(encoding);
 							}
-							else if (text10 != "")
+							else if (codepageText != "")
 							{
-								this.prn.encoding = Encoding.GetEncoding(text10);
+								this.prn.encoding = Encoding.GetEncoding(codepageText);
 							}
 						}
 					}
@@ -627,7 +627,7 @@ namespace QUALATRA.Print
 					{
 						Errors.ShowErrorMessage(exception);
 					}
-					this.WriteFile(this.FilenameBuild(), text9);
+					this.WriteFile(this.FilenameBuild(), details);
 				}
 				this.FileList.Add(this.prn);
 			}
@@ -651,26 +651,26 @@ namespace QUALATRA.Print
 		/// </summary>
 		public void FormBuildInIO(string PrintProperties, object DataSource, ref MemoryStream stream)
 		{
-			string[] array = (PrintProperties.Trim() + ",,,,,,").Split(new char[]
+			string[] fields = (PrintProperties.Trim() + ",,,,,,").Split(new char[]
 			{
 				','
 			});
-			if (array.Length < 2)
+			if (fields.Length < 2)
 			{
 				throw new Exception("Felektig form av utskriftsegenskaperna (Print Error 021)");
 			}
 			this.prn = new PrintForm("LPT1", Encoding.GetEncoding(737));
-			this.prn.PrintType = Convert.ToInt32(array[0]);
-			this.prn.FormID = Convert.ToInt32(array[1]);
-			if (array[2] != "")
+			this.prn.PrintType = Convert.ToInt32(fields[0]);
+			this.prn.FormID = Convert.ToInt32(fields[1]);
+			if (fields[2] != "")
 			{
-				this.prn.PrinterName = array[2].Trim();
+				this.prn.PrinterName = fields[2].Trim();
 			}
 			try
 			{
-				if (array[3] != "")
+				if (fields[3] != "")
 				{
-					this.prn.Copies = Convert.ToInt32(array[3]);
+					this.prn.Copies = Convert.ToInt32(fields[3]);
 				}
 			}
 			catch
@@ -694,61 +694,61 @@ namespace QUALATRA.Print
 				}
 				DataRow dataRow = dataTable.Rows[0];
 				this.FileNumber++;
-				string a = dataRow["doc_type"].ToString().Trim().ToUpper();
-				if (a == "DOC")
+				string docType = dataRow["doc_type"].ToString().Trim().ToUpper();
+				if (docType == "DOC")
 				{
-					string text = FilenameFromBinaryData(dataRow["filedata"], "doc");
-                    Parser.Parse_MSWord(text);
-					string text2 = this.FilenameBuild();
+					string templateFile = FilenameFromBinaryData(dataRow["filedata"], "doc");
+                    Parser.Parse_MSWord(templateFile);
+					string printFile = this.FilenameBuild();
 					this.prn.FormType = PrintClass.PrintFormType.DOC;
-					this.prn.Filename = text2;
-					File.Move(text, text2);
+					this.prn.Filename = printFile;
+					File.Move(templateFile, printFile);
 				}
-				else if (a == "XLS")
+				else if (docType == "XLS")
 				{
-					string text3 = FilenameFromBinaryData(dataRow["filedata"], "xls");
-                    Parser.Parse_MSExcel(text3);
-					string text4 = this.FilenameBuild();
+					string templateFile = FilenameFromBinaryData(dataRow["filedata"], "xls");
+                    Parser.Parse_MSExcel(templateFile);
+					string printFile = this.FilenameBuild();
 					this.prn.FormType = PrintClass.PrintFormType.XLS;
-					this.prn.Filename = text4;
-					File.Move(text3, text4);
+					this.prn.Filename = printFile;
+					File.Move(templateFile, printFile);
 				}
-				else if (a == "REPX")
+				else if (docType == "REPX")
 				{
 					MemoryStream inputMemoryStream = FilenameFromBinaryDataInIO(dataRow["filedata"], "repx");
 					this.prn.FormType = PrintClass.PrintFormType.REPX;
 					this.prn.Filename = "";
 					DevExpressReport.ParseInIO(DataSource, ref stream, ref inputMemoryStream);
 				}
-				else if (a == "DOT")
+				else if (docType == "DOT")
 				{
-					string text5 = FilenameFromBinaryData(dataRow["filedata"], "dot");
-					string text6 = this.FilenameBuild();
+					string templateFile = FilenameFromBinaryData(dataRow["filedata"], "dot");
+					string printFile = this.FilenameBuild();
 					this.prn.FormType = PrintClass.PrintFormType.DOT;
-					this.prn.Filename = text6;
-					QUALATRA.FormDesigner.Functions.ParseASCII(text5, text6);
+					this.prn.Filename = printFile;
+					QUALATRA.FormDesigner.Functions.ParseASCII(templateFile, printFile);
 					this.prn.FormType = PrintClass.PrintFormType.ANY;
 				}
 				else
 				{
 					this.prn.FormName = dataRow["description"].ToString().Trim();
-					string text7 = dataRow["f_details"].ToString();
-					this.ParseDetailLine(ref text7);
-                    text7 = Parser.Parse(text7);
-					object obj = dataRow["codepage"];
+					string details = dataRow["f_details"].ToString();
+					this.ParseDetailLine(ref details);
+                    details = Parser.Parse(details);
+					object codepage = dataRow["codepage"];
 					try
 					{
 						int encoding = -1;
-						if (obj != null)
+						if (codepage != null)
 						{
-							string text8 = obj.ToString().Trim();
-							if (text8 != "" && int.TryParse(text8, out encoding))
+							string codepageText = codepage.ToString().Trim();
+							if (codepageText != "" && int.TryParse(codepageText, out encoding))
 							{
 								this.prn.encoding = Encoding.GetEncoding(encoding);
 							}
-							else if (text8 != "")
+							else if (codepageText != "")
 							{
-								this.prn.encoding = Encoding.GetEncoding(text8);
+								this.prn.encoding = Encoding.GetEncoding(codepageText);
 							}
 						}
 					}
@@ -756,7 +756,7 @@ namespace QUALATRA.Print
 					{
 						Errors.ShowErrorMessage(exception);
 					}
-					this.WriteFile(this.FilenameBuild(), text7);
+					this.WriteFile(this.FilenameBuild(), details);
 				}
 				this.FileList.Add(this.prn);
 			}
@@ -781,14 +781,14 @@ namespace QUALATRA.Print
 		public void AddStaticText(string _text, string _printer)
 		{
 			this.FileNumber++;
-			string text = this.FilenameBuild();
-			this.WriteFile(text, _text);
+			string filename = this.FilenameBuild();
+			this.WriteFile(filename, _text);
 			PrintForm item = new PrintForm("LPT1", Encoding.GetEncoding(737));
 			if (!string.IsNullOrEmpty(_printer))
 			{
 				item.PrinterName = _printer;
 			}
-			item.Filename = text;
+			item.Filename = filename;
 			this.FileList.Add(item);
 		}
 
@@ -845,8 +845,8 @@ namespace QUALATRA.Print
 			for (int i = 0; i < Pages.Count; i++)
 			{
 				this.FileNumber++;
-				string text = this.FilenameBuild();
-				this.WriteFile(text, Pages[i].ToString());
+				string filename = this.FilenameBuild();
+				this.WriteFile(filename, Pages[i].ToString());
 				this.FileList.Add(this.prn);
 			}
 		}
@@ -904,15 +904,15 @@ namespace QUALATRA.Print
 			{
 				extension = "doc";
 			}
-			int num = 0;
+			int length = 0;
 			try
 			{
-				num = (ByteArray as byte[]).Length;
+				length = (ByteArray as byte[]).Length;
 			}
 			catch
 			{
 			}
-			if (num <= 0)
+			if (length <= 0)
 			{
 				return "";
 			}
@@ -927,14 +927,14 @@ namespace QUALATRA.Print
 			{
 				Errors.ShowErrorMessage(new Exception(string.Format("Sökvägen [{0}] hittades inte!" + "\n\n" + exception.Message, VariablesCore.GlobalVariables.PathTemp)));
 			}
-			string s = DateTime.Now.Ticks.ToString();
-			string text = VariablesCore.GlobalVariables.PathTemp + "\\~" + s + "." + extension;
-			BinaryWriter binaryWriter = new BinaryWriter(File.Open(text, FileMode.Create));
+			string ticks = DateTime.Now.Ticks.ToString();
+			string filename = VariablesCore.GlobalVariables.PathTemp + "\\~" + ticks + "." + extension;
+			BinaryWriter binaryWriter = new BinaryWriter(File.Open(filename, FileMode.Create));
 			try
 			{
 				binaryWriter.Write(ByteArray as byte[]);
 				binaryWriter.Close();
-				result = text;
+				result = filename;
 			}
 			catch (Exception exception2)
 			{
