@@ -92,17 +92,17 @@ namespace evvoVo
                 this.txtDescription.Text = row["description"].ToString().Trim();
                 // The stored facility replaces the user's home location set in the constructor.
                 this.lueLocation.EditValue = row["facility"];
-                int num = 0;
+                int day1Closed = 0;
                 // Only a stored value of exactly 1 checks the box. Null or a value that cannot
-                // convert counts as open, because the exception is swallowed and num stays 0.
+                // convert counts as open, because the exception is swallowed and day1Closed stays 0.
                 try
                 {
-                    num = Convert.ToInt32(row["day_1_closed"]);
+                    day1Closed = Convert.ToInt32(row["day_1_closed"]);
                 }
                 catch
                 {
                 }
-                if (num == 1)
+                if (day1Closed == 1)
                 {
                     this.checkDay1.Checked = true;
                 }
@@ -110,15 +110,15 @@ namespace evvoVo
                 {
                     this.checkDay1.Checked = false;
                 }
-                int num2 = 0;
+                int day2Closed = 0;
                 try
                 {
-                    num2 = Convert.ToInt32(row["day_2_closed"]);
+                    day2Closed = Convert.ToInt32(row["day_2_closed"]);
                 }
                 catch
                 {
                 }
-                if (num2 == 1)
+                if (day2Closed == 1)
                 {
                     this.checkDay2.Checked = true;
                 }
@@ -126,15 +126,15 @@ namespace evvoVo
                 {
                     this.checkDay2.Checked = false;
                 }
-                int num3 = 0;
+                int day3Closed = 0;
                 try
                 {
-                    num3 = Convert.ToInt32(row["day_3_closed"]);
+                    day3Closed = Convert.ToInt32(row["day_3_closed"]);
                 }
                 catch
                 {
                 }
-                if (num3 == 1)
+                if (day3Closed == 1)
                 {
                     this.checkDay3.Checked = true;
                 }
@@ -142,15 +142,15 @@ namespace evvoVo
                 {
                     this.checkDay3.Checked = false;
                 }
-                int num4 = 0;
+                int day4Closed = 0;
                 try
                 {
-                    num4 = Convert.ToInt32(row["day_4_closed"]);
+                    day4Closed = Convert.ToInt32(row["day_4_closed"]);
                 }
                 catch
                 {
                 }
-                if (num4 == 1)
+                if (day4Closed == 1)
                 {
                     this.checkDay4.Checked = true;
                 }
@@ -158,15 +158,15 @@ namespace evvoVo
                 {
                     this.checkDay4.Checked = false;
                 }
-                int num5 = 0;
+                int day5Closed = 0;
                 try
                 {
-                    num5 = Convert.ToInt32(row["day_5_closed"]);
+                    day5Closed = Convert.ToInt32(row["day_5_closed"]);
                 }
                 catch
                 {
                 }
-                if (num5 == 1)
+                if (day5Closed == 1)
                 {
                     this.checkDay5.Checked = true;
                 }
@@ -174,15 +174,15 @@ namespace evvoVo
                 {
                     this.checkDay5.Checked = false;
                 }
-                int num6 = 0;
+                int day6Closed = 0;
                 try
                 {
-                    num6 = Convert.ToInt32(row["day_6_closed"]);
+                    day6Closed = Convert.ToInt32(row["day_6_closed"]);
                 }
                 catch
                 {
                 }
-                if (num6 == 1)
+                if (day6Closed == 1)
                 {
                     this.checkDay6.Checked = true;
                 }
@@ -190,15 +190,15 @@ namespace evvoVo
                 {
                     this.checkDay6.Checked = false;
                 }
-                int num7 = 0;
+                int day7Closed = 0;
                 try
                 {
-                    num7 = Convert.ToInt32(row["day_7_closed"]);
+                    day7Closed = Convert.ToInt32(row["day_7_closed"]);
                 }
                 catch
                 {
                 }
-                if (num7 == 1)
+                if (day7Closed == 1)
                 {
                     this.checkDay7.Checked = true;
                 }
@@ -236,7 +236,7 @@ namespace evvoVo
         /// </summary>
         private bool AllowSave()
         {
-            bool flag = true;
+            bool allowed = true;
             if (this.lueLocation.EditValue == null || string.IsNullOrEmpty(this.lueLocation.EditValue.ToString()))
             {
                 Errors.ShowInfoMessage(string.Format("{0} [{1}] {2}!", Resources.GetString("msgField"), Resources.GetString("msgFacility"), Resources.GetString("msgIsMandatory")));
@@ -247,7 +247,7 @@ namespace evvoVo
                 Errors.ShowInfoMessage(string.Format("{0} [{1}] {2}!", Resources.GetString("msgField"), Resources.GetString("msgName"), Resources.GetString("msgIsMandatory")));
                 return false;
             }
-            return flag;
+            return allowed;
         }
 
         private void btnSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -276,7 +276,7 @@ namespace evvoVo
 
         private bool SaveOLD()
         {
-            bool flag = true;
+            bool saved = true;
             if (!this.AllowSave())
             {
                 return false;
@@ -364,10 +364,10 @@ namespace evvoVo
             }
             catch (Exception exception)
             {
-                flag = false;
+                saved = false;
                 Errors.ShowErrorMessage(exception);
             }
-            return flag;
+            return saved;
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace evvoVo
         /// </summary>
         private bool Save()
         {
-            bool flag = true;
+            bool saved = true;
             if (!this.AllowSave())
             {
                 return false;
@@ -390,226 +390,226 @@ namespace evvoVo
                 // The log timestamp comes from the database clock. The local clock is used only if
                 // the query returns null.
                 DateTime now = DateTime.Now;
-                object obj2 = Functions.ExecuteScalar("select getdate()");
-                if (obj2 != null)
+                object serverNow = Functions.ExecuteScalar("select getdate()");
+                if (serverNow != null)
                 {
-                    now = Convert.ToDateTime(obj2);
+                    now = Convert.ToDateTime(serverNow);
                 }
                 // An empty query on log provides the schema for the single audit row built below.
                 dataTable table = new dataTable("select * from log where 1=0");
-                DataRow row = table.NewRow();
-                table.Rows.Add(row);
-                row["section"] = Logs.LogSections.Week_Schedules;
-                row["userid"] = Users.CurrentUser.UserId;
-                row["date"] = now;
-                string str = "";
-                bool flag2 = false;
+                DataRow logRow = table.NewRow();
+                table.Rows.Add(logRow);
+                logRow["section"] = Logs.LogSections.Week_Schedules;
+                logRow["userid"] = Users.CurrentUser.UserId;
+                logRow["date"] = now;
+                string changes = "";
+                bool isNew = false;
                 // No loaded row means a new schedule, so the action is Create. An existing row
                 // means Update, and only then are the old values captured for the log.
                 if (this.dTable.Rows.Count == 0)
                 {
                     this.dTable.Rows.Add(this.dTable.NewRow());
-                    row["action"] = Logs.LogActions.Create;
-                    flag2 = true;
+                    logRow["action"] = Logs.LogActions.Create;
+                    isNew = true;
                 }
                 else
                 {
-                    row["action"] = Logs.LogActions.Update;
-                    int num = 0;
-                    int num2 = 0;
-                    int num3 = 0;
-                    int num4 = 0;
-                    int num5 = 0;
-                    int num6 = 0;
-                    int num7 = 0;
+                    logRow["action"] = Logs.LogActions.Update;
+                    int oldDay1Closed = 0;
+                    int oldDay2Closed = 0;
+                    int oldDay3Closed = 0;
+                    int oldDay4Closed = 0;
+                    int oldDay5Closed = 0;
+                    int oldDay6Closed = 0;
+                    int oldDay7Closed = 0;
                     // Unreadable closed flags, such as null, are logged as 0, the same rule
                     // LoadSchedule uses.
                     try
                     {
-                        num = Convert.ToInt32(this.dTable.Rows[0]["day_1_closed"]);
+                        oldDay1Closed = Convert.ToInt32(this.dTable.Rows[0]["day_1_closed"]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        num2 = Convert.ToInt32(this.dTable.Rows[0]["day_2_closed"]);
+                        oldDay2Closed = Convert.ToInt32(this.dTable.Rows[0]["day_2_closed"]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        num3 = Convert.ToInt32(this.dTable.Rows[0]["day_3_closed"]);
+                        oldDay3Closed = Convert.ToInt32(this.dTable.Rows[0]["day_3_closed"]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        num4 = Convert.ToInt32(this.dTable.Rows[0]["day_4_closed"]);
+                        oldDay4Closed = Convert.ToInt32(this.dTable.Rows[0]["day_4_closed"]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        num5 = Convert.ToInt32(this.dTable.Rows[0]["day_5_closed"]);
+                        oldDay5Closed = Convert.ToInt32(this.dTable.Rows[0]["day_5_closed"]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        num6 = Convert.ToInt32(this.dTable.Rows[0]["day_6_closed"]);
+                        oldDay6Closed = Convert.ToInt32(this.dTable.Rows[0]["day_6_closed"]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        num7 = Convert.ToInt32(this.dTable.Rows[0]["day_7_closed"]);
+                        oldDay7Closed = Convert.ToInt32(this.dTable.Rows[0]["day_7_closed"]);
                     }
                     catch
                     {
                     }
-                    int num8 = 0;
+                    int newDay1Closed = 0;
                     if (this.checkDay1.Checked)
                     {
-                        num8 = 1;
+                        newDay1Closed = 1;
                     }
-                    int num9 = 0;
+                    int newDay2Closed = 0;
                     if (this.checkDay2.Checked)
                     {
-                        num9 = 1;
+                        newDay2Closed = 1;
                     }
-                    int num10 = 0;
+                    int newDay3Closed = 0;
                     if (this.checkDay3.Checked)
                     {
-                        num10 = 1;
+                        newDay3Closed = 1;
                     }
-                    int num11 = 0;
+                    int newDay4Closed = 0;
                     if (this.checkDay4.Checked)
                     {
-                        num11 = 1;
+                        newDay4Closed = 1;
                     }
-                    int num12 = 0;
+                    int newDay5Closed = 0;
                     if (this.checkDay5.Checked)
                     {
-                        num12 = 1;
+                        newDay5Closed = 1;
                     }
-                    int num13 = 0;
+                    int newDay6Closed = 0;
                     if (this.checkDay6.Checked)
                     {
-                        num13 = 1;
+                        newDay6Closed = 1;
                     }
-                    int num14 = 0;
+                    int newDay7Closed = 0;
                     if (this.checkDay7.Checked)
                     {
-                        num14 = 1;
+                        newDay7Closed = 1;
                     }
-                    // Old values must be read here, before row2 below overwrites the same row;
+                    // Old values must be read here, before scheduleRow below overwrites the same row;
                     // otherwise the log would show the new values twice. Example start: "Old
                     // values: Description: Main, Facility: 3, Day1: 0,Day2: 1,...". HF holds the
                     // day's time_from column and HT its time_to column.
-                    str = string.Format("Old values: Description: {0}, Facility: {1}, ", this.dTable.Rows[0]["description"], this.dTable.Rows[0]["facility"]) + string.Format("Day1: {0},Day2: {1},Day3: {2},Day4: {3},Day5: {4},Day6: {5},Day7: {6}, ", new object[] { num, num2, num3, num4, num5, num6, num7 }) + string.Format("D1HF: {0}, D2HF: {1}, D3HF: {2}, ", this.dTable.Rows[0]["day_1_time_from"], this.dTable.Rows[0]["day_2_time_from"], this.dTable.Rows[0]["day_3_time_from"]) + string.Format("D4HF: {0}, D5HF: {1}, D6HF: {2}, D7HF: {3}, ", new object[] { this.dTable.Rows[0]["day_4_time_from"], this.dTable.Rows[0]["day_5_time_from"], this.dTable.Rows[0]["day_6_time_from"], this.dTable.Rows[0]["day_7_time_from"] }) + string.Format("D1HT: {0}, D2HT: {1}, D3HT: {2}, ", this.dTable.Rows[0]["day_1_time_to"], this.dTable.Rows[0]["day_2_time_to"], this.dTable.Rows[0]["day_3_time_to"]) + string.Format("D4HT: {0}, D5HT: {1}, D6HT: {2}, D7HT: {3}, ", new object[] { this.dTable.Rows[0]["day_4_time_to"], this.dTable.Rows[0]["day_5_time_to"], this.dTable.Rows[0]["day_6_time_to"], this.dTable.Rows[0]["day_7_time_to"] });
+                    changes = string.Format("Old values: Description: {0}, Facility: {1}, ", this.dTable.Rows[0]["description"], this.dTable.Rows[0]["facility"]) + string.Format("Day1: {0},Day2: {1},Day3: {2},Day4: {3},Day5: {4},Day6: {5},Day7: {6}, ", new object[] { oldDay1Closed, oldDay2Closed, oldDay3Closed, oldDay4Closed, oldDay5Closed, oldDay6Closed, oldDay7Closed }) + string.Format("D1HF: {0}, D2HF: {1}, D3HF: {2}, ", this.dTable.Rows[0]["day_1_time_from"], this.dTable.Rows[0]["day_2_time_from"], this.dTable.Rows[0]["day_3_time_from"]) + string.Format("D4HF: {0}, D5HF: {1}, D6HF: {2}, D7HF: {3}, ", new object[] { this.dTable.Rows[0]["day_4_time_from"], this.dTable.Rows[0]["day_5_time_from"], this.dTable.Rows[0]["day_6_time_from"], this.dTable.Rows[0]["day_7_time_from"] }) + string.Format("D1HT: {0}, D2HT: {1}, D3HT: {2}, ", this.dTable.Rows[0]["day_1_time_to"], this.dTable.Rows[0]["day_2_time_to"], this.dTable.Rows[0]["day_3_time_to"]) + string.Format("D4HT: {0}, D5HT: {1}, D6HT: {2}, D7HT: {3}, ", new object[] { this.dTable.Rows[0]["day_4_time_to"], this.dTable.Rows[0]["day_5_time_to"], this.dTable.Rows[0]["day_6_time_to"], this.dTable.Rows[0]["day_7_time_to"] });
                     // The new part uses the same labels, but the times are the editors' Text,
                     // while the old part formats the stored column values. The whole change string
                     // becomes part of the log description.
-                    str = str + string.Format("New values: Description: {0}, Facility: {1}, ", this.txtDescription.Text.Trim(), this.lueLocation.EditValue) + string.Format("Day1: {0},Day2: {1},Day3: {2},Day4: {3},Day5: {4},Day6: {5},Day7: {6}, ", new object[] { num8, num9, num10, num11, num12, num13, num14 }) + "D1HF: " + this.txtTimeFrom1.Text + ", D2HF: " + this.txtTimeFrom2.Text + ", D3HF: " + this.txtTimeFrom3.Text + ", D4HF: " + this.txtTimeFrom4.Text + ", D5HF: " + this.txtTimeFrom5.Text + ", D6HF: " + this.txtTimeFrom6.Text + ", D7HF: " + this.txtTimeFrom7.Text + ", D1HT: " + this.txtTimeTo1.Text + ", D2HT: " + this.txtTimeTo2.Text + ", D3HT: " + this.txtTimeTo3.Text + ", D4HT: " + this.txtTimeTo4.Text + ", D5HT: " + this.txtTimeTo5.Text + ", D6HT: " + this.txtTimeTo6.Text + ", D7HT: " + this.txtTimeTo7.Text + ", ";
+                    changes = changes + string.Format("New values: Description: {0}, Facility: {1}, ", this.txtDescription.Text.Trim(), this.lueLocation.EditValue) + string.Format("Day1: {0},Day2: {1},Day3: {2},Day4: {3},Day5: {4},Day6: {5},Day7: {6}, ", new object[] { newDay1Closed, newDay2Closed, newDay3Closed, newDay4Closed, newDay5Closed, newDay6Closed, newDay7Closed }) + "D1HF: " + this.txtTimeFrom1.Text + ", D2HF: " + this.txtTimeFrom2.Text + ", D3HF: " + this.txtTimeFrom3.Text + ", D4HF: " + this.txtTimeFrom4.Text + ", D5HF: " + this.txtTimeFrom5.Text + ", D6HF: " + this.txtTimeFrom6.Text + ", D7HF: " + this.txtTimeFrom7.Text + ", D1HT: " + this.txtTimeTo1.Text + ", D2HT: " + this.txtTimeTo2.Text + ", D3HT: " + this.txtTimeTo3.Text + ", D4HT: " + this.txtTimeTo4.Text + ", D5HT: " + this.txtTimeTo5.Text + ", D6HT: " + this.txtTimeTo6.Text + ", D7HT: " + this.txtTimeTo7.Text + ", ";
                 }
-                DataRow row2 = this.dTable.Rows[0];
-                row2["description"] = this.txtDescription.Text.Trim();
-                row2["facility"] = this.lueLocation.EditValue;
+                DataRow scheduleRow = this.dTable.Rows[0];
+                scheduleRow["description"] = this.txtDescription.Text.Trim();
+                scheduleRow["facility"] = this.lueLocation.EditValue;
                 if (this.checkDay1.Checked)
                 {
-                    row2["day_1_closed"] = 1;
+                    scheduleRow["day_1_closed"] = 1;
                 }
                 else
                 {
-                    row2["day_1_closed"] = 0;
+                    scheduleRow["day_1_closed"] = 0;
                 }
                 if (this.checkDay2.Checked)
                 {
-                    row2["day_2_closed"] = 1;
+                    scheduleRow["day_2_closed"] = 1;
                 }
                 else
                 {
-                    row2["day_2_closed"] = 0;
+                    scheduleRow["day_2_closed"] = 0;
                 }
                 if (this.checkDay3.Checked)
                 {
-                    row2["day_3_closed"] = 1;
+                    scheduleRow["day_3_closed"] = 1;
                 }
                 else
                 {
-                    row2["day_3_closed"] = 0;
+                    scheduleRow["day_3_closed"] = 0;
                 }
                 if (this.checkDay4.Checked)
                 {
-                    row2["day_4_closed"] = 1;
+                    scheduleRow["day_4_closed"] = 1;
                 }
                 else
                 {
-                    row2["day_4_closed"] = 0;
+                    scheduleRow["day_4_closed"] = 0;
                 }
                 if (this.checkDay5.Checked)
                 {
-                    row2["day_5_closed"] = 1;
+                    scheduleRow["day_5_closed"] = 1;
                 }
                 else
                 {
-                    row2["day_5_closed"] = 0;
+                    scheduleRow["day_5_closed"] = 0;
                 }
                 if (this.checkDay6.Checked)
                 {
-                    row2["day_6_closed"] = 1;
+                    scheduleRow["day_6_closed"] = 1;
                 }
                 else
                 {
-                    row2["day_6_closed"] = 0;
+                    scheduleRow["day_6_closed"] = 0;
                 }
                 if (this.checkDay7.Checked)
                 {
-                    row2["day_7_closed"] = 1;
+                    scheduleRow["day_7_closed"] = 1;
                 }
                 else
                 {
-                    row2["day_7_closed"] = 0;
+                    scheduleRow["day_7_closed"] = 0;
                 }
                 // Times are written from the editors' Text, which the designer formats as HH:mm.
                 // They are written whether or not the day is marked closed.
-                row2["day_1_time_from"] = this.txtTimeFrom1.Text;
-                row2["day_2_time_from"] = this.txtTimeFrom2.Text;
-                row2["day_3_time_from"] = this.txtTimeFrom3.Text;
-                row2["day_4_time_from"] = this.txtTimeFrom4.Text;
-                row2["day_5_time_from"] = this.txtTimeFrom5.Text;
-                row2["day_6_time_from"] = this.txtTimeFrom6.Text;
-                row2["day_7_time_from"] = this.txtTimeFrom7.Text;
-                row2["day_1_time_to"] = this.txtTimeTo1.Text;
-                row2["day_2_time_to"] = this.txtTimeTo2.Text;
-                row2["day_3_time_to"] = this.txtTimeTo3.Text;
-                row2["day_4_time_to"] = this.txtTimeTo4.Text;
-                row2["day_5_time_to"] = this.txtTimeTo5.Text;
-                row2["day_6_time_to"] = this.txtTimeTo6.Text;
-                row2["day_7_time_to"] = this.txtTimeTo7.Text;
+                scheduleRow["day_1_time_from"] = this.txtTimeFrom1.Text;
+                scheduleRow["day_2_time_from"] = this.txtTimeFrom2.Text;
+                scheduleRow["day_3_time_from"] = this.txtTimeFrom3.Text;
+                scheduleRow["day_4_time_from"] = this.txtTimeFrom4.Text;
+                scheduleRow["day_5_time_from"] = this.txtTimeFrom5.Text;
+                scheduleRow["day_6_time_from"] = this.txtTimeFrom6.Text;
+                scheduleRow["day_7_time_from"] = this.txtTimeFrom7.Text;
+                scheduleRow["day_1_time_to"] = this.txtTimeTo1.Text;
+                scheduleRow["day_2_time_to"] = this.txtTimeTo2.Text;
+                scheduleRow["day_3_time_to"] = this.txtTimeTo3.Text;
+                scheduleRow["day_4_time_to"] = this.txtTimeTo4.Text;
+                scheduleRow["day_5_time_to"] = this.txtTimeTo5.Text;
+                scheduleRow["day_6_time_to"] = this.txtTimeTo6.Text;
+                scheduleRow["day_7_time_to"] = this.txtTimeTo7.Text;
                 // The schedule must be saved before the log row, because a new schedule's id is
                 // only known after the insert.
                 this.dTable.Save();
-                int cURRENT_ID = this.CURRENT_ID;
-                if (flag2)
+                int scheduleId = this.CURRENT_ID;
+                if (isNew)
                 {
                     // The new id is taken as the highest id in week_schedules, read after the
                     // insert inside the same transaction.
-                    cURRENT_ID = Convert.ToInt32(Functions.ExecuteScalar("select max(id) from week_schedules"));
-                    row["description"] = "Created Week Schedule: " + cURRENT_ID.ToString();
+                    scheduleId = Convert.ToInt32(Functions.ExecuteScalar("select max(id) from week_schedules"));
+                    logRow["description"] = "Created Week Schedule: " + scheduleId.ToString();
                 }
                 else
                 {
-                    row["description"] = "Updated Week Schedule: " + cURRENT_ID.ToString() + ". Changes: " + str;
+                    logRow["description"] = "Updated Week Schedule: " + scheduleId.ToString() + ". Changes: " + changes;
                 }
                 // ref_id links the log entry to the schedule's id.
-                row["ref_id"] = cURRENT_ID;
+                logRow["ref_id"] = scheduleId;
                 table.Save();
                 Database.dTransaction.Commit();
             }
@@ -624,7 +624,7 @@ namespace evvoVo
                 catch
                 {
                 }
-                flag = false;
+                saved = false;
                 Errors.ShowErrorMessage(exception);
             }
             finally
@@ -633,7 +633,7 @@ namespace evvoVo
                 // inside a finished transaction.
                 Database.dTransaction = null;
             }
-            return flag;
+            return saved;
         }
 
         /// <summary>
@@ -641,13 +641,13 @@ namespace evvoVo
         /// </summary>
         private bool AllowDelete()
         {
-            bool flag = true;
-            return flag;
+            bool allowed = true;
+            return allowed;
         }
 
         private bool Delete()
         {
-            bool flag = true;
+            bool deleted = true;
             if (!this.AllowDelete())
             {
                 Errors.ShowInfoMessage(Resources.GetString("nowtAllowedDeleteWeekSchedule").ToString());
@@ -659,11 +659,11 @@ namespace evvoVo
                 // The delete and its log insert share one transaction and are committed or rolled
                 // back together.
                 Functions.ExecuteNonQuery(string.Format("delete from week_schedules where id={0}", this.CURRENT_ID));
-                string str = string.Format("Deleted Week Schedule: {0}", this.CURRENT_ID);
+                string logDescription = string.Format("Deleted Week Schedule: {0}", this.CURRENT_ID);
                 // This log row is built as SQL text with fixed action and section codes, and its
                 // date comes from the database's getdate(). The quoted description holds only
                 // fixed text and the integer id.
-                Functions.ExecuteNonQuery("insert into log (userid,action,date,description,ref_id,section) " + string.Format("values ({0},{1},getdate(),'{2}',{3},{4})", new object[] { Users.CurrentUser.UserId, 0xbb8, str, this.CURRENT_ID, 0x3d }));
+                Functions.ExecuteNonQuery("insert into log (userid,action,date,description,ref_id,section) " + string.Format("values ({0},{1},getdate(),'{2}',{3},{4})", new object[] { Users.CurrentUser.UserId, 0xbb8, logDescription, this.CURRENT_ID, 0x3d }));
                 Database.dTransaction.Commit();
             }
             catch (Exception exception)
@@ -675,14 +675,14 @@ namespace evvoVo
                 catch
                 {
                 }
-                flag = false;
+                deleted = false;
                 Errors.ShowErrorMessage(exception);
             }
             finally
             {
                 Database.dTransaction = null;
             }
-            return flag;
+            return deleted;
         }
     }
 }
