@@ -88,24 +88,24 @@ namespace evvoVo
       DateTime now = System.DateTime.Now;
       // Server time is preferred so "today" matches the clock that stamped the rows. The local
       // clock is the fallback when the query returns nothing.
-      object obj = Functions.ExecuteScalar("select getdate()");
-      if (obj != null)
+      object serverNow = Functions.ExecuteScalar("select getdate()");
+      if (serverNow != null)
       {
-        now = System.Convert.ToDateTime(obj);
+        now = System.Convert.ToDateTime(serverNow);
       }
       // This raises dateEdit1_EditValueChanged, which loads the day before any facility is chosen.
       dateEdit1.DateTime = now;
-      dataTable dataTable = LocationsFunctions.GetUserLocations();
-      if (dataTable.Rows.Count > 1)
+      dataTable locationTable = LocationsFunctions.GetUserLocations();
+      if (locationTable.Rows.Count > 1)
       {
-        DataRow dataRow = dataTable.NewRow();
+        DataRow allFacilitiesRow = locationTable.NewRow();
         // 10000 is the id for "all facilities". Every loader tests for it and swaps in the user's
         // whole location list. The row goes in at index 0, and only when there is more than one
         // location to choose from.
-        dataRow["id"] = 10000;
-        dataRow["description"] = QUALATRA.Core.Resources.GetString("comboValueAll").ToString();
-        dataTable.Rows.InsertAt(dataRow, 0);
-        dataTable.AcceptChanges();
+        allFacilitiesRow["id"] = 10000;
+        allFacilitiesRow["description"] = QUALATRA.Core.Resources.GetString("comboValueAll").ToString();
+        locationTable.Rows.InsertAt(allFacilitiesRow, 0);
+        locationTable.AcceptChanges();
       }
       else
       {
@@ -114,10 +114,10 @@ namespace evvoVo
         lueLocation.Enabled = false;
         lueLocationMonth.Enabled = false;
       }
-      lueLocation.Properties.DataSource = dataTable;
-      lueLocationMonth.Properties.DataSource = dataTable;
-      lueLocationCounter.Properties.DataSource = dataTable;
-      if (dataTable.Rows.Count > 1)
+      lueLocation.Properties.DataSource = locationTable;
+      lueLocationMonth.Properties.DataSource = locationTable;
+      lueLocationCounter.Properties.DataSource = locationTable;
+      if (locationTable.Rows.Count > 1)
       {
         if (QUALATRA.Core.Users.CurrentUser.SelectAllInVisitList)
         {
@@ -372,11 +372,11 @@ namespace evvoVo
 
     private void btnToday_Click(object sender, EventArgs e)
     {
-      DateTime dateTime = DateTime.Now;
-      object obj = Functions.ExecuteScalar("select getdate()");
-      if (obj != null)
-        dateTime = System.Convert.ToDateTime(obj);
-      dateEdit1.DateTime = dateTime;
+      DateTime now = DateTime.Now;
+      object serverNow = Functions.ExecuteScalar("select getdate()");
+      if (serverNow != null)
+        now = System.Convert.ToDateTime(serverNow);
+      dateEdit1.DateTime = now;
     }
 
     private void btnPrevDay_Click(object sender, EventArgs e)
@@ -542,33 +542,33 @@ namespace evvoVo
         // finally block restarts it even when the query throws, and on error the labels keep their
         // previous values.
         counterTimer.Stop();
-        string text = "";
-        int num = 10000;
+        string facilityFilter = "";
+        int facility = 10000;
         try
         {
-          num = Convert.ToInt32(lueLocationCounter.EditValue);
+          facility = Convert.ToInt32(lueLocationCounter.EditValue);
         }
         catch
         {
         }
-        if (num != 10000)
+        if (facility != 10000)
         {
-          text = string.Format(" and facility={0} ", num);
+          facilityFilter = string.Format(" and facility={0} ", facility);
         }
         else
         {
           try
           {
-            string text2 = Enumerable.Aggregate<string>(Enumerable.Select<int, string>(QUALATRA.Core.Users.CurrentUser.Locations, delegate (int f) { return f.ToString(); }), delegate (string x, string y) { return x + "," + y; });
-            text = " and facility in (" + text2 + ") ";
+            string locationList = Enumerable.Aggregate<string>(Enumerable.Select<int, string>(QUALATRA.Core.Users.CurrentUser.Locations, delegate (int f) { return f.ToString(); }), delegate (string x, string y) { return x + "," + y; });
+            facilityFilter = " and facility in (" + locationList + ") ";
           }
           catch
           {
           }
         }
         // Only rows dated on the server's current day count, so the totals start over each day.
-        dataTable dataTable = new dataTable("select * from counter where datediff(day,date,getdate())=0 " + text);
-        if (dataTable.Rows.Count == 0)
+        dataTable counterTable = new dataTable("select * from counter where datediff(day,date,getdate())=0 " + facilityFilter);
+        if (counterTable.Rows.Count == 0)
         {
           lblCounterHosts.Text = "0";
           lblCounterPersons.Text = "0";
@@ -576,55 +576,55 @@ namespace evvoVo
         }
         else
         {
-          int num2 = 0;
-          int num3 = 0;
-          int num4 = 0;
-          int num5 = 0;
-          int num6 = 0;
-          int num7 = 0;
-          int num8 = 0;
-          foreach (DataRow dataRow in dataTable.Rows)
+          int persons = 0;
+          int visitors = 0;
+          int hosts = 0;
+          int visitorsIn = 0;
+          int visitorsOut = 0;
+          int hostsIn = 0;
+          int hostsOut = 0;
+          foreach (DataRow dataRow in counterTable.Rows)
           {
             // Action 1 counts a person in and action 2 counts them out. Ptype 1 moves the visitor
             // total, ptype 2 the host total, and persons follows both. Three visitor ins, one
             // visitor out and two host ins show visitors 2, hosts 2, persons 4. Other action or
             // ptype values change nothing.
-            int num9 = Convert.ToInt32(dataRow["action"]);
-            int num10 = Convert.ToInt32(dataRow["ptype"]);
-            if (num9 == 1)
+            int action = Convert.ToInt32(dataRow["action"]);
+            int personType = Convert.ToInt32(dataRow["ptype"]);
+            if (action == 1)
             {
-              if (num10 == 1)
+              if (personType == 1)
               {
-                num5++;
-                num3++;
-                num2++;
+                visitorsIn++;
+                visitors++;
+                persons++;
               }
-              else if (num10 == 2)
+              else if (personType == 2)
               {
-                num7++;
-                num4++;
-                num2++;
+                hostsIn++;
+                hosts++;
+                persons++;
               }
             }
-            else if (num9 == 2)
+            else if (action == 2)
             {
-              if (num10 == 1)
+              if (personType == 1)
               {
-                num6++;
-                num3--;
-                num2--;
+                visitorsOut++;
+                visitors--;
+                persons--;
               }
-              else if (num10 == 2)
+              else if (personType == 2)
               {
-                num8++;
-                num4--;
-                num2--;
+                hostsOut++;
+                hosts--;
+                persons--;
               }
             }
           }
-          lblCounterPersons.Text = num2.ToString();
-          lblCounterHosts.Text = num4.ToString();
-          lblCounterVisitors.Text = num3.ToString();
+          lblCounterPersons.Text = persons.ToString();
+          lblCounterHosts.Text = hosts.ToString();
+          lblCounterVisitors.Text = visitors.ToString();
         }
         return;
       }
