@@ -33,7 +33,7 @@ namespace evvoVo
         {
 
             // Suppose we made it
-            bool flag = true;
+            bool signedIn = true;
             int UL_VisitorID = -1;
             int UL_HostID = -1;
 
@@ -1035,7 +1035,7 @@ namespace evvoVo
 
                 // Only a failure inside the transaction block makes SignIn return false. Failures
                 // in the Wi-Fi controller step below never change the result.
-                flag = false;
+                signedIn = false;
                 QUALATRA.Core.Errors.ShowErrorMessage(ex);
             }
             finally
@@ -1306,7 +1306,7 @@ namespace evvoVo
             #endregion
 
             // Handling Print Jobs here
-            if (flag && UL_VisitorID > 0)
+            if (signedIn && UL_VisitorID > 0)
             {
                 // Documents print only after a committed sign-in with a known visitor id. The host
                 // id passed here is -1 when no listed host was resolved.
@@ -1315,7 +1315,7 @@ namespace evvoVo
 
             // The result reflects only the database transaction, not the Wi-Fi registration or
             // printing.
-            return flag;
+            return signedIn;
         }
 
     }
