@@ -286,17 +286,17 @@ namespace IxbeRex.Services
                     // "evvovo_web_api_id"; the query only works if the column names in the
                     // schema match these spellings exactly.
                     SqlCommand command1 = new SqlCommand("select id from locations where evvovo_web_api_id=@webapiid and cavisit_web_api_key=@webapikey and enabled=1", myConnection);
-                    SqlParameter parm = new SqlParameter("webapiid", SqlDbType.Int);
-                    parm.Value = customerId;
-                    command1.Parameters.Add(parm);
-                    SqlParameter parm1 = new SqlParameter("webapikey", SqlDbType.NVarChar);
-                    parm1.Value = key;
-                    command1.Parameters.Add(parm1);
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    SqlParameter webApiIdParm = new SqlParameter("webapiid", SqlDbType.Int);
+                    webApiIdParm.Value = customerId;
+                    command1.Parameters.Add(webApiIdParm);
+                    SqlParameter webApiKeyParm = new SqlParameter("webapikey", SqlDbType.NVarChar);
+                    webApiKeyParm.Value = key;
+                    command1.Parameters.Add(webApiKeyParm);
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         // The id column is the facility id itself, so a positive id is both the
                         // success test and the value handed back.
                         if (iCount > 0) { result = true; facilityId = iCount; }
@@ -370,11 +370,11 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select id from wifi_commands where id=@ref_id and facility=@facility", myConnection);
                     command1.Parameters.Add("ref_id", SqlDbType.Int).Value = ref_id;
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { result = true; }
                     }
                 }
@@ -399,11 +399,11 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select id from cisco_commands where id=@ref_id and facility=@facility", myConnection);
                     command1.Parameters.Add("ref_id", SqlDbType.Int).Value = ref_id;
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { result = true; }
                     }
                 }
@@ -424,18 +424,18 @@ namespace IxbeRex.Services
                 try
                 {
                     SqlCommand command1 = new SqlCommand(commandString, myConnection);
-                    SqlParameter parm = new SqlParameter("facility", SqlDbType.Int);
-                    parm.Value = facility;
-                    command1.Parameters.Add(parm);
-                    SqlParameter parm1 = new SqlParameter("host", SqlDbType.Int);
-                    parm1.Value = host;
-                    command1.Parameters.Add(parm1);
-                    object obj1 = command1.ExecuteScalar();
+                    SqlParameter facilityParm = new SqlParameter("facility", SqlDbType.Int);
+                    facilityParm.Value = facility;
+                    command1.Parameters.Add(facilityParm);
+                    SqlParameter hostParm = new SqlParameter("host", SqlDbType.Int);
+                    hostParm.Value = host;
+                    command1.Parameters.Add(hostParm);
+                    object foundId = command1.ExecuteScalar();
                     try
                     {
                         // With no row, ExecuteScalar returns null and Convert.ToInt32(null) gives
                         // 0, so a missing host is simply false.
-                        int iCount = Convert.ToInt32(obj1);
+                        int iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { rowExists = true; }
                     }
                     catch
@@ -466,19 +466,19 @@ namespace IxbeRex.Services
                 try
                 {
                     SqlCommand command1 = new SqlCommand("select top 1 id from visitors where facility=@facility and transactionid=@transactionid", myConnection);
-                    SqlParameter parm = new SqlParameter("facility", SqlDbType.Int);
-                    parm.Value = facility;
-                    command1.Parameters.Add(parm);
+                    SqlParameter facilityParm = new SqlParameter("facility", SqlDbType.Int);
+                    facilityParm.Value = facility;
+                    command1.Parameters.Add(facilityParm);
                     // new Guid throws on a null or badly formed groupId; the empty catch below
                     // then returns false, the same result as "not found".
                     Guid tempGuid = new Guid(groupId);
-                    SqlParameter parm1 = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
-                    parm1.Value = tempGuid;
-                    command1.Parameters.Add(parm1);
-                    object obj1 = command1.ExecuteScalar();
+                    SqlParameter transactionIdParm = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
+                    transactionIdParm.Value = tempGuid;
+                    command1.Parameters.Add(transactionIdParm);
+                    object foundId = command1.ExecuteScalar();
                     try
                     {
-                        int iCount = Convert.ToInt32(obj1);
+                        int iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { rowExists = true; }
                     }
                     catch
@@ -513,14 +513,14 @@ namespace IxbeRex.Services
                         SqlCommand command1 = new SqlCommand("select status from visitors where id=@id and facility=@facility and status!=6", myConnection);
                         // These parameters are typed from the boxed int values, so they go to SQL
                         // as int just like the explicitly typed ones elsewhere.
-                        SqlParameter parm = new SqlParameter("id", id);
-                        command1.Parameters.Add(parm);
-                        SqlParameter parm1 = new SqlParameter("facility", facility);
-                        command1.Parameters.Add(parm1);
-                        object obj1 = command1.ExecuteScalar();
-                        if (obj1 != null)
+                        SqlParameter idParm = new SqlParameter("id", id);
+                        command1.Parameters.Add(idParm);
+                        SqlParameter facilityParm = new SqlParameter("facility", facility);
+                        command1.Parameters.Add(facilityParm);
+                        object visitStatus = command1.ExecuteScalar();
+                        if (visitStatus != null)
                         {
-                            status = Convert.ToInt32(obj1);
+                            status = Convert.ToInt32(visitStatus);
                             if (status == 0 || status == 1)
                             {
                                 rowExists = true;
@@ -563,20 +563,20 @@ namespace IxbeRex.Services
                 try
                 {
                     SqlCommand command1 = new SqlCommand("select status from visitors where id=@id and facility=@facility and transactionid=@transactionid and status!=6", myConnection);
-                    SqlParameter parm = new SqlParameter("id", SqlDbType.Int);
-                    parm.Value = id;
-                    command1.Parameters.Add(parm);
-                    SqlParameter parm1 = new SqlParameter("facility", SqlDbType.Int);
-                    parm1.Value = facility;
-                    command1.Parameters.Add(parm1);
+                    SqlParameter idParm = new SqlParameter("id", SqlDbType.Int);
+                    idParm.Value = id;
+                    command1.Parameters.Add(idParm);
+                    SqlParameter facilityParm = new SqlParameter("facility", SqlDbType.Int);
+                    facilityParm.Value = facility;
+                    command1.Parameters.Add(facilityParm);
                     Guid tempGuid = new Guid(groupId);
-                    SqlParameter parm2 = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
-                    parm2.Value = tempGuid;
-                    command1.Parameters.Add(parm2);
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    SqlParameter transactionIdParm = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
+                    transactionIdParm.Value = tempGuid;
+                    command1.Parameters.Add(transactionIdParm);
+                    object visitStatus = command1.ExecuteScalar();
+                    if (visitStatus != null)
                     {
-                        status = Convert.ToInt32(obj1);
+                        status = Convert.ToInt32(visitStatus);
                         if (status == 0 || status == 1)
                         {
                             rowExists = true;
@@ -622,16 +622,16 @@ namespace IxbeRex.Services
                     // column makes the query fail, which the catch turns into false with errorMsg
                     // still empty.
                     SqlCommand command1 = new SqlCommand($"select id,status from visitors where [x{fieldname.Replace("]", "]]")}]=@field and facility=@facility and transactionid=@transactionid and status!=6", myConnection);
-                    SqlParameter parm = new SqlParameter("field", SqlDbType.NVarChar);
-                    parm.Value = fieldvalue;
-                    command1.Parameters.Add(parm);
-                    SqlParameter parm1 = new SqlParameter("facility", SqlDbType.Int);
-                    parm1.Value = facility;
-                    command1.Parameters.Add(parm1);
+                    SqlParameter fieldParm = new SqlParameter("field", SqlDbType.NVarChar);
+                    fieldParm.Value = fieldvalue;
+                    command1.Parameters.Add(fieldParm);
+                    SqlParameter facilityParm = new SqlParameter("facility", SqlDbType.Int);
+                    facilityParm.Value = facility;
+                    command1.Parameters.Add(facilityParm);
                     Guid tempGuid = new Guid(groupId);
-                    SqlParameter parm2 = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
-                    parm2.Value = tempGuid;
-                    command1.Parameters.Add(parm2);
+                    SqlParameter transactionIdParm = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
+                    transactionIdParm.Value = tempGuid;
+                    command1.Parameters.Add(transactionIdParm);
                     SqlDataAdapter adapter = new SqlDataAdapter(command1);
                     visitTable = new DataTable();
                     adapter.Fill(visitTable);
@@ -689,16 +689,16 @@ namespace IxbeRex.Services
                 try
                 {
                     SqlCommand command1 = new SqlCommand($"select id,status from visitors where [x{fieldname.Replace("]", "]]")}]=@field and facility=@facility and transactionid=@transactionid and status=0", myConnection);
-                    SqlParameter parm = new SqlParameter("field", SqlDbType.NVarChar);
-                    parm.Value = fieldvalue;
-                    command1.Parameters.Add(parm);
-                    SqlParameter parm1 = new SqlParameter("facility", SqlDbType.Int);
-                    parm1.Value = facility;
-                    command1.Parameters.Add(parm1);
+                    SqlParameter fieldParm = new SqlParameter("field", SqlDbType.NVarChar);
+                    fieldParm.Value = fieldvalue;
+                    command1.Parameters.Add(fieldParm);
+                    SqlParameter facilityParm = new SqlParameter("facility", SqlDbType.Int);
+                    facilityParm.Value = facility;
+                    command1.Parameters.Add(facilityParm);
                     Guid tempGuid = new Guid(groupId);
-                    SqlParameter parm2 = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
-                    parm2.Value = tempGuid;
-                    command1.Parameters.Add(parm2);
+                    SqlParameter transactionIdParm = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
+                    transactionIdParm.Value = tempGuid;
+                    command1.Parameters.Add(transactionIdParm);
                     SqlDataAdapter adapter = new SqlDataAdapter(command1);
                     visitTable = new DataTable();
                     adapter.Fill(visitTable);
@@ -755,11 +755,11 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select id from employees where id=@host and customer_id=@customer_id", myConnection);
                     command1.Parameters.Add("host", SqlDbType.Int).Value = host;
                     command1.Parameters.Add("customer_id", SqlDbType.Int).Value = company;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { rowExists = true; }
                     }
                 }
@@ -784,17 +784,17 @@ namespace IxbeRex.Services
                 try
                 {
                     SqlCommand command1 = new SqlCommand(commandString, myConnection);
-                    SqlParameter parm = new SqlParameter("employee", SqlDbType.Int);
-                    parm.Value = host;
-                    command1.Parameters.Add(parm);
-                    SqlParameter parm1 = new SqlParameter("facility", SqlDbType.Int);
-                    parm1.Value = facility;
-                    command1.Parameters.Add(parm1);
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    SqlParameter hostParm = new SqlParameter("employee", SqlDbType.Int);
+                    hostParm.Value = host;
+                    command1.Parameters.Add(hostParm);
+                    SqlParameter facilityParm = new SqlParameter("facility", SqlDbType.Int);
+                    facilityParm.Value = facility;
+                    command1.Parameters.Add(facilityParm);
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { rowExists = true; }
                     }
                 }
@@ -823,11 +823,11 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand(commandString, myConnection);
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
                     command1.Parameters.Add("random_qr_code", SqlDbType.NVarChar,50).Value = cardnumber;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { exists = true; }
                     }
                 }
@@ -855,11 +855,11 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select top 1 id from employees where default_location=@facility and employee_guid=@employee_guid", myConnection);
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
                     command1.Parameters.Add("employee_guid", SqlDbType.UniqueIdentifier).Value = Guid.Parse(hostGuid);
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { rowExists = true; hostId = iCount; }
                     }
                 }
@@ -886,11 +886,11 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select customer from customer_locations where customer=@customer and location=@location", myConnection);
                     command1.Parameters.Add("customer", SqlDbType.Int).Value = company;
                     command1.Parameters.Add("location", SqlDbType.Int).Value = location;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { rowExists = true; }
                     }
                 }
@@ -912,14 +912,14 @@ namespace IxbeRex.Services
                     // Only the first matching row is read; any positive employee id means the name
                     // is taken.
                     SqlCommand command1 = new SqlCommand("select id from employees where web_username=@webusername", myConnection);
-                    SqlParameter parm = new SqlParameter("webusername", SqlDbType.NVarChar);
-                    parm.Value = username;
-                    command1.Parameters.Add(parm);
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    SqlParameter usernameParm = new SqlParameter("webusername", SqlDbType.NVarChar);
+                    usernameParm.Value = username;
+                    command1.Parameters.Add(usernameParm);
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { exists = true; }
                     }
                 }
@@ -944,14 +944,14 @@ namespace IxbeRex.Services
                 try
                 {
                     SqlCommand command1 = new SqlCommand("select id from employees where web_username=@webusername", myConnection);
-                    SqlParameter parm = new SqlParameter("webusername", SqlDbType.NVarChar);
-                    parm.Value = username;
-                    command1.Parameters.Add(parm);
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    SqlParameter usernameParm = new SqlParameter("webusername", SqlDbType.NVarChar);
+                    usernameParm.Value = username;
+                    command1.Parameters.Add(usernameParm);
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0 && iCount != host) { exists = true; }
                     }
                 }
@@ -978,10 +978,10 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select top 1 id from visitors where (status=0 or status=7) and camptrac_id=@camptrac_id and facility=@facility", myConnection);
                     command1.Parameters.Add("camptrac_id", SqlDbType.Int).Value = camptracid;
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
-                        visit = Convert.ToInt32(obj1);
+                        visit = Convert.ToInt32(foundId);
                     }
                 }
                 catch (Exception ex)
@@ -1003,10 +1003,10 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select top 1 id from visitors where random_qr_code=@random_qr_code and (status=0 or status=7) and facility=@facility order by id desc", myConnection);
                     command1.Parameters.Add("random_qr_code", SqlDbType.NVarChar,50).Value = cardnumber;
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
-                        visit = Convert.ToInt32(obj1);
+                        visit = Convert.ToInt32(foundId);
                     }
                 }
                 catch (Exception ex)
@@ -1033,10 +1033,10 @@ namespace IxbeRex.Services
                         command1.Parameters.Add(facilityParm);
                         SqlParameter campTracParm = new SqlParameter("cai", camptracid);
                         command1.Parameters.Add(campTracParm);
-                        object obj1 = command1.ExecuteScalar();
-                        if (obj1 != null)
+                        object foundId = command1.ExecuteScalar();
+                        if (foundId != null)
                         {
-                            employee = Convert.ToInt32(obj1);
+                            employee = Convert.ToInt32(foundId);
                         }
                     }
                     catch (Exception ex)
@@ -1066,10 +1066,10 @@ namespace IxbeRex.Services
                         command1.Parameters.Add(facilityParm);
                         SqlParameter campTracParm = new SqlParameter("cardnumber", cardnumber);
                         command1.Parameters.Add(campTracParm);
-                        object obj1 = command1.ExecuteScalar();
-                        if (obj1 != null)
+                        object foundId = command1.ExecuteScalar();
+                        if (foundId != null)
                         {
-                            employee = Convert.ToInt32(obj1);
+                            employee = Convert.ToInt32(foundId);
                         }
                     }
                     catch (Exception ex)
@@ -1098,11 +1098,11 @@ namespace IxbeRex.Services
                 conn.Open();
                 commandString = String.Format("select id from visitors where id={0} and facility={1}", id, facility);
                 SqlCommand command1 = new SqlCommand(commandString, conn);
-                object obj1 = command1.ExecuteScalar();
-                if (obj1 != null)
+                object foundId = command1.ExecuteScalar();
+                if (foundId != null)
                 {
                     int iCount = 0;
-                    iCount = Convert.ToInt32(obj1);
+                    iCount = Convert.ToInt32(foundId);
                     if (iCount > 0) { rowExists = true; }
                 }
                 return rowExists;
@@ -1129,15 +1129,15 @@ namespace IxbeRex.Services
                     try
                     {
                         SqlCommand command1 = new SqlCommand("select id from visitors where id=@id and facility=@facility and status=0", myConnection);
-                        SqlParameter parm = new SqlParameter("id", id);
-                        command1.Parameters.Add(parm);
-                        SqlParameter parm1 = new SqlParameter("facility", facility);
-                        command1.Parameters.Add(parm1);
-                        object obj1 = command1.ExecuteScalar();
-                        if (obj1 != null)
+                        SqlParameter idParm = new SqlParameter("id", id);
+                        command1.Parameters.Add(idParm);
+                        SqlParameter facilityParm = new SqlParameter("facility", facility);
+                        command1.Parameters.Add(facilityParm);
+                        object foundId = command1.ExecuteScalar();
+                        if (foundId != null)
                         {
                             int iCount = 0;
-                            iCount = Convert.ToInt32(obj1);
+                            iCount = Convert.ToInt32(foundId);
                             if (iCount > 0) { rowExists = true; }
                         }
                     }
@@ -1163,20 +1163,20 @@ namespace IxbeRex.Services
                     myConnection.Open();
                     try
                     {
-                        // count() always returns one row, so obj1 is never null here; the group
+                        // count() always returns one row, so visitCount is never null here; the group
                         // counts as found when at least one of its visits has status 0.
                         SqlCommand command1 = new SqlCommand("select count(id) from visitors where transactionid=@transactionid and facility=@facility and status=0", myConnection);
                         Guid tempGuid = new Guid(groupId);
-                        SqlParameter parm1 = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
-                        parm1.Value = tempGuid;
-                        command1.Parameters.Add(parm1);
-                        SqlParameter parm = new SqlParameter("facility", facility);
-                        command1.Parameters.Add(parm);
-                        object obj1 = command1.ExecuteScalar();
-                        if (obj1 != null)
+                        SqlParameter transactionIdParm = new SqlParameter("transactionid", SqlDbType.UniqueIdentifier);
+                        transactionIdParm.Value = tempGuid;
+                        command1.Parameters.Add(transactionIdParm);
+                        SqlParameter facilityParm = new SqlParameter("facility", facility);
+                        command1.Parameters.Add(facilityParm);
+                        object visitCount = command1.ExecuteScalar();
+                        if (visitCount != null)
                         {
                             int iCount = 0;
-                            iCount = Convert.ToInt32(obj1);
+                            iCount = Convert.ToInt32(visitCount);
                             if (iCount > 0) { rowExists = true; }
                         }
                     }
@@ -1206,10 +1206,10 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select top 1 id from visitors where camptrac_id=@camptrac_id and facility=@facility and status=1", myConnection);
                     command1.Parameters.Add("camptrac_id", SqlDbType.Int).Value = camptracid;
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
-                        visit = Convert.ToInt32(obj1);
+                        visit = Convert.ToInt32(foundId);
                     }
                 }
                 catch (Exception ex)
@@ -1231,10 +1231,10 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select top 1 id from visitors where random_qr_code=@random_qr_code and status=1 and facility=@facility order by id desc", myConnection);
                     command1.Parameters.Add("random_qr_code", SqlDbType.NVarChar,50).Value = cardnumber;
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
-                        visit = Convert.ToInt32(obj1);
+                        visit = Convert.ToInt32(foundId);
                     }
                 }
                 catch (Exception ex)
@@ -1258,11 +1258,11 @@ namespace IxbeRex.Services
                     SqlCommand command1 = new SqlCommand("select id from customers where id=@customer and id=(select top 1 customer from customer_locations where location=@location and customer=@customer)", myConnection);
                     command1.Parameters.Add("location", SqlDbType.Int).Value = facility;
                     command1.Parameters.Add("customer", SqlDbType.Int).Value = company;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object foundId = command1.ExecuteScalar();
+                    if (foundId != null)
                     {
                         int iCount = 0;
-                        iCount = Convert.ToInt32(obj1);
+                        iCount = Convert.ToInt32(foundId);
                         if (iCount > 0) { rowExists = true; }
                     }
                 }
@@ -1290,10 +1290,10 @@ namespace IxbeRex.Services
                 {
                     SqlCommand command1 = new SqlCommand("select email_to_host_on_creating_new_employee from locations_settings where facility=@facility", myConnection);
                     command1.Parameters.Add("facility", SqlDbType.Int).Value = facility;
-                    object obj1 = command1.ExecuteScalar();
-                    if (obj1 != null)
+                    object notifySetting = command1.ExecuteScalar();
+                    if (notifySetting != null)
                     {
-                        notify = Convert.ToInt32(obj1);
+                        notify = Convert.ToInt32(notifySetting);
                     }
                 }
                 catch (Exception ex)
