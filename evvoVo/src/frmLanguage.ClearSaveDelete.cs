@@ -208,12 +208,12 @@ namespace evvoVo
 
             string Out = "";
 
-            string text1 = txtCLT_showcard_title.Text.Trim();
-            string text2 = txtCLT_showcard_subtitle.Text.Trim();
+            string title = txtCLT_showcard_title.Text.Trim();
+            string subtitle = txtCLT_showcard_subtitle.Text.Trim();
 
             // Two values joined by one duo separator. SetShowCardScreenValues reads them back as
             // parts 0 and 1.
-            Out = $"{text1}{duo}{text2}";
+            Out = $"{title}{duo}{subtitle}";
 
             return Out;
         }
