@@ -554,12 +554,12 @@ namespace WebEvacuate.host
                     {
                         try
                         {
-                        int stValue, vidValue;
-                        if (int.TryParse(st, out stValue) && int.TryParse(vid, out vidValue))
-                        {
-                            string expr = "update visitors set status=" + stValue + ", date_edited=getdate(),alarm_answer=1,alarm_date_replied=getdate() where id=" + vidValue;
-                            DB.ExecuteScalar(expr);
-                        }
+                            int stValue, vidValue;
+                            if (int.TryParse(st, out stValue) && int.TryParse(vid, out vidValue))
+                            {
+                                string expr = "update visitors set status=" + stValue + ", date_edited=getdate(),alarm_answer=1,alarm_date_replied=getdate() where id=" + vidValue;
+                                DB.ExecuteScalar(expr);
+                            }
                         }
                         catch
                         {

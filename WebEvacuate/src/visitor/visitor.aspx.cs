@@ -292,7 +292,12 @@ namespace WebEvacuate.visitor
                 if (int.TryParse(hidln.Value, out languageId))
                 {
                     string ms = "";
-                    object obj = null; try { obj = DB.ExecuteScalar("select alarm_message_success from languages where id=" + languageId); } catch { }
+                    object obj = null;
+                    try
+                    {
+                        obj = DB.ExecuteScalar("select alarm_message_success from languages where id=" + languageId);
+                    }
+                    catch { }
                     if (obj != null)
                     {
                         ms = obj.ToString().Trim();
