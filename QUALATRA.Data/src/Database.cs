@@ -85,12 +85,12 @@ namespace QUALATRA.Data
                     {
                         s += "User ID=" + VariablesCore.GlobalVariables.SqlServerUsernameSecure.Unsecure() + ";";
                         s += "Password=" + VariablesCore.GlobalVariables.SqlServerPasswordSecure.Unsecure() + ";";
+                        s += "Integrated Security=False;";
                     }
                     s += "Data Source=" + VariablesCore.GlobalVariables.SqlServerAddressSecure.Unsecure() + ";";
                     s += "Initial Catalog=" + VariablesCore.GlobalVariables.SqlDatabaseNameSecure.Unsecure() + ";";
                     s += "Packet Size=32767;";
                     s += "Connect Timeout=10;";
-                    s += "Integrated Security=False;";
                     s += "Encrypt=True;";
                 }
 

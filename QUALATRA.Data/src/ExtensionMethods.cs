@@ -16,8 +16,8 @@ namespace QUALATRA.Data
         /// </summary>
         public static SecureString Secure(this string value)
         {
-            // Null, empty or whitespace-only input returns null, not an empty SecureString, so
-            // callers must handle a null result.
+            // Null, empty or whitespace-only input returns null, not an empty SecureString;
+            // Unsecure gives null back as an empty string.
             SecureString retVal = new SecureString();
             if (!string.IsNullOrWhiteSpace(value))
                 foreach (char c in value.ToCharArray())
@@ -34,6 +34,7 @@ namespace QUALATRA.Data
         public static string Unsecure(this SecureString value)
         {
             IntPtr unmanagedString = IntPtr.Zero;
+            if (value == null) return "";
             try
             {
                 unmanagedString = Marshal.SecureStringToGlobalAllocUnicode(value);

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using QUALATRA.Core;
 using QUALATRA.Tests;
 using Xunit;
 
@@ -15,6 +16,10 @@ namespace QUALATRA.Data.Tests
         public void DataTable_InsertsAndUpdatesThroughSaveOverTheEncryptedConnection()
         {
             Assert.Contains("Encrypt=True;", Database.connectionString);
+            // no SQL user name: Windows authentication, as in the other branch
+            VariablesCore.GlobalVariables.SqlServerUsernameSecure = "".Secure();
+            Assert.True(new SqlConnectionStringBuilder(Database.connectionString).IntegratedSecurity);
+            Db.Connect();
             string user = "dt-" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
             dataTable t = new dataTable("select * from user_notes where 1=0");
