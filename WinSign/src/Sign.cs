@@ -92,7 +92,7 @@ namespace WinSign
 		/// <summary>
 		/// Returns true if valid signature points have been created by the user
 		/// </summary>
-		public bool IsValid { get { return (pixels.Replace(",", string.Empty).Trim().Length >= RequiredPoints); } }
+		public bool IsValid { get { return (pixels.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Length >= RequiredPoints); } }
 
 		#endregion
 

@@ -26,10 +26,12 @@ namespace WinSign.Tests
         [Fact]
         public void StrokesMakeTheSignatureValidUntilItIsCleared()
         {
-            using (var pad = new PadUnderTest { RequiredPoints = 20 })
+            using (var pad = new PadUnderTest { RequiredPoints = 10 })
             {
                 Assert.False(pad.IsValid);
                 pad.Stroke(10, 10, 20, 12);
+                Assert.False(pad.IsValid);
+                pad.Stroke(100, 50, 120, 60);   // 4 points, though 10 digits
                 Assert.False(pad.IsValid);
                 pad.Stroke(100, 50, 120, 60, 140, 70, 160, 80, 180, 90, 200, 95, 220, 99, 240, 99);
                 Assert.True(pad.IsValid);
