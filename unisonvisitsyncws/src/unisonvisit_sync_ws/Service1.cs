@@ -152,6 +152,7 @@ namespace unisonvisit_sync_ws
                     {
                         //collect accounts from all locations in sync group
                         DataTable custTable = DB.GetDataTable("select customer from customer_locations where location in (select id from locations where unison_sync_group='"+ syncGroup.Replace("'", "''") + "')");
+                        if (custTable.Columns.Count == 0) continue;
                         foreach (DataRow c in custTable.Rows)
                         {
                             int customerId = Convert.ToInt32(c["customer"]);
@@ -166,6 +167,7 @@ namespace unisonvisit_sync_ws
                         //get account from specific location only
                         string sqlCustomers = string.Format("select customer from customer_locations where location = {0}", locationId);
                         DataTable custTable = DB.GetDataTable(sqlCustomers);
+                        if (custTable.Columns.Count == 0) continue;
                         foreach (DataRow c in custTable.Rows)
                         {
                             int customerId = Convert.ToInt32(c["customer"]);
@@ -204,6 +206,7 @@ namespace unisonvisit_sync_ws
                     {
                         //collect accounts from all locations in sync group
                         DataTable custTable = DB.GetDataTable("select customer from customer_locations where location in (select id from locations where unison_sync_group='" + syncGroup.Replace("'", "''") + "')");
+                        if (custTable.Columns.Count == 0) continue;
                         foreach (DataRow c in custTable.Rows)
                         {
                             int customerId = Convert.ToInt32(c["customer"]);
@@ -218,6 +221,7 @@ namespace unisonvisit_sync_ws
                         //get account from specific location only
                         string sqlCustomers = string.Format("select customer from customer_locations where location = {0}", locationId);
                         DataTable custTable = DB.GetDataTable(sqlCustomers);
+                        if (custTable.Columns.Count == 0) continue;
                         foreach (DataRow c in custTable.Rows)
                         {
                             int customerId = Convert.ToInt32(c["customer"]);
