@@ -116,7 +116,7 @@ namespace evvoVo
             if (this.txtVisitorNameNew.InvokeRequired)
             {
                 frmVisitorScreen.StringArgReturningVoidDelegateFocus d = new frmVisitorScreen.StringArgReturningVoidDelegateFocus(this.setNameFocus);
-                this.Invoke(d, new object[] { this.Focus() });
+                this.Invoke(d, new object[] { text });
             }
             else
             {
