@@ -747,14 +747,14 @@ namespace evvoVo
             return users;
         }
 
-        public static ArrayList x(string strGroupName)
+        public static ArrayList x(string strGroupName, string domain, string username, string password)
         {
             ArrayList users = new ArrayList();
             searchedGroups = new Hashtable();
             try
             {
                 using (
-                    PrincipalSearcher ps = new PrincipalSearcher(new GroupPrincipal(new PrincipalContext(ContextType.Domain, "192.168.1.137", "Administrator", "PASSWORD_PLACEHOLDER"), strGroupName))
+                    PrincipalSearcher ps = new PrincipalSearcher(new GroupPrincipal(new PrincipalContext(ContextType.Domain, domain, username, password), strGroupName))
                     )
                 {
                     ps.FindOne();
