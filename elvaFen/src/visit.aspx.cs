@@ -2120,7 +2120,6 @@ namespace elvaFen
                                     drow["facility"] = locId;
 
                                     drow["prebook"] = 1;
-                                    drow["status"] = 0;
 
                                     drow["date_sign_in"] = pDateValue;
 

@@ -150,18 +150,21 @@ namespace elvaFen.Tests
         }
 
         [Fact]
-        public void EditingAVisitQueuesTheHostsRebookingEmailForThatVisit()
+        public void EditingAGroupQueuesTheHostsRebookingEmailAndKeepsACheckedInVisitorsStatus()
         {
             Scalar("update locations_settings set email_to_host_on_rebooking=44 where facility=@p0", location);
             var browser = new Browser(site.BaseUrl);
             LogIn(browser);
-            Book(browser, "Rita Rebook");
-            int id = (int)Rows("select id from visitors where visitor_host_id=@p0", host).Single()[0];
+            Book(browser, "Rita Rebook", "Rolf Rebook");
+            int[] ids = Rows("select id from visitors where visitor_host_id=@p0 order by id", host).Select(r => (int)r[0]).ToArray();
+            // Rolf has come in: the reception's check-in gives his row status 1.
+            Scalar("update visitors set status=1 where id=@p0", ids[1]);
 
-            Page list = browser.Click(browser.Get("visit.aspx?id=" + id), "btnSubmit");
+            Page list = browser.Click(browser.Get("visit.aspx?id=" + ids[0]), "btnSubmit");
 
             Assert.EndsWith("/visitors.aspx", list.Url.AbsolutePath);
-            Assert.Equal(new object[] { id }, Rows("select visit_id from outbox where facility=@p0 and template=44 and recipient=0", location).Select(r => r[0]));
+            Assert.Equal(new object[] { ids[0] }, Rows("select visit_id from outbox where facility=@p0 and template=44 and recipient=0", location).Select(r => r[0]));
+            Assert.Equal(new object[] { 0, 1 }, Rows("select status from visitors where visitor_host_id=@p0 order by id", host).Select(r => r[0]));
         }
 
         [Fact]
