@@ -29,8 +29,7 @@ namespace MelvaLor
         }
         
         /// <summary>
-        /// Any error is swallowed and the table is returned as filled so far, often empty, so a
-        /// failure looks like no rows.
+        /// Any error is passed on to the caller, so a failure is not taken for no rows.
         /// </summary>
         public static DataTable getDataTable(string sql)
         {
@@ -49,7 +48,7 @@ namespace MelvaLor
             catch (Exception ex)
             {
                 myErrorMsg = ex.Message.ToString();
-                return myDataTable;
+                throw;
             }
             finally
             {
