@@ -41,8 +41,8 @@ namespace Installer
         {
             System.Data.DataTable dt = new System.Data.DataTable();
             SqlDataAdapter adapter = new SqlDataAdapter();
-            // On any failure the exception is discarded and the caller gets an empty table with no
-            // columns.
+            // On any failure the exception is passed on, so the caller sees it rather than an empty
+            // table.
             try
             {
                 myConn.Open();
@@ -55,6 +55,7 @@ namespace Installer
             catch (Exception ex)
             {
                 String Message = ex.Message.ToString();
+                throw;
             }
             finally
             {
