@@ -152,16 +152,20 @@ namespace QUALATRA.Data
             if (sqlConn.State != ConnectionState.Open)
                 sqlConn.Open();
 
-            // A non-empty updateString replaces the adapter, so INSERT, UPDATE and DELETE are
-            // derived from that SELECT instead of the loading query.
+            // A non-empty updateString gives this save its own adapter, so INSERT, UPDATE and DELETE
+            // are derived from that SELECT; da keeps the loading query for later saves.
+            SqlDataAdapter uda = da;
             if (updateString.Trim() != "")
-                da = new SqlDataAdapter(new SqlCommand(updateString, sqlConn, Database.dTransaction));
+            {
+                uda = new SqlDataAdapter(new SqlCommand(updateString, sqlConn, Database.dTransaction));
+                uda.RowUpdated += new SqlRowUpdatedEventHandler(da_RowUpdated);
+            }
 
-            da.SelectCommand.Transaction = Database.dTransaction;
-            // The builder attaches to da and generates commands during Update; UPDATE and DELETE
-            // need a key in the select.
-            SqlCommandBuilder builder = new SqlCommandBuilder(da);
-            da.Update(this);
+            uda.SelectCommand.Transaction = Database.dTransaction;
+            // The builder attaches to the adapter and generates commands during Update; UPDATE and
+            // DELETE need a key in the select.
+            SqlCommandBuilder builder = new SqlCommandBuilder(uda);
+            uda.Update(this);
             // Marks all rows unchanged, so HasChanges is false afterwards.
             this.AcceptChanges();
 

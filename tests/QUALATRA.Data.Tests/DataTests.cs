@@ -39,6 +39,15 @@ namespace QUALATRA.Data.Tests
             all.ReLoad();
             Assert.Equal("second", all.Rows.Find(id)["note"]);
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from user_notes where username=@p0", user)));
+
+            DataRow r2 = t.NewRow();
+            r2["username"] = user;
+            t.Rows.Add(r2);
+            t.Save("select id, username from user_notes where 1=0");
+            int id2 = Convert.ToInt32(r2["id"]);   // filled after a save through an update query too
+            r2["note"] = "third";
+            t.Save();   // the loading query still writes every column
+            Assert.Equal("third", Db.Scalar("select note from user_notes where id=@p0", id2));
         }
 
         [Fact]
