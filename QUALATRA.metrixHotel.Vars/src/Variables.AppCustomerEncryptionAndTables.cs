@@ -637,8 +637,7 @@ namespace QUALATRA.metrixHotel.Vars
     {
       get
       {
-        // The primary key on country_code allows Rows.Find by code. The key is set only here, on
-        // the first load.
+        // The primary key on country_code allows Rows.Find by code. Countries_ReLoad sets it too.
         if (_Countries == null)
           try
           {
@@ -660,8 +659,7 @@ namespace QUALATRA.metrixHotel.Vars
       }
     }
     /// <summary>
-    /// Replaces the cached table but does not restore the country_code primary key, so key lookups
-    /// on the reloaded table no longer work.
+    /// Replaces the cached table and sets the country_code primary key again, as the first load does.
     /// </summary>
     public static void Countries_ReLoad()
     {
@@ -674,6 +672,8 @@ namespace QUALATRA.metrixHotel.Vars
 
         _Countries = new dataTable();
         _Countries.Load(select);
+        _Countries.PrimaryKey = new System.Data.DataColumn[]
+        {_Countries.Columns["country_code"]};
       }
       catch (Exception ex)
       {
