@@ -1266,8 +1266,8 @@ namespace evvoVo
                 insertTable.Save();
                 employeesAdded.Save();
 
-                // From what I know, we have to delete all entries in employee_locations that relates to the specified company
-                Functions.ExecuteNonQuery(string.Format("delete from employee_locations where employee in (select id from employees where customer_id={0})", companyId));
+                // The company's links to the selected facility are deleted and added again below; links to other facilities stay
+                Functions.ExecuteNonQuery(string.Format("delete from employee_locations where location={1} and employee in (select id from employees where customer_id={0})", companyId, defaultLocation));
 
                 // This runs after both saves, so newly inserted employees are in this list. It
                 // holds all employees of the company, including ones absent from the file.

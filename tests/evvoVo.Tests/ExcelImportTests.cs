@@ -113,14 +113,19 @@ namespace evvoVo.Tests
             }
         }
 
-        /// <summary>Synced on personnumber, rows that leave it blank are added; a host of the company whose personnumber is blank stays.</summary>
+        /// <summary>
+        /// Synced on personnumber, rows that leave it blank are added; a host of the company whose personnumber is blank
+        /// stays, linked to the chosen facility and still to the other facility it had.
+        /// </summary>
         [Fact]
         public void ImportHosts_SyncedOnABlankPersonnumber_AddsTheRowsAndKeepsTheCompanysHost()
         {
             string name = "c" + Guid.NewGuid().ToString("N").Substring(0, 10);
             int company = Convert.ToInt32(Db.Scalar("insert into customers (fullname, code, date_reg) values (@p0, @p0, getdate()); select scope_identity()", name));
+            int other = Convert.ToInt32(Db.Scalar("insert into locations (description, enabled) values (@p0, 1); select scope_identity()", name));
             Db.Scalar("insert into customer_locations (customer, location) values (@p0, 1)", company);
-            Db.Scalar("insert into employees (customer_id, name, surname, fullname, personnumber, active) values (@p0, 'Kept', 'Host', 'Kept Host', '', 1)", company);
+            int kept = Convert.ToInt32(Db.Scalar("insert into employees (customer_id, name, surname, fullname, personnumber, active) values (@p0, 'Kept', 'Host', 'Kept Host', '', 1); select scope_identity()", company));
+            Db.Scalar("insert into employee_locations (employee, location) values (@p0, @p1)", kept, other);
             try
             {
                 using (Form main = Main())
@@ -139,6 +144,7 @@ namespace evvoVo.Tests
                 DataTable hosts = Rows("select name, surname from employees where customer_id=@p0 order by surname", company);
                 Assert.Equal(new[] { "Kept Host", "Xlshost One", "Xlshost Two" },
                     hosts.Rows.Cast<DataRow>().Select(r => ((string)r["name"]).Trim() + " " + ((string)r["surname"]).Trim()));
+                Assert.Equal(new[] { 1, other }, Rows("select location from employee_locations where employee=@p0 order by location", kept).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
             }
             finally
             {
@@ -146,6 +152,7 @@ namespace evvoVo.Tests
                 Db.Scalar("delete from employees where customer_id=@p0", company);
                 Db.Scalar("delete from customer_locations where customer=@p0", company);
                 Db.Scalar("delete from customers where id=@p0", company);
+                Db.Scalar("delete from locations where id=@p0", other);
             }
         }
 
