@@ -106,6 +106,8 @@ namespace evvoVo
             this.gridColName.VisibleIndex = 0;
             this.gridColSurname.VisibleIndex = 1;
             this.gridColWebUsername.VisibleIndex = 2;
+            // Only the mappings of the facility now in uvi apply.
+            addAdress = addTK = addCity = addPhone = addMobilePhone = addEmail = addWebUsername = addWebPassword = false;
             if (uvi.UNISON_COLUMN_MAPPINGS.Length > 0)
             {
                 try
@@ -510,9 +512,11 @@ namespace evvoVo
             LoadCompanies();
             int facility = 0;
             try { facility = Convert.ToInt32(lueLocation.EditValue); } catch { }
-            // uvi is rebuilt for the new facility, and the column id and company defaults are
-            // refilled from it.
+            // uvi is rebuilt for the new facility, and the column id, company defaults and mapped
+            // columns are refilled from it.
             uvi = new UnisonVisitInstance(facility);
+            hideMappingColumns();
+            loadMappings();
             // Each assignment has its own try, so a failure on one still lets the other run.
             try { txtColId.EditValue = uvi.UNISON_HOST_COLUMN_ID; }
             catch { }
