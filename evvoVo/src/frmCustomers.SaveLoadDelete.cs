@@ -756,7 +756,8 @@ namespace evvoVo
 
             // process if there aren't any validation errors
 
-            if (saveQuery(removedList, addedList))
+            bool saved = saveQuery(removedList, addedList);
+            if (saved)
             {
                 // The form is reloaded from the saved row's id, which refreshes CURRENT_ID, the
                 // tabs and the dependent grids.
@@ -765,9 +766,8 @@ namespace evvoVo
                 txtFullname.Focus();
                 LoadData(customerId);
             }
-            // This runs whatever saveQuery returned, so with close_onSave set the form closes with
-            // OK even after a failed save.
-            if (close_onSave)
+            // With close_onSave set, the form closes with OK only after a successful save.
+            if (close_onSave && saved)
             {
                 DialogResult = DialogResult.OK;
                 Close();
