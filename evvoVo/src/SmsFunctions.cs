@@ -80,8 +80,9 @@ namespace evvoVo
         public static void SendEmailEnterprise(int id, int template, int recipient, int facility)
         {
             String outEmail = "";
+            // Recipient 2 is the current user, whose e-mail address goes in notes.
             if (recipient == 2)
-                outEmail = Users.CurrentUser.MobilePhone;
+                outEmail = Users.USER("email");
             // E-mail rows use action 1, method 0 and source 5; single quotes in notes are doubled
             // so the value stays inside its literal.
             String SQL = "insert into outbox (action, visit_id, date_created, handled, status, facility, template, recipient, notes, method, source) values " +

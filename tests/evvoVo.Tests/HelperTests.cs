@@ -107,6 +107,24 @@ namespace evvoVo.Tests
         }
 
         [Fact]
+        public void EmailToTheLoggedInUser_QueuesTheUsersEmailAddress()
+        {
+            Db.Scalar("update users set email='admin@example.com', phone_mobile='0701234567' where username='admin'");
+            try
+            {
+                Assert.Equal(DialogResult.OK, UserLogin.AutoLogin("admin", "admin"));
+                int id = NewVisit(1, "Mail Visitor");
+                SmsFunctions.SendEmailEnterprise(id, 5, 2, 1);
+                Assert.Equal("admin@example.com", Db.Scalar("select notes from outbox where visit_id=@p0 and action=1", id));
+                Db.Scalar("delete from outbox where visit_id=@p0", id);
+            }
+            finally
+            {
+                Db.Scalar("update users set email=NULL, phone_mobile=NULL where username='admin'");
+            }
+        }
+
+        [Fact]
         public void TestEmailButton_SendsTheMailThroughTheFacilitysSmtpServer()
         {
             var sink = new SmtpStandIn.SmtpSink(0, "");
