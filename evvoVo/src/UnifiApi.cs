@@ -70,12 +70,13 @@ namespace evvoVo
                             try
                             {
                                 // Error bodies are parsed into the same type, so a JSON error from
-                                // the controller arrives in the same fields.
-                                credentials = Newtonsoft.Json.JsonConvert.DeserializeObject<UnifiCredentials>(result.ToString());
+                                // the controller arrives in the same fields. An empty body parses to
+                                // null, and then the status name becomes the message.
+                                credentials = Newtonsoft.Json.JsonConvert.DeserializeObject<UnifiCredentials>(result.ToString()) ?? new UnifiCredentials { message = response.StatusCode.ToString() };
                             }
                             catch
                             {
-                                // The status name becomes the message only when the error body is
+                                // The status name also becomes the message when the error body is
                                 // not parseable JSON, e.g. "Unauthorized" for 401.
                                 try
                                 {

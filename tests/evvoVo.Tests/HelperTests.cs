@@ -247,5 +247,22 @@ namespace evvoVo.Tests
                 Db.Scalar("update locations set unifi_enable=0, unifi_delete_on_checkout=0, unifi_url=NULL, unifi_username=NULL, unifi_password=NULL, unifi_site=NULL where id=1");
             }
         }
+
+        [Fact]
+        public void UnifiLoginRefusedWithNoBody_GivesTheStatusAsTheMessage()
+        {
+            var controller = new System.Net.HttpListener();
+            controller.Prefixes.Add("http://127.0.0.1:18473/");
+            controller.Start();
+            try
+            {
+                controller.GetContextAsync().ContinueWith(t => { t.Result.Response.StatusCode = 503; t.Result.Response.Close(); });
+                Assert.Equal("ServiceUnavailable", UnifiApi.GetCredentials("wifi-admin", "wifi-pass", "http://127.0.0.1:18473/api/").Result.message);
+            }
+            finally
+            {
+                controller.Stop();
+            }
+        }
     }
 }
