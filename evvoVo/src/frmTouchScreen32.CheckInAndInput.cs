@@ -618,17 +618,23 @@ namespace evvoVo
                             catch (Exception ex)
                             {
                                 trans.Rollback();
+                                throw;
                             }
                         }
 
 
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    // No ticket was made: the error is shown and the form stays filled in for a
+                    // retry, with no ticket printed and no success message.
+                    QUALATRA.Core.Errors.ShowErrorMessage(ex);
+                    return;
+                }
 
 
-                // This runs after the connection is closed, whether or not the transaction
-                // committed. queID is still 0 if the failure came before the id was read.
+                // This runs after the connection is closed and the transaction committed.
                 DoQueActions(ref currentLocation, queID);
             }
             else

@@ -68,6 +68,8 @@ namespace evvoVo.Tests
                     KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
                 }
 
+                string kept = null;
+                string[] errors = null;
                 WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
                 var seen = RunKiosk<frmTouchScreen32>(kiosk =>
                 {
@@ -75,9 +77,21 @@ namespace evvoVo.Tests
                     // After the ticket the kiosk asks the next visitor's facility.
                     WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
                     Field<SimpleButton>(kiosk, "btnVisitorCheckInNew").PerformClick();
+                    // When the database refuses the next ticket, its error shows, nothing prints and the number stays.
+                    Db.Scalar("alter table que add constraint " + name + " check (mobile <> '" + name + "x')");
+                    Field<TextEdit>(kiosk, "txtMobileNumber").Text = name + "x";
+                    using (QUALATRA.Core.Tests.Dialogs dialogs = new QUALATRA.Core.Tests.Dialogs())
+                    {
+                        try { Field<SimpleButton>(kiosk, "btnVisitorCheckInNew").PerformClick(); }
+                        finally { Db.Scalar("alter table que drop constraint " + name); }
+                        errors = dialogs.Seen.ToArray();
+                    }
+                    kept = Field<TextEdit>(kiosk, "txtMobileNumber").Text;
                 });
 
                 Assert.Empty(seen);
+                Assert.Contains(name, Assert.Single(errors));
+                Assert.Equal(name + "x", kept);
                 object number = Db.Scalar("select number from que where facility=1 and mobile=@p0", name);
                 Assert.NotNull(number);
                 // print.bat runs on its own; it has appended the ticket once it has run.
