@@ -176,7 +176,7 @@ namespace evvoVo
 
             checkGDPR.Checked = false;
             checkWifi.Checked = false;
-            if (!QUALATRA.Core.SystemVariables.Location.HOST_FREE_TEXT)
+            if (!QUALATRA.Core.SystemVariables.Location.HOST_FREE_TEXT && checkSameHostNew.Checked == false)
             {
                 if (QUALATRA.Core.SystemVariables.Terminal.SHOW_HOSTS_AFTER > 0)
                 {

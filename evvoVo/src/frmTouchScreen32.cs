@@ -251,6 +251,7 @@ namespace evvoVo
 
                 ((System.Windows.Forms.Control)this.txtVisitorCompanyNew).Text = "";
                 lueHostsNew.EditValue = null;
+                myLookUpEdit1.EditValue = null;
                 // A failure clearing the employee combo is ignored so the rest of the reset still
                 // runs.
                 try

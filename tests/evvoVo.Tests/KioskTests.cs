@@ -178,6 +178,50 @@ namespace evvoVo.Tests
         }
 
         [Fact]
+        public void TouchScreenKiosk_WithSameHostTicked_KeepsTheHostForTheNextVisitor()
+        {
+            using (frmFacilityTerminalSetting setting = new frmFacilityTerminalSetting(1, 0))
+            using (new Dialogs())
+            {
+                setting.Show();
+                Field<TextEdit>(setting, "txtName").Text = name;
+                Field<ComboBoxEdit>(setting, "cbSelectHostType").SelectedIndex = 2;
+                Field<SimpleButton>(setting, "btnOK").PerformClick();
+            }
+            int settingId = Convert.ToInt32(Db.Scalar("select id from locations_terminals_settings where description=@p0", name));
+            int terminal;
+            using (Form main = Main())
+            {
+                terminal = Terminal(main, "frmTerminalTouchScreenManagement", f =>
+                {
+                    Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1");
+                    Field<CheckedComboBoxEdit>(f, "chkFacilitySettings").SetEditValue(settingId.ToString());
+                });
+                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
+            }
+
+            object host = null, kept = null;
+            string[] errors = null;
+            WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
+            List<string> seen = RunKiosk<frmTouchScreen32>(kiosk =>
+            {
+                LookUpEdit hosts = Field<LookUpEdit>(kiosk, "lueHostsNew");
+                host = hosts.EditValue = ((DataTable)hosts.Properties.DataSource).Rows[0]["id"];
+                Field<CheckEdit>(kiosk, "checkSameHostNew").Checked = true;
+                Field<TextEdit>(kiosk, "txtVisitorNameNew").Text = name + " One";
+                Field<TextEdit>(kiosk, "txtMobileNumber").Text = "0701234567";
+                Field<CheckEdit>(kiosk, "checkGDPR").Checked = true;
+                WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
+                Field<SimpleButton>(kiosk, "btnVisitorCheckInNew").PerformClick();
+                kept = hosts.EditValue;
+            });
+
+            Assert.Empty(seen);
+            Assert.Single(Visits().Rows);
+            Assert.Equal(host, kept);
+        }
+
+        [Fact]
         public void TerminalEditor_WithoutAName_RefusesWithTheMandatoryFieldMessage()
         {
             bool open = false;
