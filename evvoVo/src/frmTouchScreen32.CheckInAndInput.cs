@@ -642,7 +642,7 @@ namespace evvoVo
 
 
 
-                SignIn(gdpr_id, nda_id);
+                if (!SignIn(gdpr_id, nda_id)) return;
             }
 
             // LATEST_FACILITY must be saved before CURRENT_FACILITY is reset to 0.

@@ -178,7 +178,7 @@ namespace evvoVo.Tests
         }
 
         [Fact]
-        public void TouchScreenKiosk_WithSameHostTicked_KeepsTheHostForTheNextVisitor()
+        public void TouchScreenKiosk_WithSameHostTicked_KeepsTheHostForTheNextVisitor_AndARefusedVisitorsEntries()
         {
             using (frmFacilityTerminalSetting setting = new frmFacilityTerminalSetting(1, 0))
             using (new Dialogs())
@@ -201,6 +201,7 @@ namespace evvoVo.Tests
             }
 
             object host = null, kept = null;
+            string typed = null;
             string[] errors = null;
             WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
             List<string> seen = RunKiosk<frmTouchScreen32>(kiosk =>
@@ -214,11 +215,25 @@ namespace evvoVo.Tests
                 WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
                 Field<SimpleButton>(kiosk, "btnVisitorCheckInNew").PerformClick();
                 kept = hosts.EditValue;
+                // When the database refuses the next visitor, its error shows and the form keeps what they typed.
+                Db.Scalar("alter table visitors add constraint " + name + " check (visitor_name <> '" + name + " Two')");
+                Field<TextEdit>(kiosk, "txtVisitorNameNew").Text = name + " Two";
+                Field<TextEdit>(kiosk, "txtMobileNumber").Text = "0701234567";
+                Field<CheckEdit>(kiosk, "checkGDPR").Checked = true;
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    try { Field<SimpleButton>(kiosk, "btnVisitorCheckInNew").PerformClick(); }
+                    finally { Db.Scalar("alter table visitors drop constraint " + name); }
+                    errors = dialogs.Seen.ToArray();
+                }
+                typed = Field<TextEdit>(kiosk, "txtVisitorNameNew").Text;
             });
 
             Assert.Empty(seen);
             Assert.Single(Visits().Rows);
             Assert.Equal(host, kept);
+            Assert.Contains(name, Assert.Single(errors));
+            Assert.Equal(name + " Two", typed);
         }
 
         [Fact]
