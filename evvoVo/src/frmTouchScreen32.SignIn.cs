@@ -1048,7 +1048,7 @@ namespace evvoVo
 
             // Wifi Unifi
             #region Wifi
-            if (checkWifi.Checked && UL_VisitorID > 0)
+            if (signedIn && checkWifi.Checked && UL_VisitorID > 0)
             {
                 // Guest code registration runs after the commit, on separate connections. Nothing
                 // it does can undo the visit, and every failure in it is swallowed.
