@@ -712,14 +712,17 @@ namespace evvoVo
 
         /// <summary>
         /// ToTitleCase uses the current culture. "john smith" becomes "John Smith", but a word
-        /// already in all capitals, such as "JOHN", is left unchanged.
+        /// already in all capitals, such as "JOHN", is left unchanged. The caret is put back where
+        /// it was, so typing goes on after the changed text.
         /// </summary>
         private void txtVisitorNameNew_EditValueChanged(object sender, EventArgs e)
         {
             if (QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE)
             {
                 System.Globalization.TextInfo textInfo = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
+                int caret = txtVisitorNameNew.SelectionStart;
                 txtVisitorNameNew.Text = textInfo.ToTitleCase(txtVisitorNameNew.Text);
+                txtVisitorNameNew.SelectionStart = caret;
             }
         }
 
@@ -733,7 +736,9 @@ namespace evvoVo
             {
                 DevExpress.XtraEditors.ButtonEdit chaBox = sender as DevExpress.XtraEditors.ButtonEdit;
                 System.Globalization.TextInfo textInfo = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
+                int caret = chaBox.SelectionStart;
                 chaBox.Text = textInfo.ToTitleCase(chaBox.Text);
+                chaBox.SelectionStart = caret;
             }
         }
 

@@ -139,6 +139,40 @@ namespace evvoVo.Tests
         }
 
         [Fact]
+        public void TouchScreenKiosk_WithFirstLettersUppercase_TypesANameOfTwoWords()
+        {
+            int terminal;
+            using (Form main = Main())
+            {
+                terminal = Terminal(main, "frmTerminalTouchScreenManagement", f => Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1"));
+                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
+            }
+            Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
+
+            string typed = null, extra = null;
+            WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
+            try
+            {
+                RunKiosk<frmTouchScreen32>(kiosk =>
+                {
+                    // Each key goes in at the caret, as typing does.
+                    TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
+                    ButtonEdit xtra = Field<ButtonEdit>(kiosk, "txtXtra1");
+                    foreach (char c in "anna smith") { visitorName.MaskBox.SelectedText = c.ToString(); xtra.MaskBox.SelectedText = c.ToString(); }
+                    typed = visitorName.Text;
+                    extra = xtra.Text;
+                });
+            }
+            finally
+            {
+                QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
+            }
+
+            Assert.Equal("Anna Smith", typed);
+            Assert.Equal("Anna Smith", extra);
+        }
+
+        [Fact]
         public void TouchScreenKiosk_OffersTheTerminalsFacility_AndShowsGuestWifiWhenItsSettingSaysSo()
         {
             // The facility's kiosk setting, as frmLocation's terminal settings dialog saves it.
