@@ -774,14 +774,17 @@ namespace evvoVo
         /// <summary>
         /// ToTitleCase uses the current culture and leaves all-capital words as they are: "ann
         /// smith" becomes "Ann Smith", but "ABC" stays "ABC". Setting Text here raises this event
-        /// again, and the second pass produces the same text.
+        /// again, and the second pass produces the same text. The caret is put back where it was,
+        /// so typing goes on after the changed text.
         /// </summary>
         private void txtVisitorNameNew_EditValueChanged(object sender, EventArgs e)
         {
             if (SystemVariables.Terminal.FIRST_LETTER_UPPERCASE)
             {
                 System.Globalization.TextInfo ti = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
+                int caret = txtVisitorNameNew.SelectionStart;
                 txtVisitorNameNew.Text = ti.ToTitleCase(txtVisitorNameNew.Text);
+                txtVisitorNameNew.SelectionStart = caret;
             }
         }
 
@@ -795,7 +798,9 @@ namespace evvoVo
             {
                 ButtonEdit btn = sender as ButtonEdit;
                 System.Globalization.TextInfo ti = System.Globalization.CultureInfo.CurrentCulture.TextInfo;
+                int caret = btn.SelectionStart;
                 btn.Text = ti.ToTitleCase(btn.Text);
+                btn.SelectionStart = caret;
             }
         }
 

@@ -110,7 +110,7 @@ namespace evvoVo.Tests
         }
 
         [Fact]
-        public void SelfRegistrationKiosk_WithFirstLettersUppercase_KeepsTheSpaceTypedAfterAName()
+        public void SelfRegistrationKiosk_WithFirstLettersUppercase_TypesANameOfTwoWords()
         {
             int terminal;
             using (Form main = Main())
@@ -120,14 +120,17 @@ namespace evvoVo.Tests
             }
             Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
 
-            string typed = null;
+            string typed = null, extra = null;
             try
             {
                 RunKiosk<frmVisitorScreen>(kiosk =>
                 {
+                    // Each key goes in at the caret, as typing does; the space typed after a name stays.
                     TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
-                    visitorName.Text = "anna ";
+                    ButtonEdit xtra = Field<ButtonEdit>(kiosk, "txtXtra10");
+                    foreach (char c in "anna smith") { visitorName.MaskBox.SelectedText = c.ToString(); xtra.MaskBox.SelectedText = c.ToString(); }
                     typed = visitorName.Text;
+                    extra = xtra.Text;
                 });
             }
             finally
@@ -135,7 +138,8 @@ namespace evvoVo.Tests
                 QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
             }
 
-            Assert.Equal("Anna ", typed);
+            Assert.Equal("Anna Smith", typed);
+            Assert.Equal("Anna Smith", extra);
         }
 
         [Fact]
