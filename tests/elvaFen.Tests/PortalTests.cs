@@ -243,7 +243,8 @@ namespace elvaFen.Tests
             Scalar("update visitors set camptrac_id=id+1000 where visitor_host_id=@p0", host);
 
             Page visit = browser.Get("visit.aspx?id=" + ids[0]);
-            Assert.Equal(new[] { "Del One", "Del Two" }, new[] { visit["txtDescription", 0], visit["txtDescription", 1] });
+            // The page lists the group in the order the database hands the rows back.
+            Assert.Equal(new[] { "Del One", "Del Two" }, new[] { visit["txtDescription", 0], visit["txtDescription", 1] }.OrderBy(n => n));
             Page list = browser.Click(visit, "btnDelete");
 
             Assert.EndsWith("/visitors.aspx", list.Url.AbsolutePath);

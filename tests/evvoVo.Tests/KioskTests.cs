@@ -109,97 +109,83 @@ namespace evvoVo.Tests
             Assert.False(enabled);
         }
 
+        /// <summary>With first letters uppercase, a name and an extra field typed key by key at the caret are title-cased.</summary>
         [Fact]
         public void SelfRegistrationKiosk_WithFirstLettersUppercase_TypesANameOfTwoWords()
         {
-            int terminal;
-            using (Form main = Main())
-            {
-                terminal = Terminal(main, "frmTerminalManagement", f => { });
-                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER, terminal);
-            }
-            Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
-
-            string typed = null, extra = null;
-            try
-            {
-                RunKiosk<frmVisitorScreen>(kiosk =>
-                {
-                    // Each key goes in at the caret, as typing does; the space typed after a name stays.
-                    TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
-                    ButtonEdit xtra = Field<ButtonEdit>(kiosk, "txtXtra10");
-                    foreach (char c in "anna smith") { visitorName.MaskBox.SelectedText = c.ToString(); xtra.MaskBox.SelectedText = c.ToString(); }
-                    typed = visitorName.Text;
-                    extra = xtra.Text;
-                });
-            }
-            finally
-            {
-                QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
-            }
-
-            Assert.Equal("Anna Smith", typed);
-            Assert.Equal("Anna Smith", extra);
+            TypeANameOfTwoWords<frmVisitorScreen>("frmTerminalManagement", f => { },
+                QUALATRA.metrixHotel.Vars.Variables.UserTypes.SELF_REGISTRATION_KIOSK_USER, "txtXtra10");
         }
 
         [Fact]
         public void TouchScreenKiosk_WithFirstLettersUppercase_TypesANameOfTwoWords()
         {
-            int terminal;
-            using (Form main = Main())
-            {
-                terminal = Terminal(main, "frmTerminalTouchScreenManagement", f => Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1"));
-                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
-            }
-            Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
-
-            string typed = null, extra = null;
-            WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
-            try
-            {
-                RunKiosk<frmTouchScreen32>(kiosk =>
-                {
-                    // Each key goes in at the caret, as typing does.
-                    TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
-                    ButtonEdit xtra = Field<ButtonEdit>(kiosk, "txtXtra1");
-                    foreach (char c in "anna smith") { visitorName.MaskBox.SelectedText = c.ToString(); xtra.MaskBox.SelectedText = c.ToString(); }
-                    typed = visitorName.Text;
-                    extra = xtra.Text;
-                });
-            }
-            finally
-            {
-                QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
-            }
-
-            Assert.Equal("Anna Smith", typed);
-            Assert.Equal("Anna Smith", extra);
+            TypeANameOfTwoWords<frmTouchScreen32>("frmTerminalTouchScreenManagement", f => Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1"),
+                QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, "txtXtra1");
         }
 
-        [Fact]
-        public void TouchScreenKiosk_OffersTheTerminalsFacility_AndShowsGuestWifiWhenItsSettingSaysSo()
+        /// <summary>
+        /// A touch-screen kiosk user on a terminal for facility 1 with a kiosk setting of that facility, saved as
+        /// frmLocation's terminal settings dialog saves it once set has filled it in.
+        /// </summary>
+        private void TouchScreenKioskWithSetting(Action<frmFacilityTerminalSetting> set)
         {
-            // The facility's kiosk setting, as frmLocation's terminal settings dialog saves it.
             using (frmFacilityTerminalSetting setting = new frmFacilityTerminalSetting(1, 0))
             using (new Dialogs())
             {
                 setting.Show();
                 Field<TextEdit>(setting, "txtName").Text = name;
-                Field<CheckBox>(setting, "checkShowWifiCodeCheckbox").Checked = true;
+                set(setting);
                 Field<SimpleButton>(setting, "btnOK").PerformClick();
             }
             int settingId = Convert.ToInt32(Db.Scalar("select id from locations_terminals_settings where description=@p0", name));
-
-            int terminal;
             using (Form main = Main())
             {
-                terminal = Terminal(main, "frmTerminalTouchScreenManagement", f =>
+                int terminal = Terminal(main, "frmTerminalTouchScreenManagement", f =>
                 {
                     Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1");
                     Field<CheckedComboBoxEdit>(f, "chkFacilitySettings").SetEditValue(settingId.ToString());
                 });
                 KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
             }
+        }
+
+        private void TypeANameOfTwoWords<T>(string link, Action<frmTerminal> set, QUALATRA.metrixHotel.Vars.Variables.UserTypes type, string extraField) where T : Form
+        {
+            int terminal;
+            using (Form main = Main())
+            {
+                terminal = Terminal(main, link, set);
+                KioskUser(main, type, terminal);
+            }
+            Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
+
+            string typed = null, extra = null;
+            // The touch-screen kiosk asks for the facility first.
+            if (typeof(T) == typeof(frmTouchScreen32)) WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
+            try
+            {
+                RunKiosk<T>(kiosk =>
+                {
+                    TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
+                    ButtonEdit xtra = Field<ButtonEdit>(kiosk, extraField);
+                    foreach (char c in "anna smith") { visitorName.MaskBox.SelectedText = c.ToString(); xtra.MaskBox.SelectedText = c.ToString(); }
+                    typed = visitorName.Text;
+                    extra = xtra.Text;
+                });
+            }
+            finally
+            {
+                QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
+            }
+
+            Assert.Equal(new[] { "Anna Smith", "Anna Smith" }, new[] { typed, extra });
+        }
+
+        [Fact]
+        public void TouchScreenKiosk_OffersTheTerminalsFacility_AndShowsGuestWifiWhenItsSettingSaysSo()
+        {
+            TouchScreenKioskWithSetting(setting => Field<CheckBox>(setting, "checkShowWifiCodeCheckbox").Checked = true);
 
             object[] offered = null;
             bool wifi = false;
@@ -218,25 +204,7 @@ namespace evvoVo.Tests
         [Fact]
         public void TouchScreenKiosk_WithSameHostTicked_KeepsTheHostForTheNextVisitor_AndARefusedVisitorsEntries()
         {
-            using (frmFacilityTerminalSetting setting = new frmFacilityTerminalSetting(1, 0))
-            using (new Dialogs())
-            {
-                setting.Show();
-                Field<TextEdit>(setting, "txtName").Text = name;
-                Field<ComboBoxEdit>(setting, "cbSelectHostType").SelectedIndex = 2;
-                Field<SimpleButton>(setting, "btnOK").PerformClick();
-            }
-            int settingId = Convert.ToInt32(Db.Scalar("select id from locations_terminals_settings where description=@p0", name));
-            int terminal;
-            using (Form main = Main())
-            {
-                terminal = Terminal(main, "frmTerminalTouchScreenManagement", f =>
-                {
-                    Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1");
-                    Field<CheckedComboBoxEdit>(f, "chkFacilitySettings").SetEditValue(settingId.ToString());
-                });
-                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
-            }
+            TouchScreenKioskWithSetting(setting => Field<ComboBoxEdit>(setting, "cbSelectHostType").SelectedIndex = 2);
 
             object host = null, kept = null;
             string typed = null;
