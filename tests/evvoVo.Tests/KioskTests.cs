@@ -124,64 +124,6 @@ namespace evvoVo.Tests
                 QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, "txtXtra1");
         }
 
-        /// <summary>
-        /// A touch-screen kiosk user on a terminal for facility 1 with a kiosk setting of that facility, saved as
-        /// frmLocation's terminal settings dialog saves it once set has filled it in.
-        /// </summary>
-        private void TouchScreenKioskWithSetting(Action<frmFacilityTerminalSetting> set)
-        {
-            using (frmFacilityTerminalSetting setting = new frmFacilityTerminalSetting(1, 0))
-            using (new Dialogs())
-            {
-                setting.Show();
-                Field<TextEdit>(setting, "txtName").Text = name;
-                set(setting);
-                Field<SimpleButton>(setting, "btnOK").PerformClick();
-            }
-            int settingId = Convert.ToInt32(Db.Scalar("select id from locations_terminals_settings where description=@p0", name));
-            using (Form main = Main())
-            {
-                int terminal = Terminal(main, "frmTerminalTouchScreenManagement", f =>
-                {
-                    Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1");
-                    Field<CheckedComboBoxEdit>(f, "chkFacilitySettings").SetEditValue(settingId.ToString());
-                });
-                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
-            }
-        }
-
-        private void TypeANameOfTwoWords<T>(string link, Action<frmTerminal> set, QUALATRA.metrixHotel.Vars.Variables.UserTypes type, string extraField) where T : Form
-        {
-            int terminal;
-            using (Form main = Main())
-            {
-                terminal = Terminal(main, link, set);
-                KioskUser(main, type, terminal);
-            }
-            Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
-
-            string typed = null, extra = null;
-            // The touch-screen kiosk asks for the facility first.
-            if (typeof(T) == typeof(frmTouchScreen32)) WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
-            try
-            {
-                RunKiosk<T>(kiosk =>
-                {
-                    TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
-                    ButtonEdit xtra = Field<ButtonEdit>(kiosk, extraField);
-                    foreach (char c in "anna smith") { visitorName.MaskBox.SelectedText = c.ToString(); xtra.MaskBox.SelectedText = c.ToString(); }
-                    typed = visitorName.Text;
-                    extra = xtra.Text;
-                });
-            }
-            finally
-            {
-                QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
-            }
-
-            Assert.Equal(new[] { "Anna Smith", "Anna Smith" }, new[] { typed, extra });
-        }
-
         [Fact]
         public void TouchScreenKiosk_OffersTheTerminalsFacility_AndShowsGuestWifiWhenItsSettingSaysSo()
         {
@@ -259,6 +201,65 @@ namespace evvoVo.Tests
             string expected = string.Format("{0} [{1}] {2}!", Resources.GetString("msgField"), Resources.GetString("msgName"), Resources.GetString("msgIsMandatory"));
             Assert.True(open);
             Assert.Contains(messages, m => m.Contains(expected));
+        }
+
+        /// <summary>
+        /// A touch-screen kiosk user on a terminal for facility 1 with a kiosk setting of that facility, saved as
+        /// frmLocation's terminal settings dialog saves it once set has filled it in.
+        /// </summary>
+        private void TouchScreenKioskWithSetting(Action<frmFacilityTerminalSetting> set)
+        {
+            using (frmFacilityTerminalSetting setting = new frmFacilityTerminalSetting(1, 0))
+            using (new Dialogs())
+            {
+                setting.Show();
+                Field<TextEdit>(setting, "txtName").Text = name;
+                set(setting);
+                Field<SimpleButton>(setting, "btnOK").PerformClick();
+            }
+            int settingId = Convert.ToInt32(Db.Scalar("select id from locations_terminals_settings where description=@p0", name));
+            using (Form main = Main())
+            {
+                int terminal = Terminal(main, "frmTerminalTouchScreenManagement", f =>
+                {
+                    Field<CheckedComboBoxEdit>(f, "chkFacilitiesHandled").SetEditValue("1");
+                    Field<CheckedComboBoxEdit>(f, "chkFacilitySettings").SetEditValue(settingId.ToString());
+                });
+                KioskUser(main, QUALATRA.metrixHotel.Vars.Variables.UserTypes.TOUTCHSCREEN, terminal);
+            }
+        }
+
+        /// <summary>A kiosk T on a new terminal with first letters uppercase: "anna smith" typed key by key into the name and extraField.</summary>
+        private void TypeANameOfTwoWords<T>(string link, Action<frmTerminal> set, QUALATRA.metrixHotel.Vars.Variables.UserTypes type, string extraField) where T : Form
+        {
+            int terminal;
+            using (Form main = Main())
+            {
+                terminal = Terminal(main, link, set);
+                KioskUser(main, type, terminal);
+            }
+            Db.Scalar("update terminals set enable_flu=1 where id=@p0", terminal);
+
+            string typed = null, extra = null;
+            // The touch-screen kiosk asks for the facility first.
+            if (typeof(T) == typeof(frmTouchScreen32)) WhenShown<frmSelectFacility>(f => f.DialogResult = DialogResult.OK);
+            try
+            {
+                RunKiosk<T>(kiosk =>
+                {
+                    TextEdit visitorName = Field<TextEdit>(kiosk, "txtVisitorNameNew");
+                    ButtonEdit xtra = Field<ButtonEdit>(kiosk, extraField);
+                    foreach (char c in "anna smith") { visitorName.MaskBox.SelectedText = c.ToString(); xtra.MaskBox.SelectedText = c.ToString(); }
+                    typed = visitorName.Text;
+                    extra = xtra.Text;
+                });
+            }
+            finally
+            {
+                QUALATRA.Core.SystemVariables.Terminal.FIRST_LETTER_UPPERCASE = false;
+            }
+
+            Assert.Equal(new[] { "Anna Smith", "Anna Smith" }, new[] { typed, extra });
         }
 
         /// <summary>A new terminal from the settings' terminal list: its name, the admin's facility, and what set adds.</summary>
